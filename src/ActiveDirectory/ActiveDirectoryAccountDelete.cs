@@ -1,0 +1,117 @@
+// Code generated on 2013-02-26 10:25:14 -0800 from ValriVik 8.2 schema.
+
+using System.Linq;
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace ValriVik.Api.Cluster.ActiveDirectory
+{
+    /// <summary>
+    /// <para>The purpose of this API is to delete the Active Directory machine account in
+    /// its home domain. The credentials for deleting the Active Directory
+    /// logical machine account can be provided by one of the following ways:
+    /// 1. using fields 'admin-username' and 'admin-password'
+    /// 2. '-admin-password' associated with a UNIX user
+    /// 3. '-admin-password-b64' associated with a UNIX user</para>
+    /// <para>Possible errors</para>
+    /// <para>EAUTH
+    /// 40608
+    /// ECONTACTINGDC
+    /// 40644
+    /// EDETECTJOINIP
+    /// 24004
+    /// EDOMAINCONFLICT
+    /// 40645
+    /// EEDITACCOUNT
+    /// 40655
+    /// EDOMAINADDUSER
+    /// 40660
+    /// EDELOBJECT
+    /// 40657
+    /// ELDAPORGUNIT
+    /// 40666
+    /// ENODOMAINCONTROLLER
+    /// 40630
+    /// ENOPWRITE
+    /// 40588
+    /// ENOPWSET
+    /// 40583
+    /// ENOREAD
+    /// 40662
+    /// EINSUFFPRIV
+    /// 13001
+    /// EOBJECTEXISTS
+    /// 17,398
+    /// EOU_NOT_WRITABLE
+    /// 40589
+    /// EORGUNIT
+    /// 38050
+    /// EOU_NOT_EXIST 40591
+    /// EORG_NOT_FOUND
+    /// 40568
+    /// EPOLICYCONFIG
+    /// 38055
+    /// ERESOLVEDC
+    /// 40642
+    /// ENOTKERBEROSTGT
+    /// 13005
+    /// ENOTVSERVERADMIN
+    /// 13025
+    /// EUNEXPECTED_FAILURE
+    /// 40559
+    /// EIDP_NOT_FOUND
+    /// 40752</para>
+    /// </summary>
+    [XmlRoot("active-directory-account-delete")]
+    public class ActiveDirectoryAccountDelete : IxraRix<ActiveDirectoryAccountDeleteResult>
+    {
+        /// <summary>
+        /// Unlike create, the delete request names no account or domain; the server acts on the
+        /// machine account in its home domain.
+        /// </summary>
+        private string adminPasswordField;
+
+        /// <summary>
+        /// Administrator password required for Active Directory account deletion.
+        /// </summary>
+        [XmlElement("admin-password")]
+        [Description("Administrator password required for Active Directory account deletion.")]
+        public string AdminPassword
+        {
+            get
+            {
+                return this.adminPasswordField;
+            }
+            set
+            {
+                this.adminPasswordField = value;
+            }
+        }
+        private string adminUsernameField;
+
+        /// <summary>
+        /// Administrator username required for Active Directory account deletion.
+        /// </summary>
+        [XmlElement("admin-username")]
+        [Description("Administrator username required for Active Directory account deletion.")]
+        public string AdminUsername
+        {
+            get
+            {
+                return this.adminUsernameField;
+            }
+            set
+            {
+                this.adminUsernameField = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The result carries only the status, errno and reason inherited from ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.ActiveDirectory.ActiveDirectoryAccountDeleteResult")]
+    public class ActiveDirectoryAccountDeleteResult : ApiResult
+    {
+    }
+}

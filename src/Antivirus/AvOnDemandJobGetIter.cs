@@ -1,0 +1,166 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.ComponentModel;
+namespace ValriVik.Api.Cluster.Antivirus {
+    /// <summary>
+    /// Iterate over a list of a vserver's scan jobs.
+    /// </summary>
+    [XmlRoot("av-on-demand-job-get-iter")]
+    public class AvOnDemandJobGetIter : IxraRix<AvOnDemandJobGetIterResult> {
+        /// <summary>
+        /// Restricts which job attributes come back. Leaving it null returns every available
+        /// attribute.
+        /// </summary>
+        private Nested<AvOnDemandJobInfo> awb;
+        /// <summary>
+        /// Specify the attributes that should be returned. If not
+        /// present, all attributes
+        /// for which information is available will be returned. If
+        /// present, only the
+        /// desired attributes for which information is available
+        /// will be returned.
+        /// </summary>
+        [XmlArray("desired-attributes")]
+        [XmlArrayItem("av-on-demand-job-info")]
+        [Description ( @"Specify the attributes that should be returned. If not present, all attributes
+                     for which information is available will be returned. If present, only the
+                     desired attributes for which information is available will be returned." )]
+        public Nested<AvOnDemandJobInfo> DesiredAttributes {
+            get { return awb; }
+            set { awb = value; }
+        }
+
+        /// <summary>
+        /// One string field backs both MaxRecords and MaxRecordsAsString. Setting either view
+        /// replaces the other.
+        /// </summary>
+        private string awc;
+        [XmlIgnore]
+        [EditorBrowsable ( EditorBrowsableState.Never )]
+        public bool MaxRecordsSpecified {
+            get { return MaxRecords.HasValue; }
+        }
+        /// <summary>
+        /// The maximum number of records to return in this call.
+        /// Default: 20
+        /// </summary>
+        [XmlIgnore]
+        [Description ( @"The maximum number of records to return in this call. Default: 20" )]
+        public long? MaxRecords {
+            // A null value leaves max-records out of the request, so the default of 20 from the
+            // docs applies. For example, 45 jobs take three calls of 20, 20 and 5.
+            get { return Optional<long>.FromString( awc ); }
+            set { awc = Optional<long>.ToString( value ); }
+        }
+
+        /// <summary>
+        /// The maximum number of records to return in this call.
+        /// Default: 20
+        /// </summary>
+        [XmlElement("max-records")]
+        [Description ( @"The maximum number of records to return in this call. Default: 20" )]
+        public string MaxRecordsAsString {
+            get { return awc; }
+            set { awc = value; }
+        }
+
+        /// <summary>
+        /// Each populated attribute narrows the match. Matches are returned max-records at a time,
+        /// not all at once.
+        /// </summary>
+        private Nested<AvOnDemandJobInfo> awd;
+        /// <summary>
+        /// A query that specifies which objects to return. A query
+        /// could be specified on
+        /// any number of attributes in the av-on-demand-job object.
+        /// All av-on-demand-job
+        /// objects matching this query up to 'max-records' will be
+        /// returned.
+        /// </summary>
+        [XmlArray("query")]
+        [XmlArrayItem("av-on-demand-job-info")]
+        [Description ( @"A query that specifies which objects to return. A query could be specified on
+                     any number of attributes in the av-on-demand-job object. All av-on-demand-job
+                     objects matching this query up to 'max-records' will be returned." )]
+        public Nested<AvOnDemandJobInfo> Query {
+            get { return awd; }
+            set { awd = value; }
+        }
+
+        /// <summary>
+        /// Leave this null on the first call. On each later call, copy NextTag from the previous
+        /// result here.
+        /// </summary>
+        private string awe;
+        /// <summary>
+        /// Specify the tag from the last call. It is usually not
+        /// specified for the first
+        /// call. For subsequent calls, copy values from the
+        /// 'next-tag' obtained from the
+        /// previous call.
+        /// </summary>
+        [XmlElement("tag")]
+        [Description ( @"Specify the tag from the last call. It is usually not specified for the first
+                     call. For subsequent calls, copy values from the 'next-tag' obtained from the
+                     previous call." )]
+        public string Tag {
+            get { return awe; }
+            set { awe = value; }
+        }
+    }
+
+    /// <summary>
+    /// The Result object for <see cref="AvOnDemandJobGetIter"/>
+    /// </summary>
+    [XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Antivirus.AvOnDemandJobGetIterResult" )]
+    public class AvOnDemandJobGetIterResult : ApiResult {
+        /// <summary>
+        /// The array can hold fewer entries than MaxRecords. NumRecords gives the count returned in
+        /// this call.
+        /// </summary>
+        private AvOnDemandJobInfo[] awf;
+        /// <summary>
+        /// The list of attributes of av-on-demand-job objects.
+        /// </summary>
+        [XmlArray("attributes-list")]
+        [XmlArrayItem("av-on-demand-job-info")]
+        [Description ( @"The list of attributes of av-on-demand-job objects." )]
+        public AvOnDemandJobInfo[] AttributesList {
+            get { return awf; }
+            set { awf = value; }
+        }
+
+        /// <summary>
+        /// Paging ends when this element is absent, which leaves the property null.
+        /// </summary>
+        private string awg;
+        /// <summary>
+        /// Tag for the next call. Not present when there are no
+        /// more av-on-demand-job
+        /// objects to return.
+        /// </summary>
+        [XmlElement("next-tag")]
+        [Description ( @"Tag for the next call. Not present when there are no more av-on-demand-job
+                     objects to return." )]
+        public string NextTag {
+            get { return awg; }
+            set { awg = value; }
+        }
+
+        /// <summary>
+        /// This is a long value type, so it reads 0 when the element is missing as well as when no
+        /// records come back.
+        /// </summary>
+        private long awh;
+        /// <summary>
+        /// The number of records returned in this call.
+        /// </summary>
+        [XmlElement("num-records")]
+        [Description ( @"The number of records returned in this call." )]
+        public long NumRecords {
+            get { return awh; }
+            set { awh = value; }
+        }
+    }
+}

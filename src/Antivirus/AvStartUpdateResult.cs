@@ -1,0 +1,15 @@
+using ValriVik.Api;
+using System.Xml.Serialization;
+using ValriVik.Api.Cluster.AntivirusService;
+namespace ValriVik.Api.Cluster.Antivirus {
+    /// <summary>
+    /// AvStartUpdateResult
+    /// <para></para>
+    /// <para></para>
+    /// <para>The output of av-start-update.</para>
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Antivirus.AvStartUpdateResult")]
+    public partial class AvStartUpdateResult : ApiResult{
+        
+    }
+}

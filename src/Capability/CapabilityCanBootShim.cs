@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+using ValriVik.Api.Error;
+namespace ValriVik.Api.Cluster.Capability
+{
+    /// <summary>
+    /// This request has no parameters, so it sends only the root element.
+    /// </summary>
+    [XmlRootAttribute("capability-can-boot-shim")]
+    public class CapabilityCanBootShim : IxraRix<CapabilityCanBootShimResult>
+    {
+    }
+}

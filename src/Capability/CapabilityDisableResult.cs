@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+using ValriVik.Api.Error;
+namespace ValriVik.Api.Cluster.Capability
+{
+    /// <summary>
+    /// This result has no payload beyond the base result.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Capability.CapabilityDisableResult")]
+    public class CapabilityDisableResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+using ValriVik.Api.Error;
+namespace ValriVik.Api.Cluster.Capability
+{
+    /// <summary>
+    /// This request sends no parameters.
+    /// </summary>
+    [XmlRootAttribute("capability-downgrade-commit-shim")]
+    public class CapabilityDowngradeCommitShim : IxraRix<CapabilityDowngradeCommitShimResult>
+    {
+    }
+}

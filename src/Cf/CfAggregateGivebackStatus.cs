@@ -1,0 +1,233 @@
+using System.Linq;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Xml.Schema;
+
+namespace ValriVik.Api.Cluster.Cf
+{
+	/// <summary>
+	/// Gets the giveback status of aggregates for the specified node.
+	/// </summary>
+	[XmlRoot("cf-aggregate-giveback-status")]
+	public class CfAggregateGivebackStatus : IxraRix<CfAggregateGivebackStatusResult>
+	{
+		/// <summary>
+		/// When this is null, XmlSerializer leaves out desired-attributes entirely and the server
+		/// returns every available attribute. An instance here acts as a mask.
+		/// </summary>
+		private Nested<CfAggregateGivebackInfo> desiredAttributesField;
+		
+		/// <summary>
+		/// Stores max-records as text so the element can be left out. An empty or null value means
+		/// the server default of 20 applies.
+		/// </summary>
+		private string maxRecordsAsStringField;
+		
+		/// <summary>
+		/// Holds the filter template. Each non-null property of the nested CfAggregateGivebackInfo
+		/// becomes a match condition on the server.
+		/// </summary>
+		private Nested<CfAggregateGivebackInfo> queryField;
+		
+		/// <summary>
+		/// Null on the first call. On later calls, pass the NextTag from the previous result here
+		/// to page through the records.
+		/// </summary>
+		private string tagField;
+		
+		/// <summary>
+		/// Specify the attributes that should be returned. If not present, all attributes
+		/// for which information is available will be returned. If present, only the
+		/// desired attributes for which information is available will be returned.
+		/// </summary>
+		[XmlArray("desired-attributes")]
+		[XmlArrayItem("cf-aggregate-giveback-info")]
+		[Description("Specify the attributes that should be returned. If not present, all attributes\r\n" +
+			"                     for which information is available will be returned. If present, only the\r\n" +
+			"                     desired attributes for which information is available will be returned.")]
+		public Nested<CfAggregateGivebackInfo> DesiredAttributes
+		{
+			get
+			{
+				return this.desiredAttributesField;
+			}
+			set
+			{
+				this.desiredAttributesField = value;
+			}
+		}
+		
+		/// <summary>
+		/// The maximum number of records to return in this call. Default: 20
+		/// </summary>
+		[XmlElement("max-records")]
+		[Description("The maximum number of records to return in this call. Default: 20")]
+		public string MaxRecordsAsString
+		{
+			get
+			{
+				return this.maxRecordsAsStringField;
+			}
+			set
+			{
+				this.maxRecordsAsStringField = value;
+			}
+		}
+		
+		/// <summary>
+		/// The maximum number of records to return in this call. Default: 20
+		/// </summary>
+		[XmlIgnore()]
+		[Description("The maximum number of records to return in this call. Default: 20")]
+		public int? MaxRecords
+		{
+			get
+			{
+				// Typed view over MaxRecordsAsString. The parsing is done by Optional, so a null
+				// string comes back as no value.
+				return Optional<int>.FromString(this.MaxRecordsAsString);
+			}
+			set
+			{
+				// Setting null clears the string, which also makes MaxRecordsSpecified false.
+				this.MaxRecordsAsString = Optional<int>.ToString(value);
+			}
+		}
+		
+		/// <summary>
+		/// Specify whether the MaxRecords property should be serialized.
+		/// </summary>
+		[XmlIgnore()]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public bool MaxRecordsSpecified
+		{
+			// XmlSerializer reads the matching *Specified property to decide whether to write
+			// max-records. The element is written only when MaxRecords parses to a value.
+			get
+			{
+				return this.MaxRecords.HasValue;
+			}
+		}
+		
+		/// <summary>
+		/// A query that specifies which objects to return. A query could be specified on
+		/// any number of attributes in the cf object. All cf objects matching this query up
+		/// to 'max-records' will be returned.
+		/// </summary>
+		[XmlArray("query")]
+		[XmlArrayItem("cf-aggregate-giveback-info")]
+		[Description("A query that specifies which objects to return. A query could be specified on\r\n" +
+			"                     any number of attributes in the cf object. All cf objects matching this query up\r\n" +
+			"                     to 'max-records' will be returned.")]
+		public Nested<CfAggregateGivebackInfo> Query
+		{
+			get
+			{
+				return this.queryField;
+			}
+			set
+			{
+				this.queryField = value;
+			}
+		}
+		
+		/// <summary>
+		/// Specify the tag from the last call. It is usually not specified for the first
+		/// call. For subsequent calls, copy values from the 'next-tag' obtained from the
+		/// previous call.
+		/// </summary>
+		[XmlElement("tag")]
+		[Description("Specify the tag from the last call. It is usually not specified for the first\r\n" +
+			"                     call. For subsequent calls, copy values from the 'next-tag' obtained from the\r\n" +
+			"                     previous call.")]
+		public string Tag
+		{
+			get
+			{
+				return this.tagField;
+			}
+			set
+			{
+				this.tagField = value;
+			}
+		}
+	}
+	
+	#region Optional results class generated by 'CodeGenerator'
+	/// <summary>
+	/// The Galdalor API results class for cf-aggregate-giveback-status.
+	/// </summary>
+	[XmlRoot("results", Namespace="ValriVik.Api.Cluster.Cf.CfAggregateGivebackStatusResult")]
+	public class CfAggregateGivebackStatusResult : ApiResult
+	{
+		/// <summary>
+		/// Null when the response has no attributes-list element, for example when there are zero
+		/// matches. Check it for null before enumerating.
+		/// </summary>
+		private CfAggregateGivebackInfo[] attributesListField;
+		
+		/// <summary>
+		/// A null value here means the last page has been reached. Stop paging at that point.
+		/// </summary>
+		private string nextTagField;
+		
+		/// <summary>
+		/// This is an int to match MaxRecords in the request; CfGetIterResult uses long instead.
+		/// </summary>
+		private int numRecordsField;
+		
+		/// <summary>
+		/// The list of attributes of cf objects.
+		/// </summary>
+		[XmlArray("attributes-list")]
+		[XmlArrayItem("cf-aggregate-giveback-info")]
+		[Description("The list of attributes of cf objects.")]
+		public CfAggregateGivebackInfo[] AttributesList
+		{
+			get
+			{
+				return this.attributesListField;
+			}
+			set
+			{
+				this.attributesListField = value;
+			}
+		}
+		
+		/// <summary>
+		/// Tag for the next call. Not present when there are no more cf objects to return.
+		/// </summary>
+		[XmlElement("next-tag")]
+		[Description("Tag for the next call. Not present when there are no more cf objects to return.")]
+		public string NextTag
+		{
+			get
+			{
+				return this.nextTagField;
+			}
+			set
+			{
+				this.nextTagField = value;
+			}
+		}
+		
+		/// <summary>
+		/// The number of records returned in this call.
+		/// </summary>
+		[XmlElement("num-records")]
+		[Description("The number of records returned in this call.")]
+		public int NumRecords
+		{
+			get
+			{
+				return this.numRecordsField;
+			}
+			set
+			{
+				this.numRecordsField = value;
+			}
+		}
+	}
+	
+	#endregion
+}

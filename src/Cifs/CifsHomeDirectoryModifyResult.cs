@@ -1,0 +1,24 @@
+namespace ValriVik.Api.Cluster.Cifs
+{
+    using System.CodeDom.Compiler;
+    using System.Security.Cryptography;
+    using System.Xml.Serialization;
+    using System.Security;
+    using ValriVik.Api.Interfaces;
+    using ValriVik.Api.Util;
+    using ValriVik.Api.Errors;
+    using System.Xml.Schema;
+    
+    ///<summary>
+    ///results for cifs-home-directory-modify
+    ///Interface to modify CIFS home directory configuration for a given Vserver.
+    ///
+    ///<p>Attributes</p>
+    ///write
+    ///</summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Cifs.CifsHomeDirectoryModifyResult")]
+    public class CifsHomeDirectoryModifyResult : ApiResult
+    {
+        
+    }
+}

@@ -1,0 +1,44 @@
+namespace ValriVik.Api.Cluster.Cifs
+{
+    using System.CodeDom.Compiler;
+    using System.Security.Cryptography;
+    using System.Xml.Serialization;
+    using System.Security;
+    using System.ComponentModel;
+    using System.Xml;
+    using ValriVik.Api.Interfaces;
+    using ValriVik.Api.Util;
+    using ValriVik.Api.Errors;
+    using System.Xml.Schema;
+    
+    /// <summary>
+    ///Deletes the named home directory search path from a CIFS home
+    ///directory search path. This operation will remove any shadow copy
+    ///path that may have been configured for this path. If the named
+    ///path is not in the list of search paths, an error will be
+    ///returned.
+    ///
+    ///<p>Attributes</p>
+    ///write
+    ///</summary>
+    [XmlRoot("cifs-home-directory-search-path-delete")]
+    public class CifsHomeDirectorySearchPathDelete : IxraRix<CifsHomeDirectorySearchPathDeleteResult>
+    {
+        
+        // Attributes
+        // none
+        
+        // Child Elements
+        private string path;
+        
+        /// <summary>
+        ///<para>The file system path that will be searched for finding a CIFS user's home
+        ///directory.</para>
+        ///</summary>
+        [Description(@"The file system path that will be searched for finding a CIFS user's home
+                     directory.")]
+        [XmlElement("path")]
+        public string Path { get { return this.path; } set { this.path = value; } }
+    
+    }
+}

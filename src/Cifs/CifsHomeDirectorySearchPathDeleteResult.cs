@@ -1,0 +1,28 @@
+namespace ValriVik.Api.Cluster.Cifs
+{
+    using System.CodeDom.Compiler;
+    using System.Security.Cryptography;
+    using System.Xml.Serialization;
+    using System.Security;
+    using ValriVik.Api.Interfaces;
+    using ValriVik.Api.Util;
+    using ValriVik.Api.Errors;
+    using System.Xml.Schema;
+    
+    ///<summary>
+    ///results for cifs-home-directory-search-path-delete
+    ///Deletes the named home directory search path from a CIFS home
+    ///directory search path. This operation will remove any shadow copy
+    ///path that may have been configured for this path. If the named
+    ///path is not in the list of search paths, an error will be
+    ///returned.
+    ///
+    ///<p>Attributes</p>
+    ///write
+    ///</summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Cifs.CifsHomeDirectorySearchPathDeleteResult")]
+    public class CifsHomeDirectorySearchPathDeleteResult : ApiResult
+    {
+        
+    }
+}

@@ -1,0 +1,19 @@
+namespace ValriVik.Api.Cluster.Cifs
+{
+    #region Using Directives
+
+    using System.Security.Cryptography;
+    using System.Security.Cryptography.X509Certificates;
+    using ValriVik.Api;
+    using System.Xml.Serialization;
+    using log4net;
+    #endregion
+    
+    /// <summary>
+    /// Empty response for a remove call. The outcome is held by ApiResult.
+    /// </summary>
+    [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Cifs.CifsPrivilegeRemovePrivilegeResult")]
+    public class CifsPrivilegeRemovePrivilegeResult : ApiResult
+    {
+    }
+}

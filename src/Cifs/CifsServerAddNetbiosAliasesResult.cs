@@ -1,0 +1,13 @@
+namespace ValriVik.Api.Cluster.Cifs
+{
+    using ValriVik.Api;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Wrapper for type "CifsServerAddNetbiosAliasesResult", built from type "results"<br />
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Cifs.CifsServerAddNetbiosAliasesResult")]
+    public class CifsServerAddNetbiosAliasesResult : ApiResult
+    {
+    }
+}

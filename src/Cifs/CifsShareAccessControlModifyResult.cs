@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+using ValriVik.Api.Security;
+using ValriVik.Api.Extensions;
+
+namespace ValriVik.Api.Cluster.Cifs
+{
+	/// <summary>
+	/// &lt;results&gt; Return Type<para>cifs-share-access-control-modify API Command</para>
+	/// </summary>
+	[XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Cifs.CifsShareAccessControlModifyResult")]
+	public class CifsShareAccessControlModifyResult : ApiResult
+	{
+	}
+}

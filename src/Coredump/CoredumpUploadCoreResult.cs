@@ -1,0 +1,12 @@
+namespace ValriVik.Api.Cluster.Coredump
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// For XML deserialization
+    /// </summary>
+    [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Coredump.CoredumpUploadCoreResult")]
+    public class CoredumpUploadCoreResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,16 @@
+namespace ValriVik.Api.Cluster.DiskEncrypt
+{
+    using System.Xml.Schema;
+    using System.Xml.Serialization;
+
+    using ValriVik.Api.Cluster;
+    using ValriVik.Api;
+
+    /// <summary>
+    /// No payload. Check the outcome through ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace = "ValriVik.Api.Cluster.DiskEncrypt.DiskEncryptRevertToOriginalStateResult")]
+    public class DiskEncryptRevertToOriginalStateResult : ApiResult
+    {
+        }
+    }

@@ -1,0 +1,198 @@
+namespace ValriVik.Api.Cluster.Dummyquota {
+	using System.Xml.Serialization;
+	using System;
+	using ValriVik.Api.Wrappers;
+	/// <summary>
+	/// This is the request element for creating a quota. Its type argument pairs it with
+	/// DummyQuotaCreateResult.
+	/// </summary>
+	[System.Xml.Serialization.XmlRootAttribute("dummy-quota-create")]
+	public class DummyQuotaCreate : IxraRix<DummyQuotaCreateResult> {
+		/// <summary>
+		/// The numeric fields here are plain value types with no Specified partner, so they are
+		/// always written. An unset one goes out as 0.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("disk-used")]
+		[System.ComponentModel.DescriptionAttribute("Disk Blocks Used")]
+		public decimal DiskUsed {
+			get {
+				return this.fib;
+			}
+			set {
+				this.fib = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("file-limit")]
+		[System.ComponentModel.DescriptionAttribute("Files Limit")]
+		public long FileLimit {
+			get {
+				return this.fic;
+			}
+			set {
+				this.fic = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("files-used")]
+		[System.ComponentModel.DescriptionAttribute("Files Used")]
+		public long FilesUsed {
+			get {
+				return this.fid;
+			}
+			set {
+				this.fid = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("path")]
+		[System.ComponentModel.DescriptionAttribute("Path Based Report")]
+		public string Path {
+			get {
+				return this.fie;
+			}
+			set {
+				this.fie = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("quota-type")]
+		[System.ComponentModel.DescriptionAttribute("Type (ZAPI)")]
+		public string QuotaType {
+			get {
+				return this.fif;
+			}
+			set {
+				this.fif = value;
+			}
+		}
+
+		/// <summary>
+		/// Users are sent as three separate string arrays, with each item tagged string, rather
+		/// than as DummyQuotaUser records. A null array is omitted.
+		/// </summary>
+		[System.Xml.Serialization.XmlArrayAttribute("quota-user-ids")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("string")]
+		[System.ComponentModel.DescriptionAttribute("Quota User IDs")]
+		public string[] QuotaUserIds {
+			get {
+				return this.fig;
+			}
+			set {
+				this.fig = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlArrayAttribute("quota-user-names")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("string")]
+		[System.ComponentModel.DescriptionAttribute("Quota User Names")]
+		public string[] QuotaUserNames {
+			get {
+				return this.fih;
+			}
+			set {
+				this.fih = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlArrayAttribute("quota-user-types")]
+		[System.Xml.Serialization.XmlArrayItemAttribute("string")]
+		[System.ComponentModel.DescriptionAttribute("Quota User Types")]
+		public string[] QuotaUserTypes {
+			get {
+				return this.fii;
+			}
+			set {
+				this.fii = value;
+			}
+		}
+
+		/// <summary>
+		/// Unlike the numbers, this field is optional. If left null it is not written, and the
+		/// description gives false as the default.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("return-record")]
+		[System.ComponentModel.DescriptionAttribute("If set to true, returns the dummy-quota on successful creation. Default: false")]
+		public string ReturnRecordAsString {
+			get {
+				return this.fij;
+			}
+			set {
+				this.fij = value;
+			}
+		}
+
+		/// <summary>
+		/// This converts through ReturnRecordAsString, and setting it replaces that text.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		[System.ComponentModel.DescriptionAttribute("If set to true, returns the dummy-quota on successful creation. Default: false")]
+		public bool? ReturnRecord {
+			get { return Optional<bool>.FromString(this.ReturnRecordAsString); }
+			set { this.ReturnRecordAsString = Optional<bool>.ToString(value); }
+		}
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public bool ReturnRecordSpecified {
+			get {
+				return (ReturnRecord.HasValue);
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("soft-file-limit")]
+		[System.ComponentModel.DescriptionAttribute("Soft File Limit")]
+		public long SoftFileLimit {
+			get {
+				return this.fik;
+			}
+			set {
+				this.fik = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("tree")]
+		[System.ComponentModel.DescriptionAttribute("Tree")]
+		public string Tree {
+			get {
+				return this.fil;
+			}
+			set {
+				this.fil = value;
+			}
+		}
+
+		[System.Xml.Serialization.XmlElementAttribute("volume")]
+		[System.ComponentModel.DescriptionAttribute("Volume Name")]
+		public string Volume {
+			get {
+				return this.fim;
+			}
+			set {
+				this.fim = value;
+			}
+		}
+
+		/// <summary>
+		/// Like the other longs, this is always sent, so 0 goes out when no index is set.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute("volume-index")]
+		[System.ComponentModel.DescriptionAttribute("Volume Index")]
+		public long VolumeIndex {
+			get {
+				return this.fin;
+			}
+			set {
+				this.fin = value;
+			}
+		}
+		private decimal fib;
+		private long fic, fid;
+		private string fie, fif;
+		private string[] fig, fih, fii;
+		private string fij;
+		private long fik;
+		private string fil, fim;
+		private long fin;
+	}
+}

@@ -1,0 +1,41 @@
+namespace ValriVik.Api.Cluster.Errdef
+{
+///<summary>
+///Signals E_VIFMGR_SUBNET_CONFLICTS error. There is a conflict with an existing
+///subnet.. </summary>
+    [ErrnoException(18614)]
+    public class E_VIFMGR_SUBNET_CONFLICTS_EXCEPTION : NaErrnoException
+    {
+
+#region Fields
+        /// <summary>
+        /// User readable description
+        /// </summary>
+        public const string Description = "There is a conflict with an existing subnet.";
+
+        /// <summary>
+        /// Must equal the value in the ErrnoException attribute above, 18614. The ApiResult
+        /// constructor passes this constant, not result.Errno, so a mismatched result is still
+        /// reported as 18614.
+        /// </summary>
+        private const int _errno = 18614;
+        /// <summary>
+        /// Passed to the base with the code. It matches the class name without the _EXCEPTION
+        /// suffix.
+        /// </summary>
+        private const string _name = "E_VIFMGR_SUBNET_CONFLICTS";
+#endregion
+
+#region Constructors
+        /// <param name="reason">The failure reason returned by ONTAPI</param>
+        public E_VIFMGR_SUBNET_CONFLICTS_EXCEPTION(string reason) : base(reason, _errno, _name)
+        {
+        }
+
+        /// <param name="result">The ApiResult object returned from the ONTAP system; ApiResult.Errno must be 18614. There is a conflict with an existing subnet.</param>
+        public E_VIFMGR_SUBNET_CONFLICTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name)
+        {
+        }
+#endregion
+    }
+}

@@ -1,0 +1,11 @@
+namespace ValriVik.Api.Cluster.FileserviceAudit {
+	using ValriVik;
+	using System.Xml.Serialization;
+	
+	/// <summary>
+	/// Takes no parameters; the whole request is the root element.
+	/// </summary>
+	[XmlRoot("fileservice-audit-rotate-log")]
+	public class FileserviceAuditRotateLog:IxraRix<FileserviceAuditRotateLogResult> {
+	}
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Types.Enums;
+
+namespace ValriVik.Api.Cluster.Gpo {
+/// <summary>
+/// The results container
+/// </summary>
+[XmlRoot("results", Namespace="ValriVik.Api.Cluster.Gpo.GpoUpdateResult")]
+public class GpoUpdateResult : ApiResult
+{
+}
+}

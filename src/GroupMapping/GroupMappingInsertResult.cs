@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Types.Enums;
+
+namespace ValriVik.Api.Cluster.GroupMapping {
+/// <summary>
+/// The results container
+/// </summary>
+
+[XmlRoot("results", Namespace="ValriVik.Api.Cluster.GroupMapping.GroupMappingInsertResult")]
+public class GroupMappingInsertResult : ApiResult
+{
+}
+}

@@ -1,0 +1,15 @@
+#pragma warning disable 1591
+namespace ValriVik.Api.Cluster.Igroup
+{
+	using System.Xml.Serialization;
+
+
+	/// <summary>
+	/// Reply to igroup rename. It carries no fields of its own.
+	/// </summary>
+	[global::System.Xml.Serialization.XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Igroup.IgroupRenameResult")]
+	public class IgroupRenameResult : ApiResult
+	{
+	}
+}
+#pragma warning restore 1591

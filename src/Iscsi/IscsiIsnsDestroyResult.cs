@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Iscsi
+{
+	/// <summary>
+	/// Empty reply with no payload.
+	/// </summary>
+	[XmlRoot("results", Namespace="ValriVik.Api.Cluster.Iscsi.IscsiIsnsDestroyResult")]
+	public class IscsiIsnsDestroyResult : ApiResult {
+	}
+}

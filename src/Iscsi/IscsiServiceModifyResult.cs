@@ -1,0 +1,15 @@
+namespace ValriVik.Api.Cluster.Iscsi
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using Extensions;
+
+    /// <summary>
+    /// Adds no fields to ApiResult; the Namespace sets this "results" root apart from the other
+    /// result types.
+    /// </summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Iscsi.IscsiServiceModifyResult")]
+    public class IscsiServiceModifyResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Rpc.Naming;
+using ValriVik.Api.Rpc;
+using ValriVik.Api.Inf;
+using ValriVik.Api.Extensions;
+using ValriVik.Api.Ext;
+using log4net;
+
+namespace ValriVik.Api.Cluster.Job
+{    
+    /// <summary>
+    /// Empty on purpose: success or failure shows only in the base ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace= "ValriVik.Api.Cluster.Job.JobKickResult")]
+    public class JobKickResult: ApiResult
+    {
+    }
+}

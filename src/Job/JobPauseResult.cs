@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Rpc.Naming;
+using ValriVik.Api.Rpc;
+using ValriVik.Api.Inf;
+using ValriVik.Api.Extensions;
+using ValriVik.Api.Ext;
+using log4net;
+
+namespace ValriVik.Api.Cluster.Job
+{    
+    /// <summary>
+    /// Empty result: the outcome is reported only through ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace= "ValriVik.Api.Cluster.Job.JobPauseResult")]
+    public class JobPauseResult: ApiResult
+    {
+    }
+}

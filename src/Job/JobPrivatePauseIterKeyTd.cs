@@ -1,0 +1,64 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Job
+{
+    /// <summary>
+    /// Key tuple for a bulk pause: node, id and vserver, in that key order.
+    /// </summary>
+    [XmlRoot("job-private-pause-iter-key-td")]
+    public class JobPrivatePauseIterKeyTd
+    {
+        /// <summary>
+        /// Kept as text, as the wire sends it.
+        /// </summary>
+        private string key0;
+
+        [XmlElement("key-0")]
+        [Description("Field node")]
+        public string Key0
+        {
+            get
+            {
+                return this.key0;
+            }
+            set
+            {
+                this.key0 = value;
+            }
+        }
+
+        private string key1;
+
+        [XmlElement("key-1")]
+        [Description("Field id")]
+        public string Key1
+        {
+            get
+            {
+                return this.key1;
+            }
+            set
+            {
+                this.key1 = value;
+            }
+        }
+
+        private string key2;
+
+        [XmlElement("key-2")]
+        [Description("Field vserver")]
+        public string Key2
+        {
+            get
+            {
+                return this.key2;
+            }
+            set
+            {
+                this.key2 = value;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+using ValriVik.Api.Util;
+
+namespace ValriVik.Api.Cluster.Job {
+    ///<summary>
+    ///<para>QAPI Name: job-soft-pause</para><para></para>
+    ///</summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Job.JobSoftPauseResult")]
+    public class JobSoftPauseResult : ApiResult {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+using ValriVik.Api.Util;
+
+namespace ValriVik.Api.Cluster.Job {
+    ///<summary>
+    ///<para>QAPI Name: job-stop</para><para></para>
+    ///</summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Job.JobStopResult")]
+    public class JobStopResult : ApiResult {
+    }
+}

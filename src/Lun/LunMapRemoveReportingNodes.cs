@@ -1,0 +1,50 @@
+using System.Linq;
+using System.Xml.Serialization;
+using ValriVik.Api.Context;
+using ValriVik.Api.Utils;
+
+namespace ValriVik.Api.Cluster.Lun {
+/// <summary>
+/// Request type for the lun-map-remove-reporting-nodes call. Its reply is read into
+/// LunMapRemoveReportingNodesResult.
+/// </summary>
+[XmlRoot("lun-map-remove-reporting-nodes")]
+/// <remarks>
+/// <para>ValriVik.Api provides native .Net programmatic access to GaldaLor Storage Arrays
+/// via the ValriVik API.</para>
+/// </remarks>
+public class LunMapRemoveReportingNodes : IxraRix<LunMapRemoveReportingNodesResult> {
+public LunMapRemoveReportingNodes() {}
+
+private string kpf;
+/// <remarks>
+/// <para>The initiator group the LUN is mapped to.</para>
+/// </remarks>
+[XmlElement("igroup")]
+[global::System.ComponentModel.Description(@"The initiator group the LUN is mapped to.")]
+public string Igroup {get{return kpf;}set{kpf = value;}}
+
+/// <summary>
+/// Null omits the "nodes" element entirely, while an empty array still writes an empty wrapper.
+/// Each entry is written as a "filer-id" child.
+/// </summary>
+private FilerId[] kpg;
+/// <remarks>
+/// <para>The name of one or more nodes. When specified, remove the specific nodes and HA
+///                     partners from the map.</para>
+/// </remarks>
+[XmlArray("nodes")]
+[XmlArrayItem("filer-id")]
+[global::System.ComponentModel.Description(@"The name of one or more nodes. When specified, remove the specific nodes and HA
+                     partners from the map.")]
+public FilerId[] Nodes {get{return kpg;}set{kpg = value;}}
+
+private string kph;
+/// <remarks>
+/// <para>The path of the LUN.</para>
+/// </remarks>
+[XmlElement("path")]
+[global::System.ComponentModel.Description(@"The path of the LUN.")]
+public string Path {get{return kph;}set{kph = value;}}
+}
+}

@@ -1,0 +1,14 @@
+namespace ValriVik.Api.Cluster.NameMapping
+{
+	using System.Linq;
+	using ValriVik.Api;
+	using System.Xml.Serialization;
+
+	///<summary>
+	////// Results from invoking <see cref="ValriVik.Api.Cluster.NameMapping.NameMappingSwap" />.  //// 
+	///</summary>
+	[XmlRoot("results", Namespace="ValriVik.Api.Cluster.NameMapping.NameMappingSwapResult")]
+	public class NameMappingSwapResult : ApiResult
+	{
+	}
+}

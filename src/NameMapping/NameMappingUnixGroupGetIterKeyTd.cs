@@ -1,0 +1,42 @@
+using log4net;
+using System;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.NameMapping
+{
+	#pragma warning disable 1591
+	/// <summary>
+	/// Type definition for Key used in NameMappingUnixGroup related API's.
+	/// The following key sets are supported:
+	///		1) vserver, name
+	/// </summary>
+	[XmlRoot("name-mapping-unix-group-get-iter-key-td")]
+	public class NameMappingUnixGroupGetIterKeyTd
+	{
+		/// <summary>
+		/// Holds the vserver part of the key set. Its position as key-0 is fixed by the element
+		/// name.
+		/// </summary>
+		private string _key0;
+		/// <summary>
+		/// <para>Field vserver</para>
+		/// </summary>
+		[XmlElement("key-0")]
+		[Description("Field vserver")]
+		public string Key0 { get => _key0; set => _key0 = value; }
+		/// <summary>
+		/// Holds the group name part of the key set, paired with Key0.
+		/// </summary>
+		private string _key1;
+		/// <summary>
+		/// <para>Field name</para>
+		/// </summary>
+		[XmlElement("key-1")]
+		[Description("Field name")]
+		public string Key1 { get => _key1; set => _key1 = value; }
+	}
+	#pragma warning restore 1591
+}

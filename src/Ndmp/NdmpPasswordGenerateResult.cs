@@ -1,0 +1,30 @@
+using System.Diagnostics.CodeAnalysis;
+
+using ValriVik.Api;
+using ValriVik.Api.Session;
+using ValriVik.Api.Errors;
+using ValriVik.Api.Types;
+using ValriVik.Api.ZAPI;
+using ValriVik.Api.Utils;
+
+namespace ValriVik.Api.Cluster.Ndmp {
+using T = NdmpPasswordGenerateResult;
+
+    /// <summary>
+    /// Reply holding the generated password inside the attributes wrapper.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Ndmp.NdmpPasswordGenerateResult")]
+    public class NdmpPasswordGenerateResult:ApiResult
+    {
+        [System.Xml.Serialization.XmlArrayAttribute("attributes")]
+        [System.Xml.Serialization.XmlArrayItemAttribute("ndmp-password-info")]
+        [System.ComponentModel.DescriptionAttribute("The attributes of the ndmp-password.")]
+        public Nested<ValriVik.Api.Cluster.Ndmp.NdmpPasswordInfo> Attributes {
+            get { return _Attributes; }
+            set { _Attributes = value; }
+        }
+        private Nested<ValriVik.Api.Cluster.Ndmp.NdmpPasswordInfo> _Attributes;
+
+        public NdmpPasswordGenerateResult() {}
+    }
+}

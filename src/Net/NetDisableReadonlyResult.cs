@@ -1,0 +1,18 @@
+using System.Xml.Serialization;
+using System.Xml.XPath;
+using ValriVik.Api.Runtime;
+
+namespace ValriVik.Api.Cluster.Net
+{
+    /// <summary>
+    /// Empty reply; success or failure comes from the ApiResult base.
+    /// </summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Net.NetDisableReadonlyResult")]
+    public class NetDisableReadonlyResult : ApiResult
+    {
+        #region fields
+        #endregion
+        #region Properties
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+
+namespace ValriVik.Api.Cluster.Net {
+    /// <summary>
+    /// Typed wrapper for the operational duplex. It matches AdministrativeDuplex value for value.
+    /// </summary>
+    public class OperationalDuplex : TypeAlias<string>
+    {
+        public const string undef = "undef";
+
+        public const string auto = "auto";
+
+        public const string half = "half";
+
+        public const string full = "full";
+
+        /// <summary>
+        /// Null stays null; other text is wrapped without validation.
+        /// </summary>
+        public static implicit operator OperationalDuplex(string value) {
+            return Object.Equals(value, null) ? null : new OperationalDuplex { Value = value };
+        }
+    }
+}

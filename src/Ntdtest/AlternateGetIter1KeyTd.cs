@@ -1,0 +1,65 @@
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using ValriVik.Api.Common.api;
+    using Galdalor.Diagnostics;
+
+/// <summary>
+/// Holds the key fields for alternate-get-iter-1, with the same layout as the inout key type. A
+/// null key leaves its element out.
+/// </summary>
+[XmlRoot("alternate-get-iter-1-key-td")]
+    public class AlternateGetIter1KeyTd
+    {
+        private string _key0AsString;
+        private string _key1AsString;
+        private string _key2AsString;
+
+        /// <summary>
+        /// The numeric suffix of the element name fixes the key's position. Keep the property and
+        /// element pairing unchanged.
+        /// </summary>
+        [Description("Field sfield1")]
+        [XmlElement("key-0")]
+        public string Key0
+        {
+            get
+            {
+                return this._key0AsString;
+            }
+            set
+            {
+                this._key0AsString = value;
+            }
+        }
+
+        [Description("Field sfield2")]
+        [XmlElement("key-1")]
+        public string Key1
+        {
+            get
+            {
+                return this._key1AsString;
+            }
+            set
+            {
+                this._key1AsString = value;
+            }
+        }
+
+        [Description("Field sfield3")]
+        [XmlElement("key-2")]
+        public string Key2
+        {
+            get
+            {
+                return this._key2AsString;
+            }
+            set
+            {
+                this._key2AsString = value;
+            }
+        }
+    }
+}

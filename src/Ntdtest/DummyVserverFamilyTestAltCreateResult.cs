@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+    /// <summary>
+    /// A distinct namespace per result type keeps this "results" root apart from the others.
+    /// </summary>
+    [XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Ntdtest.DummyVserverFamilyTestAltCreateResult")]
+    public class DummyVserverFamilyTestAltCreateResult : ApiResult
+    {
+    }
+}

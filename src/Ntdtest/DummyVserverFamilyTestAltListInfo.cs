@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+    /// <summary>
+    /// This is a vserver version of the vserver-family-test-get-iter
+    /// iter template.
+    /// <para>
+    /// <para>Attributes: cluster-wide=vserver-scoped, privilege=advanced</para>
+    /// </para>
+    /// </summary>
+    [XmlRoot("dummy-vserver-family-test-alt-list-info")]
+    public class DummyVserverFamilyTestAltListInfo : IxraRix<DummyVserverFamilyTestAltListInfoResult>
+    {
+        /// <summary>
+        /// <para>
+        /// Vserver name
+        /// </para>
+        /// </summary>
+        [XmlElement("vserver")]
+        [Description("Vserver name")]
+        public VserverName Vserver { get; set; }
+
+        /// <summary>
+        /// <para>
+        /// Generic/Dummy Field 2
+        /// </para>
+        /// </summary>
+        [XmlElement("zfield2")]
+        [Description("Generic/Dummy Field 2")]
+        public string Zfield2 { get; set; }
+    }
+}

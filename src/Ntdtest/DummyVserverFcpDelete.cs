@@ -1,0 +1,12 @@
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+  using System.Xml.Serialization;
+  
+  /// <summary>
+  /// Delete a FCP
+  /// </summary>
+  [XmlRoot("dummy-vserver-fcp-delete")]
+  public class DummyVserverFcpDelete: IxraRix<DummyVserverFcpDeleteResult>
+  {
+  }
+}

@@ -1,0 +1,29 @@
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+  using System.Xml.Serialization;
+  using System.ComponentModel;
+  
+  /// <summary>
+  /// The return value of dummy-vserver-fcp-get
+  /// </summary>
+  [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Ntdtest.DummyVserverFcpGetResult")]
+  public class DummyVserverFcpGetResult: ApiResult
+  {
+    /// <summary>
+    /// If DesiredAttributes filtered the request, this holds only those fields.
+    /// </summary>
+    private Nested<DummyVserverFcpInfo> _Attributes;
+    /// <summary>
+    /// The attributes of the dummy-vserver-fcp.
+    /// </summary>
+    [XmlArray("attributes")]
+    [XmlArrayItem("dummy-vserver-fcp-info")]
+    [Description(@"The attributes of the dummy-vserver-fcp.")]
+    public Nested<DummyVserverFcpInfo> Attributes
+    {
+      // Null if the reply had no attributes element.
+      get { return this._Attributes; }
+      set { this._Attributes = value; }
+    }
+  }
+}

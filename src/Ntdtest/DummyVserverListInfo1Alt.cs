@@ -1,0 +1,11 @@
+using ValriVik.Api;
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Ntdtest {
+    /// <summary>
+    /// This request has no parameters. Only the root element is sent.
+    /// </summary>
+    [XmlRoot("dummy-vserver-list-info-1-alt")]
+    public class DummyVserverListInfo1Alt : IxraRix<DummyVserverListInfo1AltResult> {
+    }
+}

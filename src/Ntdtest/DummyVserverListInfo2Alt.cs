@@ -1,0 +1,11 @@
+using ValriVik.Api;
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Ntdtest {
+    /// <summary>
+    /// This request has no parameters. Only the root element is sent.
+    /// </summary>
+    [XmlRoot("dummy-vserver-list-info-2-alt")]
+    public class DummyVserverListInfo2Alt : IxraRix<DummyVserverListInfo2AltResult> {
+    }
+}

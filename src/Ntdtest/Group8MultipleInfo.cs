@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using ValriVik.Api.Utils;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using log4net;
+
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+    /// <summary>
+    /// Same fields and attributes as Group4MultipleInfo, under a different root name. Keep the two
+    /// in step when either changes.
+    /// </summary>
+    [XmlRoot("group8-multiple-info")]
+    public class Group8MultipleInfo
+    {
+        [XmlElement("zfield1"), Description("Generic/Dummy Field 1 Attributes: key, required-for-create, non-modifiable")]
+        public string Zfield1 { get; set; }
+        [XmlElement("zfield2"), Description("Generic/Dummy Field 2 Attributes: key, required-for-create, non-modifiable")]
+        public string Zfield2 { get; set; }
+        [XmlElement("zfield3"), Description("Generic/Dummy Field 3 Attributes: key, required-for-create, non-modifiable")]
+        public string Zfield3 { get; set; }
+        [XmlElement("zfield4"), Description("Generic/Dummy Field 4 Attributes: required-for-create, non-modifiable")]
+        public string Zfield4 { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.Remoting.Messaging;
+using System.Xml.Serialization;
+using ValriVik.Api.Utils;
+using log4net;
+namespace ValriVik.Api.Cluster.Ntdtest {
+    /// <summary>
+    /// Request with no inputs; the root element alone asks for the full list.
+    /// </summary>
+    [XmlRoot("ntdtest-folding-get-full-list")]
+    public class NtdtestFoldingGetFullList : IxraRix<NtdtestFoldingGetFullListResult> {
+    }
+}

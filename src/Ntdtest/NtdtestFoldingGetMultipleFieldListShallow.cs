@@ -1,0 +1,25 @@
+using System.ComponentModel;
+using System.Runtime.Remoting.Messaging;
+using System.Xml.Serialization;
+using ValriVik.Api.Utils;
+using log4net;
+namespace ValriVik.Api.Cluster.Ntdtest {
+    /// <summary>
+    /// Request for the shallow multiple-field-list case, with one text input.
+    /// </summary>
+    [XmlRoot("ntdtest-folding-get-multiple-field-list-shallow")]
+    public class NtdtestFoldingGetMultipleFieldListShallow : IxraRix<NtdtestFoldingGetMultipleFieldListShallowResult> {
+        private string zfield1;
+
+        [Description("Generic/Dummy Field 1")]
+        [XmlElement("zfield1")]
+        public string Zfield1 {
+            get {
+                return zfield1;
+            }
+            set {
+                zfield1 = value;
+            }
+        }
+    }
+}

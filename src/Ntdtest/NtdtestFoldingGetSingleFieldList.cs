@@ -1,0 +1,32 @@
+#pragma warning disable 1591
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+	using System.Xml.Serialization;
+	using ValriVik.Api.Cluster.Ntdtest;
+		using ValriVik.Api;
+		using ValriVik.Api.Cluster.Ntdtest;
+	using System.ComponentModel;
+
+	
+	/// <remarks/>
+	[XmlRootAttribute("ntdtest-folding-get-single-field-list", IsNullable=false)]
+	public partial class NtdtestFoldingGetSingleFieldList : IxraRix<NtdtestFoldingGetSingleFieldListResult> {
+		
+		/// <summary>
+		/// The only request field; when null the serializer omits "zfield1" from the request.
+		/// </summary>
+		private string zfield1;
+		/// <remarks/>
+		[XmlElement("zfield1")]
+		[Description("Generic/Dummy Field 1")]
+		public string Zfield1 {
+			get {
+								return this.zfield1;
+			}
+			set {
+				this.zfield1 = value;
+			}
+		}
+	}
+}
+#pragma warning restore 1591

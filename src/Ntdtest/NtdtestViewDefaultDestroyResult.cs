@@ -1,0 +1,13 @@
+namespace ValriVik.Api.Cluster.Ntdtest
+{
+    using ValriVik.Api.Common;
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// No output fields are defined, so only success or failure is read from the reply.
+    /// </summary>
+    [XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Ntdtest.NtdtestViewDefaultDestroyResult")]
+    public class NtdtestViewDefaultDestroyResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.Perf
+{
+	/// <summary>
+	/// Perf job status uses "in_progress" with an underscore.
+	/// </summary>
+	public class ResultStatus : TypeAlias<string>
+	{
+		public const string succeeded = "succeeded";
+		public const string in_progress = "in_progress";
+		public const string failed = "failed";
+		
+		public static implicit operator ResultStatus(string value)
+		{
+			// Null converts to null; other text is kept unchanged.
+			return Object.Equals(value, null) ? null : new ResultStatus { Value = value };
+		}
+	}
+}

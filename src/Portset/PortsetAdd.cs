@@ -1,0 +1,42 @@
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.Linq;
+using ValriVik.Api.Utils;
+namespace ValriVik.Api.Cluster.Portset
+{
+    /// <summary>
+    /// The ValriVik API structure type definition for &lt;portset-add&gt;.
+    /// </summary>
+    [XmlRoot("portset-add")]
+    public class PortsetAdd : IxraRix<PortsetAddResult>
+    {
+        /// <summary>
+        /// Name of port set.
+        /// 
+        /// 
+        /// </summary>
+        [XmlElement("portset-name")]
+        [Description("Name of port set.")]
+        public string PortsetName {get; set;}
+                    
+        /// <summary>
+        /// This is the name of the port that is to be added to the
+        /// portset.
+        /// In ValriVik 7-Mode, it can be input in two styles.  The
+        /// filername:slotletter format will add the port from a
+        /// specific filer.  For example: "filer1.example:4a"
+        /// The slotletter format will add the port from both the local
+        /// and partner filers.  For example: "4a"
+        /// In ValriVik Cluster-Mode, the port name is the name of
+        /// either an FCP data lif or an iSCSI target portal group.
+        /// </summary>
+        [XmlElement("portset-port-name")]
+        [Description(@"This is the name of the port that is to be added to the portset. In ValriVik
+                     7-Mode, it can be input in two styles. The filername:slotletter format will add
+                     the port from a specific filer. For example: ""filer1.example:4a"" The slotletter format
+                     will add the port from both the local and partner filers. For example: ""4a"" In
+                     ValriVik Cluster-Mode, the port name is the name of either an FCP data lif or
+                     an iSCSI target portal group.")]
+        public string PortsetPortName {get; set;}
+                }
+}

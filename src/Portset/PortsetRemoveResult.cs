@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Utils;
+namespace ValriVik.Api.Cluster.Portset
+{
+    /// <summary>
+    /// The ValriVik API response class type for &lt;portset-remove&gt;.
+    /// </summary>
+    [XmlRoot("results",Namespace="ValriVik.Api.Cluster.Portset.PortsetRemoveResult")]
+    public class PortsetRemoveResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,46 @@
+using System.ComponentModel;
+using System.Security.Cryptography.X509Certificates;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using ValriVik.Api.Attribute;
+using ValriVik.Api.Container;
+using ValriVik.Api.Query;
+using ValriVik.Api.Error;
+using ValriVik.Api.Types;
+using ValriVik.Api.Utils;
+
+namespace ValriVik.Api.Cluster.Qos
+{
+	/* external-cache-policy-get */
+	
+	#region Response
+	
+	[XmlRoot("results", Namespace="ValriVik.Api.Cluster.Qos.ExternalCachePolicyGetResult")]
+	public class ExternalCachePolicyGetResult: ApiResult
+	{
+		/// <summary>
+		/// The fetched policy arrives wrapped in an attributes element that holds one
+		/// external-cache-info item.
+		/// </summary>
+		private Nested<ExternalCacheInfo> attributes;
+		
+		/// <summary>
+		/// 	<para>The attributes of the qos-settings-external-cache.</para>
+		/// </summary>
+		[XmlArray("attributes")]
+		[XmlArrayItem("external-cache-info")]
+		[System.ComponentModel.Description("The attributes of the qos-settings-external-cache.")]
+		public Nested<ExternalCacheInfo> Attributes
+		{
+			get
+			{
+				return this.attributes;
+			}
+			set
+			{
+				this.attributes = value;
+			}
+		}
+	}
+	#endregion
+}

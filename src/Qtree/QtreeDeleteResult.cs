@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+namespace ValriVik.Api.Cluster.Qtree {
+    /// <summary>
+    /// Empty because success carries no data.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Qtree.QtreeDeleteResult")]
+    public class QtreeDeleteResult : ApiResult {
+    }
+}

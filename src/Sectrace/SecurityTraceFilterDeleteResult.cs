@@ -1,0 +1,15 @@
+using System.Xml.Serialization;
+
+using ValriVik.Api;
+using ValriVik.Api.Cluster.Sectrace;
+
+namespace ValriVik.Api.Cluster.Sectrace
+{
+    /// <summary>
+    /// Delete returns no fields, only the common result data.
+    /// </summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Sectrace.SecurityTraceFilterDeleteResult")]
+    public class SecurityTraceFilterDeleteResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+
+namespace ValriVik.Api.Cluster.ServiceProcessor 
+{
+    ///<summary />
+    [XmlRoot("results", Namespace = "ValriVik.Api.Cluster.ServiceProcessor.ServiceProcessorAutoConfigurationEnableResult")]
+    public class ServiceProcessorAutoConfigurationEnableResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,22 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Sys;
+using ValriVik.Api;
+using System.Xml.Schema;
+using ValriVik.Api.Filer;
+
+namespace ValriVik.Api.Cluster.Snmp {
+/// <summary>
+/// A parameterless request, serialized as an empty element.
+/// </summary>
+[XmlRootAttribute("snmp-enable")]
+public class SnmpEnable : IxraRix<SnmpEnableResult>
+{
+}
+}
+
+namespace ValriVik.Api.Cluster.Snmp {
+[XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Snmp.SnmpEnableResult")]
+public class SnmpEnableResult : ApiResult
+{
+}
+}

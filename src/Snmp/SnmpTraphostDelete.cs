@@ -1,0 +1,48 @@
+using System.Xml.Serialization;
+using System.ComponentModel;
+
+namespace ValriVik.Api.Cluster.Snmp
+{
+    /// <summary>
+    ///<p>
+    ///This API removes a specified host from the list of registered traphosts.
+    ///</p>
+    ///</summary>
+    [XmlRoot("snmp-traphost-delete")]
+    public class SnmpTraphostDelete
+    : IxraRix<SnmpTraphostDeleteResult>
+    {
+
+        /// <summary>
+        /// Sent as given, either a domain name or an IP address; this class neither resolves nor
+        /// validates it.
+        /// </summary>
+        private string host;
+
+        ///<summary>
+        ///Specify the host to be deleted. Host may be specified in Domain Name format such
+        ///                     as MyHost.MyNetwork.com, or as an IP address such as 10.20.30.40. If a Domain
+        ///                     Name is used, the host must resolve to an IP address.
+        ///</summary>
+        [Description("Specify the host to be added. Host may be specified in Domain Name format such\r\n                     as MyHost.MyNetwork.com, or as an IP address such as 10.20.30.40. If a Domain\r\n                     Name is used, the host must resolve to an IP address.")]
+        [XmlElement("host")]
+        public string Host
+        {
+            get
+            {
+                return this.host;
+            }
+            set
+            {
+                this.host = value;
+            }
+        }
+        /// <summary>
+        /// The parameterless constructor is needed so XmlSerializer can create the request.
+        /// </summary>
+        public SnmpTraphostDelete() : 
+                base()
+        {
+        }
+    }
+}

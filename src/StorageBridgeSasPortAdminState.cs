@@ -1,0 +1,33 @@
+namespace ValriVik.Api.Cluster {
+    using ValriVik.Api.Contexts;
+    using ValriVik.Api.Requests;
+    using ValriVik.Api.Responses;
+    using System;
+    
+    
+    /// <summary>
+    /// [Possible values:] 
+    /// 
+    /// "unknown"               <br />
+    /// "disabled",             <br />
+    /// "enabled",              <br />
+    /// </summary>
+    public class StorageBridgeSasPortAdminState : TypeAlias<string> {
+        
+        /// <summary>
+        /// The values are lowercase exact strings, and "unknown" is kept apart from "disabled".
+        /// </summary>
+        public const string unknown = "unknown";
+        
+        public const string disabled = "disabled";
+        
+        public const string enabled = "enabled";
+        
+        /// <summary>
+        /// Null maps to null, and any other string is wrapped as given.
+        /// </summary>
+        public static implicit operator StorageBridgeSasPortAdminState(string value) {
+            return !object.Equals(value, null) ? new StorageBridgeSasPortAdminState {Value = value} : null;
+        }
+    }
+}

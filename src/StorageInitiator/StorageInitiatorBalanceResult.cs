@@ -1,0 +1,11 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+
+namespace ValriVik.Api.Cluster.StorageInitiator {
+    using ValriVik.Api.Attribute;
+
+    /// <remarks/>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.StorageInitiator.StorageInitiatorBalanceResult")]
+    public class StorageInitiatorBalanceResult : ApiResult {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using ValriVik.Api.Attributes;
+
+namespace ValriVik.Api.Cluster.System
+{
+    /// <summary>
+    /// Takes no parameters; the element name alone selects the call.
+    /// </summary>
+    [XmlRoot("system-get-vendor-info")]
+    public class SystemGetVendorInfo : IxraRix<SystemGetVendorInfoResult>
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using ValriVik.C.Errors;
+
+namespace ValriVik.Api.Cluster.System
+{
+    /// <summary>
+    /// The reply to a reset adds no fields beyond ApiResult.
+    /// </summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.System.SystemNodeResetResult")]
+    public class SystemNodeResetResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,13 @@
+namespace ValriVik.Api.Cluster.TapeMcInfo
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Empty result. The response carries no data beyond the ApiResult base.
+    /// </summary>
+    [XmlRoot("results", Namespace="ValriVik.Api.Cluster.TapeMcInfo.TapeMcInfoTestReleaseResult")]
+    public class TapeMcInfoTestReleaseResult : ApiResult
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using System.Xml.Serialization;
+using ValriVik.Api;
+using ValriVik.Api.Session;
+using ValriVik.Api.Errors;
+
+namespace ValriVik.Api.Cluster.Test
+{
+    /// <summary>
+    ///  <p>The API provides the list of all the attributes that could be passed in a
+    ///                                             query-iter API.</p>
+    /// </summary>
+    [XmlRoot(ElementName = "test-intrinsic-apis-1-list-info")]
+    public class TestIntrinsicApis1ListInfo : IxraRix<TestIntrinsicApis1ListInfoResult>
+    {
+    }
+}

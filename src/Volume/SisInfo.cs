@@ -1,0 +1,187 @@
+using System;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using ValriVik.Api;
+
+namespace ValriVik.Api.Cluster.Volume
+{
+    /// <summary>
+    /// Deduplication and compression figures for one volume, as carried in the "sis-info" element.
+    /// The numeric fields are value types, so any element the controller leaves out, such as the
+    /// size fields while the volume is offline, reads as 0 rather than missing.
+    /// </summary>
+    [XmlRoot("sis-info")]
+    public class SisInfo {
+
+        /// <summary>
+        /// decimal holds the full unsigned 64-bit range 0..2^64-1, which long cannot. The unit is
+        /// KB, unlike the byte-based size fields further down.
+        /// </summary>
+        private decimal compressSaved;
+        [XmlElement("compress-saved")]
+        [Description(@"The total disk space saved due to compression in KB (1024 Bytes) on the
+                     referenced file system. Range: [0 - 2^64-1]")]
+        public decimal CompressSaved {
+            get { return compressSaved;  }
+            set { compressSaved = value;  }
+        }
+        private decimal dedupSaved;
+        [XmlElement("dedup-saved")]
+        [Description(@"The total disk space saved due to deduplication in KB (1024 Bytes) on the
+                     referenced file system. Range: [0 - 2^64-1]")]
+        public decimal DedupSaved {
+            get { return dedupSaved;  }
+            set { dedupSaved = value;  }
+        }
+        /// <summary>
+        /// The begin and end timestamps are kept as unparsed text.
+        /// </summary>
+        private string lastOperationBegin;
+        [Description(@"Start timestamp of the last SIS operation.")]
+        [XmlElement("last-operation-begin")]
+        public string LastOperationBegin {
+            get { return lastOperationBegin;  }
+            set { lastOperationBegin = value;  }
+        }
+        private string lastOperationEnd;
+        [Description(@"End timestamp of the last SIS operation.")]
+        [XmlElement("last-operation-end")]
+        public string LastOperationEnd {
+            get { return lastOperationEnd;  }
+            set { lastOperationEnd = value;  }
+        }
+        /// <summary>
+        /// Null when the last operation had no error, since the element is only present on failure.
+        /// </summary>
+        private string lastOperationError;
+        [XmlElement("last-operation-error")]
+        [Description(@"A human readable error message of the last SIS operation. Present when there was
+                     an error.")]
+        public string LastOperationError {
+            get { return lastOperationError;  }
+            set { lastOperationError = value;  }
+        }
+        /// <summary>
+        /// Bytes, not KB, and decimal for the same 64-bit range reason as above.
+        /// </summary>
+        private decimal lastOperationSize;
+        [Description(@"The size in bytes of the last SIS operation. Range : [0..2^64-1].")]
+        [XmlElement("last-operation-size")]
+        public decimal LastOperationSize {
+            get { return lastOperationSize;  }
+            set { lastOperationSize = value;  }
+        }
+        private int percentCompressSaved;
+        [XmlElement("percent-compress-saved")]
+        [Description(@"The percentage of disk space saved by compression on the referenced file system.
+                     Range: [0 - 100]")]
+        public int PercentCompressSaved {
+            get { return percentCompressSaved;  }
+            set { percentCompressSaved = value;  }
+        }
+        private int percentDedupSaved;
+        [XmlElement("percent-dedup-saved")]
+        [Description(@"The percentage of disk space saved by deduplication on the referenced file
+                     system. Range: [0 - 100]")]
+        public int PercentDedupSaved {
+            get { return percentDedupSaved;  }
+            set { percentDedupSaved = value;  }
+        }
+        /// <summary>
+        /// Combined percentage reported by the controller; the class does not recompute it from the
+        /// compression and deduplication percentages.
+        /// </summary>
+        private int percentTotalSaved;
+        [XmlElement("percent-total-saved")]
+        [Description(@"The percentage of disk space saved by compression & deduplication on the
+                     referenced file system. Range: [0 - 100]")]
+        public int PercentTotalSaved {
+            get { return percentTotalSaved;  }
+            set { percentTotalSaved = value;  }
+        }
+        /// <summary>
+        /// Worked example: size-saved 30 and size-used 70 give 30 / (30 + 70) = 30 percent. A value
+        /// of 0 can also mean the volume was offline and the element was absent.
+        /// </summary>
+        private int percentageSaved;
+        [XmlElement("percentage-saved")]
+        [Description(@"Percentage of space savings generated by the shared space. This is calculated as
+                     [size-saved / (size-saved + size-used)]. This field appears if the SIS volume is
+                     online. Range : [0..100].")]
+        public int PercentageSaved {
+            get { return percentageSaved;  }
+            set { percentageSaved = value;  }
+        }
+        private string progress;
+        [XmlElement("progress")]
+        [Description(@"The progress of the current SIS operation.")]
+        public string Progress {
+            get { return progress;  }
+            set { progress = value;  }
+        }
+        private string schedule;
+        [XmlElement("schedule")]
+        [Description(@"The schedule for SIS operation on the volume. See sis-set-config for the format
+                     of the schedule.")]
+        public string Schedule {
+            get { return schedule;  }
+            set { schedule = value;  }
+        }
+        /// <summary>
+        /// Bytes. SizeSaved plus the used space gives the usage there would be without sharing; for
+        /// example, 30 saved and 70 used means 100 without sharing.
+        /// </summary>
+        private decimal sizeSaved;
+        [Description(@"The disk space savings generated by the shared space. The size is in bytes. The
+                     size-saved plus the size-used would be the total space usage, if no space is
+                     shared. This field appears if the SIS volume is online. Range : [0..2^64-1].")]
+        [XmlElement("size-saved")]
+        public decimal SizeSaved {
+            get { return sizeSaved;  }
+            set { sizeSaved = value;  }
+        }
+        private decimal sizeShared;
+        [Description(@"Number of bytes in the used space that is shared. This field appears if this SIS
+                     volume is online. Range : [0..2^64-1].")]
+        [XmlElement("size-shared")]
+        public decimal SizeShared {
+            get { return sizeShared;  }
+            set { sizeShared = value;  }
+        }
+        private string state;
+        [Description(@"Possible values: ""enabled"", or ""disabled"".")]
+        [XmlElement("state")]
+        public string State {
+            get { return state;  }
+            set { state = value;  }
+        }
+        private string status;
+        [XmlElement("status")]
+        [Description(@"Possible values: ""idle"", ""active"", ""pending"", or ""undoing"".")]
+        public string Status {
+            get { return status;  }
+            set { status = value;  }
+        }
+        /// <summary>
+        /// KB, the same unit as CompressSaved and DedupSaved, so it can be compared with them
+        /// directly.
+        /// </summary>
+        private decimal totalSaved;
+        [XmlElement("total-saved")]
+        [Description(@"The total disk space saved by compression & deduplication in KB (1024 Bytes) on
+                     the referenced file system. Range: [0 - 2^64-1]")]
+        public decimal TotalSaved {
+            get { return totalSaved;  }
+            set { totalSaved = value;  }
+        }
+        private string type;
+        [XmlElement("type")]
+        [Description(@"Possible values: ""regular"" or ""snapvault"".")]
+        public string Type {
+            get { return type;  }
+            set { type = value;  }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace ValriVik.Api.Cluster.Volume {
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    ///Original wsdl: volume.wsdl
+    ///</summary>
+    [System.Xml.Serialization.XmlRootAttribute("volume-footprint-get-iter-key-td")]
+    public class VolumeFootprintGetIterKeyTd {
+        
+        /// <summary>
+        /// Key0 holds the vserver and Key1 the volume; together they identify one footprint record.
+        /// </summary>
+        private string zef;
+        
+        private string zeg;
+        
+        /// <summary>
+        ///Original wsdl: volume.wsdl
+        ///[ Minimum version: any ]
+        ///</summary>
+        [System.Xml.Serialization.XmlElementAttribute("key-0")]
+        [System.ComponentModel.DescriptionAttribute("Field vserver")]
+        public string Key0 {
+            get {
+                return zef;
+            }
+            set {
+                zef = value;
+            }
+        }
+        
+        /// <summary>
+        ///Original wsdl: volume.wsdl
+        ///[ Minimum version: any ]
+        ///</summary>
+        [System.Xml.Serialization.XmlElementAttribute("key-1")]
+        [System.ComponentModel.DescriptionAttribute("Field volume")]
+        public string Key1 {
+            get {
+                return zeg;
+            }
+            set {
+                zeg = value;
+            }
+        }
+    }
+}

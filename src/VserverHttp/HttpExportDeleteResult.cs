@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+using ValriVik.Api.Transport;
+
+namespace ValriVik.Api.Cluster.VserverHttp
+{
+    /// <summary>
+    /// Empty result type. It carries only what ApiResult holds.
+    /// </summary>
+    [XmlRoot(ElementName="results", Namespace="ValriVik.Api.Cluster.VserverHttp.HttpExportDeleteResult")]
+    public class HttpExportDeleteResult : ApiResult
+    {
+    }
+}

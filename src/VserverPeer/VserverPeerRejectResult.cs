@@ -1,0 +1,10 @@
+namespace ValriVik.Api.Cluster.VserverPeer {
+    using ValriVik.Api.Net.Http;
+
+    /// <summary>
+    /// The class is empty because this call returns nothing beyond what ApiResult carries.
+    /// </summary>
+    [global::System.Xml.Serialization.XmlRoot("results", Namespace = "ValriVik.Api.Cluster.VserverPeer.VserverPeerRejectResult")]
+    public class VserverPeerRejectResult: ApiResult {
+    }
+}
