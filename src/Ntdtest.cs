@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using ValriVik;
-using ValriVik.Util;
 namespace ValriVik.Api.Cluster {
 namespace Ntdtest {
 #region NtdtestExtensiveDefaultModify (modify-extensive-default)
@@ -11,7 +10,7 @@ namespace Ntdtest {
 /// not written into the request XML.
 /// </summary>
 [XmlRoot("ntdtest-extensive-default-modify")]
-public class NtdtestExtensiveDefaultModify : ValriVik.IxraRix<NtdtestExtensiveDefaultModifyResult> {
+public class NtdtestExtensiveDefaultModify : ValriVik.Api.IxraRix<NtdtestExtensiveDefaultModifyResult> {
   private string field1;
   private NtdtestInfo[] field17;
   private string field2;
@@ -63,7 +62,7 @@ public class NtdtestExtensiveDefaultModify : ValriVik.IxraRix<NtdtestExtensiveDe
 #region NtdtestExtensiveDefaultModifyResult (modify-extensive-default)
 // results for NtdtestExtensiveDefaultModify
 [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Ntdtest.NtdtestExtensiveDefaultModifyResult")]
-public class NtdtestExtensiveDefaultModifyResult : ValriVik.ApiResult {
+public class NtdtestExtensiveDefaultModifyResult : ValriVik.Api.ApiResult {
 } // NtdtestExtensiveDefaultModifyResult
 #endregion
 
@@ -73,7 +72,7 @@ public class NtdtestExtensiveDefaultModifyResult : ValriVik.ApiResult {
 /// caller loops, passing next-tag back as tag, until the result has no next-tag.
 /// </summary>
 [XmlRoot("ntdtest-extensive-destroy-iter")]
-public class NtdtestExtensiveDestroyIter : ValriVik.IxraRix<NtdtestExtensiveDestroyIterResult> {
+public class NtdtestExtensiveDestroyIter : ValriVik.Api.IxraRix<NtdtestExtensiveDestroyIterResult> {
   private string continueOnFailure;
   private string maxFailureCount;
   private string maxRecords;
@@ -253,7 +252,7 @@ public class NtdtestExtensiveDestroyIter : ValriVik.IxraRix<NtdtestExtensiveDest
 #region NtdtestExtensiveDestroyIterResult (destroy-extensive-iter)
 // results for NtdtestExtensiveDestroyIter
 [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Ntdtest.NtdtestExtensiveDestroyIterResult")]
-public class NtdtestExtensiveDestroyIterResult : ValriVik.ApiResult {
+public class NtdtestExtensiveDestroyIterResult : ValriVik.Api.ApiResult {
   /// <summary>
   /// Both lists are null rather than empty when the server omits them, for example when
   /// return-failure-list or return-success-list was false. NumFailed and NumSucceeded still carry
@@ -422,7 +421,7 @@ public class NtdtestExtensiveDestroyIterKeyTd {
 /// next-tag out, and max-records caps the page size.
 /// </summary>
 [XmlRoot("ntdtest-extensive-get-iter")]
-public class NtdtestExtensiveGetIter : ValriVik.IxraRix<NtdtestExtensiveGetIterResult> {
+public class NtdtestExtensiveGetIter : ValriVik.Api.IxraRix<NtdtestExtensiveGetIterResult> {
   private Nested<NtdtestExtensiveGroupInfo> desiredAttributes;
   private string maxRecords;
   private Nested<NtdtestExtensiveGroupInfo> query;
@@ -485,7 +484,7 @@ public class NtdtestExtensiveGetIter : ValriVik.IxraRix<NtdtestExtensiveGetIterR
 #region NtdtestExtensiveGetIterResult (get-extensive-iter)
 // results for NtdtestExtensiveGetIter
 [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Ntdtest.NtdtestExtensiveGetIterResult")]
-public class NtdtestExtensiveGetIterResult : ValriVik.ApiResult {
+public class NtdtestExtensiveGetIterResult : ValriVik.Api.ApiResult {
   /// <summary>
   /// Null rather than an empty array when a page has no records, so guard before iterating.
   /// </summary>
@@ -590,7 +589,7 @@ public class NtdtestExtensiveGroupInfo {
 /// matching method-output wrapper.
 /// </summary>
 [XmlRoot("ntdtest-extensive-method1-alternate")]
-public class NtdtestExtensiveMethod1Alternate : ValriVik.IxraRix<NtdtestExtensiveMethod1AlternateResult> {
+public class NtdtestExtensiveMethod1Alternate : ValriVik.Api.IxraRix<NtdtestExtensiveMethod1AlternateResult> {
   private Nested<InMethod1Info> methodInput;
   [XmlArray("method-input")]
   [XmlArrayItem("in-method-1-info")]
@@ -606,7 +605,7 @@ public class NtdtestExtensiveMethod1Alternate : ValriVik.IxraRix<NtdtestExtensiv
 #region NtdtestExtensiveMethod1AlternateResult (method1-extensive-alternate)
 // results for NtdtestExtensiveMethod1Alternate
 [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Ntdtest.NtdtestExtensiveMethod1AlternateResult")]
-public class NtdtestExtensiveMethod1AlternateResult : ValriVik.ApiResult {
+public class NtdtestExtensiveMethod1AlternateResult : ValriVik.Api.ApiResult {
   private Nested<OutMethod1Info> methodOutput;
   [XmlArray("method-output")]
   [XmlArrayItem("out-method-1-info")]
@@ -625,7 +624,7 @@ public class NtdtestExtensiveMethod1AlternateResult : ValriVik.ApiResult {
 /// method 1's semantics with the alternate form.
 /// </summary>
 [XmlRoot("ntdtest-extensive-method1-default")]
-public class NtdtestExtensiveMethod1Default : ValriVik.IxraRix<NtdtestExtensiveMethod1DefaultResult> {
+public class NtdtestExtensiveMethod1Default : ValriVik.Api.IxraRix<NtdtestExtensiveMethod1DefaultResult> {
   private string arg1;
   private NtdtestInfo[] arg2;
   [XmlElement("arg1")]

@@ -1,7 +1,4 @@
 namespace ValriVik.Api.Cluster {
-    using ValriVik.Api.Contexts;
-    using ValriVik.Api.Requests;
-    using ValriVik.Api.Responses;
     using System;
     
     

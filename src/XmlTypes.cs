@@ -1,9 +1,3 @@
-using ValriVik.Api.Core;
-using ValriVik.Api.Filer;
-using ValriVik.Api.Security;
-using ValriVik.Api.Users;
-using ValriVik.Api.Utils;
-using ValriVik.Api.Volume;
 using System.Collections.Generic;
 
 namespace ValriVik.Api.Cluster

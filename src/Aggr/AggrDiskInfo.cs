@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Aggr {
     using System.ComponentModel;
     using ValriVik.Api;
     using ValriVik.Api.Cluster.Aggr;
-    using ValriVik.Util;
     
     
     /// <summary>

@@ -4,7 +4,6 @@ namespace ValriVik.Api.Cluster.Aggr {
     using System.ComponentModel;
     using ValriVik.Api;
     using ValriVik.Api.Cluster.Aggr;
-    using ValriVik.Util;
     
     
     /// <summary>

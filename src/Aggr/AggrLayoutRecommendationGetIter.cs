@@ -1,12 +1,8 @@
 using ValriVik.Api;
-using ValriVik.Api.Response;
-using ValriVik.Api.Metadata.Cluster.Aggr;
 
 using System.Security;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Extension;
-using ValriVik.Api.Converters;
 
 namespace ValriVik.Api.Cluster.Aggr
 {

@@ -1,12 +1,7 @@
-using ValriVik.Api.Metadata;
-using ValriVik.Api.Metadata.Cluster;
-using ValriVik.Api.Metadata.Cluster.Aggr;
 
 using System.Security;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Extension;
-using ValriVik.Api.Converters;
 
 namespace ValriVik.Api.Cluster.Aggr
 {

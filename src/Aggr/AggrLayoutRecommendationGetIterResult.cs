@@ -1,8 +1,6 @@
 using System.Security;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.Response;
-using ValriVik.Api.Store;
 
 namespace ValriVik.Api.Cluster.Aggr
 {

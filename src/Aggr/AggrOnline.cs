@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.Xml;
 using System.ComponentModel;
-using ValriVik.Api.Comparers;
 using ValriVik.Api;
 
 #pragma warning disable 1591

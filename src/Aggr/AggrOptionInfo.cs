@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Comparers;
 using ValriVik.Api;
 
 #pragma warning disable 1591

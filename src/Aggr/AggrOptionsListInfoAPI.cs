@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel;
-using ValriVik.Api.Comparers;
 using ValriVik.Api;
 
 #pragma warning disable 1591

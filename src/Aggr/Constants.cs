@@ -121,11 +121,11 @@ namespace ValriVik.Api.Cluster.Aggr
             // through Optional<bool>.ToString, and the serializer only ever sees the string form.
             get
             {
-                return ValriVik.Api.Utility.Optional<bool>.FromString(this.IsUpgrade64bitIgnoreAsString);
+                return ValriVik.Api.Optional<bool>.FromString(this.IsUpgrade64bitIgnoreAsString);
             }
             set
             {
-                this.IsUpgrade64bitIgnoreAsString = ValriVik.Api.Utility.Optional<bool>.ToString(value);
+                this.IsUpgrade64bitIgnoreAsString = ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 
@@ -185,11 +185,11 @@ namespace ValriVik.Api.Cluster.Aggr
             {
                 // This view is parsed fresh from IsUpgrade64bitInvalidAsString on every get.
                 // Writing null clears the string so the element is not serialized.
-                return ValriVik.Api.Utility.Optional<bool>.FromString(this.IsUpgrade64bitInvalidAsString);
+                return ValriVik.Api.Optional<bool>.FromString(this.IsUpgrade64bitInvalidAsString);
             }
             set
             {
-                this.IsUpgrade64bitInvalidAsString = ValriVik.Api.Utility.Optional<bool>.ToString(value);
+                this.IsUpgrade64bitInvalidAsString = ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 
@@ -240,11 +240,11 @@ namespace ValriVik.Api.Cluster.Aggr
             // to zero.
             get
             {
-                return ValriVik.Api.Utility.Optional<long>.FromString(this.NonzeroedDisksAsString);
+                return ValriVik.Api.Optional<long>.FromString(this.NonzeroedDisksAsString);
             }
             set
             {
-                this.NonzeroedDisksAsString = ValriVik.Api.Utility.Optional<long>.ToString(value);
+                this.NonzeroedDisksAsString = ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -316,11 +316,11 @@ namespace ValriVik.Api.Cluster.Aggr
             {
                 // The error code is parsed as long. Null means the response carried no
                 // result-error-code element.
-                return ValriVik.Api.Utility.Optional<long>.FromString(this.ResultErrorCodeAsString);
+                return ValriVik.Api.Optional<long>.FromString(this.ResultErrorCodeAsString);
             }
             set
             {
-                this.ResultErrorCodeAsString = ValriVik.Api.Utility.Optional<long>.ToString(value);
+                this.ResultErrorCodeAsString = ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -384,11 +384,11 @@ namespace ValriVik.Api.Cluster.Aggr
             // exactly, so large ids are not truncated.
             get
             {
-                return ValriVik.Api.Utility.Optional<decimal>.FromString(this.ResultJobidAsString);
+                return ValriVik.Api.Optional<decimal>.FromString(this.ResultJobidAsString);
             }
             set
             {
-                this.ResultJobidAsString = ValriVik.Api.Utility.Optional<decimal>.ToString(value);
+                this.ResultJobidAsString = ValriVik.Api.Optional<decimal>.ToString(value);
             }
         }
 
@@ -540,11 +540,11 @@ namespace ValriVik.Api.Cluster.Aggr
             // keep that exactness.
             get
             {
-                return ValriVik.Api.Utility.Optional<decimal>.FromString(this.Upgrade64bitCookieAsString);
+                return ValriVik.Api.Optional<decimal>.FromString(this.Upgrade64bitCookieAsString);
             }
             set
             {
-                this.Upgrade64bitCookieAsString = ValriVik.Api.Utility.Optional<decimal>.ToString(value);
+                this.Upgrade64bitCookieAsString = ValriVik.Api.Optional<decimal>.ToString(value);
             }
         }
 
@@ -1011,11 +1011,11 @@ namespace ValriVik.Api.Cluster.Aggr
             {
                 // This view is parsed on every read from the raw excluded-from-autobalance string.
                 // Null means the response did not include the flag, which is distinct from false.
-                return ValriVik.Api.Utility.Optional<bool>.FromString(this.ExcludedFromAutobalanceAsString);
+                return ValriVik.Api.Optional<bool>.FromString(this.ExcludedFromAutobalanceAsString);
             }
             set
             {
-                this.ExcludedFromAutobalanceAsString = ValriVik.Api.Utility.Optional<bool>.ToString(value);
+                this.ExcludedFromAutobalanceAsString = ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 

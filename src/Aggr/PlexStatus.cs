@@ -1,4 +1,3 @@
-using ValriVik.Api.Services.v1_140.CoreServices;
 
 namespace ValriVik.Api.Cluster.Aggr
 {

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using log4net;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 
 
 namespace ValriVik.Api.Cluster.Antivirus

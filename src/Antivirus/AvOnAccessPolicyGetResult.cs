@@ -3,7 +3,6 @@ using System.ComponentModel.Design;
 using System.Xml.Serialization;
 using log4net;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 
 
 namespace ValriVik.Api.Cluster.Antivirus

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Linq;
 using ValriVik.Api;
-using ValriVik.Api.Types;
 
 namespace ValriVik.Api.Cluster.Antivirus
 {

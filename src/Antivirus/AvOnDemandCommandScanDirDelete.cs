@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValriVik.Api.Serialization;
 
 namespace ValriVik.Api.Cluster.Antivirus {
     /// <param name="CommandName">

@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValriVik.Api.Serialization;
 
 namespace ValriVik.Api.Cluster.Antivirus {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValriVik.Api.Serialization;
 
 namespace ValriVik.Api.Cluster.Antivirus {
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Antivirus.AvOnDemandCommandScanDirGetResult")]

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Xml;
 using ValriVik.Api;
-using ValriVik.Api.Extensions;
 namespace ValriVik.Api.Cluster.Antivirus {
     /// <summary>
     /// Creates a new on-demand antivirus scan definition. The invocation

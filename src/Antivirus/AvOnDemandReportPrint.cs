@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Extensions;
 
 namespace ValriVik.Api.Cluster.Antivirus
 {

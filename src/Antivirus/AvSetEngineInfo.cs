@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using ValriVik.Extensions;
 
 namespace ValriVik.Api.Cluster.Antivirus
 {

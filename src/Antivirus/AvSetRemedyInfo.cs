@@ -1,7 +1,6 @@
 using ValriVik.Api;
 using System;
 using System.Xml.Serialization;
-using ValriVik.Api.Cluster.AntivirusService;
 namespace ValriVik.Api.Cluster.Antivirus {
     /// <summary>
     /// AvSetRemedyInfo

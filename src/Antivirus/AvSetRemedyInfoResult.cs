@@ -1,6 +1,5 @@
 using ValriVik.Api;
 using System.Xml.Serialization;
-using ValriVik.Api.Cluster.AntivirusService;
 namespace ValriVik.Api.Cluster.Antivirus {
     /// <summary>
     /// AvSetRemedyInfoResult

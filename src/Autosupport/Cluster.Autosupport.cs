@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 
 using System.Xml.Schema;
 using System.ComponentModel;
-using ValriVik.Api.C;
 
 namespace ValriVik.Api.Cluster.Autosupport
 {
@@ -12,7 +11,7 @@ namespace ValriVik.Api.Cluster.Autosupport
     /// per-type namespace string, so renaming that namespace changes which XML this class accepts.
     /// </summary>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Autosupport.AutosupportInvokeCoredumpResult")]
-    public class AutosupportInvokeCoredumpResult : ValriVik.Api.C.ApiResult {
+    public class AutosupportInvokeCoredumpResult : ValriVik.Api.ApiResult {
     }
     
     /// <summary>
@@ -60,13 +59,13 @@ namespace ValriVik.Api.Cluster.Autosupport
                 // The value is parsed again from the stored string on every read, and nothing is
                 // cached. A string assigned directly to ForceAsString is therefore what this
                 // getter interprets.
-                return ValriVik.Api.C.Optional<bool>.FromString(this.ForceAsString);
+                return ValriVik.Api.Optional<bool>.FromString(this.ForceAsString);
             }
             set
             {
                 // Writing through the typed property replaces the wire string. Whatever ToString
                 // returns for a null value is what ForceAsString will then hold.
-                this.ForceAsString = ValriVik.Api.C.Optional<bool>.ToString(value);
+                this.ForceAsString = ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
     
@@ -131,7 +130,7 @@ namespace ValriVik.Api.Cluster.Autosupport
         /// &lt;subsystems/&gt; element, which is not the same request. Each entry is written as
         /// &lt;asup-subsystems&gt;. The documented limit of four entries is not checked here.
         /// </summary>
-        private ValriVik.Api.Cluster.Autosupport.AsupSubsystems[] subsystems;
+        private ValriVik.Api.Cluster.AsupSubsystems[] subsystems;
 
         /// <summary>
         /// List of subsystems whose diagnostic content is to be included in this
@@ -219,7 +218,7 @@ namespace ValriVik.Api.Cluster.Autosupport
             "                     <li> \"memevt\" - MemEVT gathered data from a node, <li> \"san_fcp\" - FCP\r\n" +
             "                     target driver related information for a node, <li> \"ndmp\" - NDMP information\r\n" +
             "                     </ul>")]
-        public ValriVik.Api.Cluster.Autosupport.AsupSubsystems[] Subsystems {
+        public ValriVik.Api.Cluster.AsupSubsystems[] Subsystems {
             // The caller's array instance is returned as is, so changes to it show up in the next
             // serialization.
             get {
@@ -258,7 +257,7 @@ namespace ValriVik.Api.Cluster.Autosupport
     /// in this file.
     /// </summary>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Autosupport.AutosupportInvokeDiagnosticResult")]
-    public class AutosupportInvokeDiagnosticResult : ValriVik.Api.C.ApiResult {
+    public class AutosupportInvokeDiagnosticResult : ValriVik.Api.ApiResult {
     }
     
     /// <summary>
@@ -345,13 +344,13 @@ namespace ValriVik.Api.Cluster.Autosupport
             {
                 // The string is parsed as a long on each read, so EndDate and EndDateAsString
                 // cannot drift apart.
-                return ValriVik.Api.C.Optional<long>.FromString(this.EndDateAsString);
+                return ValriVik.Api.Optional<long>.FromString(this.EndDateAsString);
             }
             set
             {
                 // Setting EndDate rewrites the string that is serialized. Assigning
                 // EndDateAsString directly skips the long conversion.
-                this.EndDateAsString = ValriVik.Api.C.Optional<long>.ToString(value);
+                this.EndDateAsString = ValriVik.Api.Optional<long>.ToString(value);
             }
         }
     
@@ -404,11 +403,11 @@ namespace ValriVik.Api.Cluster.Autosupport
             get
             {
                 // This is the same parse-on-read pattern as EndDate, with bool instead of long.
-                return ValriVik.Api.C.Optional<bool>.FromString(this.ForceAsString);
+                return ValriVik.Api.Optional<bool>.FromString(this.ForceAsString);
             }
             set
             {
-                this.ForceAsString = ValriVik.Api.C.Optional<bool>.ToString(value);
+                this.ForceAsString = ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
     
@@ -514,7 +513,7 @@ namespace ValriVik.Api.Cluster.Autosupport
     /// This is an empty result matched by the "results" root and its own namespace.
     /// </summary>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Autosupport.AutosupportInvokePerformanceArchiveResult")]
-    public class AutosupportInvokePerformanceArchiveResult : ValriVik.Api.C.ApiResult {
+    public class AutosupportInvokePerformanceArchiveResult : ValriVik.Api.ApiResult {
     }
     
     /// <summary>
@@ -559,11 +558,11 @@ namespace ValriVik.Api.Cluster.Autosupport
             get
             {
                 // This is parsed from ForceAsString on every access.
-                return ValriVik.Api.C.Optional<bool>.FromString(this.ForceAsString);
+                return ValriVik.Api.Optional<bool>.FromString(this.ForceAsString);
             }
             set
             {
-                this.ForceAsString = ValriVik.Api.C.Optional<bool>.ToString(value);
+                this.ForceAsString = ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
     
@@ -613,13 +612,13 @@ namespace ValriVik.Api.Cluster.Autosupport
             {
                 // The value is parsed as a long, so a sequence like "7" reads back as 7. Text that
                 // is not numeric is interpreted by the Optional parser, not here.
-                return ValriVik.Api.C.Optional<long>.FromString(this.LogSequenceAsString);
+                return ValriVik.Api.Optional<long>.FromString(this.LogSequenceAsString);
             }
             set
             {
                 // Assigning null here routes through ToString, so ForceAsString and
                 // LogSequenceAsString behave alike when cleared.
-                this.LogSequenceAsString = ValriVik.Api.C.Optional<long>.ToString(value);
+                this.LogSequenceAsString = ValriVik.Api.Optional<long>.ToString(value);
             }
         }
     
@@ -641,14 +640,14 @@ namespace ValriVik.Api.Cluster.Autosupport
         /// This is a reference to the NodeName type, not a string, so it serializes as a nested
         /// &lt;remote-node&gt; element. Null leaves it out.
         /// </summary>
-        private ValriVik.Api.Cluster.Autosupport.NodeName remoteNode;
+        private ValriVik.Api.Cluster.NodeName remoteNode;
 
         /// <summary>
         /// The host node name where the Service Processor is present
         /// </summary>
         [XmlElement("remote-node")]
         [Description("The host node name where the Service Processor is present")]
-        public ValriVik.Api.Cluster.Autosupport.NodeName RemoteNode {
+        public ValriVik.Api.Cluster.NodeName RemoteNode {
             get {
                 return this.remoteNode;
             }
@@ -683,7 +682,7 @@ namespace ValriVik.Api.Cluster.Autosupport
     /// This is an empty result matched by the "results" root and its own namespace.
     /// </summary>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Autosupport.AutosupportInvokeSplogResult")]
-    public class AutosupportInvokeSplogResult : ValriVik.Api.C.ApiResult {
+    public class AutosupportInvokeSplogResult : ValriVik.Api.ApiResult {
     }
     
     /// <summary>
@@ -750,11 +749,11 @@ namespace ValriVik.Api.Cluster.Autosupport
             {
                 // The value is parsed on each read. A value of 50 here means at most 50 records in
                 // this one call, not in total.
-                return ValriVik.Api.C.Optional<long>.FromString(this.MaxRecordsAsString);
+                return ValriVik.Api.Optional<long>.FromString(this.MaxRecordsAsString);
             }
             set
             {
-                this.MaxRecordsAsString = ValriVik.Api.C.Optional<long>.ToString(value);
+                this.MaxRecordsAsString = ValriVik.Api.Optional<long>.ToString(value);
             }
         }
     
@@ -828,7 +827,7 @@ namespace ValriVik.Api.Cluster.Autosupport
     /// Each page comes back as one of these. An empty page still carries NumRecords.
     /// </summary>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Autosupport.AutosupportManifestGetIterResult")]
-    public class AutosupportManifestGetIterResult : ValriVik.Api.C.ApiResult {
+    public class AutosupportManifestGetIterResult : ValriVik.Api.ApiResult {
     
         /// <summary>
         /// This is null when the response has no &lt;attributes-list&gt;, for example when a page
@@ -972,7 +971,7 @@ namespace ValriVik.Api.Cluster.Autosupport
     /// This result carries only the count, bound by "results" and its own namespace.
     /// </summary>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Autosupport.AutosupportManifestGetTotalRecordsResult")]
-    public class AutosupportManifestGetTotalRecordsResult : ValriVik.Api.C.ApiResult {
+    public class AutosupportManifestGetTotalRecordsResult : ValriVik.Api.ApiResult {
     
         /// <summary>
         /// This is decimal rather than long, so a count larger than a long can hold still

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Error;
 namespace ValriVik.Api.Cluster.Capability
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Error;
 namespace ValriVik.Api.Cluster.Capability
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Extension;
 
 namespace ValriVik.Api.Cluster.Cf
 {

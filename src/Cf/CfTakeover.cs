@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Linq;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Cf
 {

@@ -18,7 +18,7 @@ namespace ValriVik.Api.Cluster.Cf
 		[XmlArrayItem("reason-takeover-not-possible")]
 		[Description("It list of one or more reasons why takeover by partner is not possible.\r\n                     Attributes: non-creatable, non-modifiable")]
 		[XmlArray("takeover-by-partner-not-possible-reason")]
-		public ValriVik.Api.Cluster.Cf.ReasonTakeoverNotPossible[] TakeoverByPartnerNotPossibleReason
+		public ValriVik.Api.Cluster.ReasonTakeoverNotPossible[] TakeoverByPartnerNotPossibleReason
 		{
 			get
 			{
@@ -30,7 +30,7 @@ namespace ValriVik.Api.Cluster.Cf
 			}
 		}
 		
-		private ValriVik.Api.Cluster.Cf.ReasonTakeoverNotPossible[] takeoverByPartnerNotPossibleReason;
+		private ValriVik.Api.Cluster.ReasonTakeoverNotPossible[] takeoverByPartnerNotPossibleReason;
 		
 		/// <summary>
 		/// This string holds the raw XML text and is the only member the serializer binds for
@@ -150,7 +150,7 @@ namespace ValriVik.Api.Cluster.Cf
 		/// TakeoverReason is a non-nullable type with no Specified companion, so the
 		/// takeover-reason element is always written, even if it was never set.
 		/// </summary>
-		private ValriVik.Api.Cluster.Cf.TakeoverReason takeoverReason;
+		private ValriVik.Api.Cluster.TakeoverReason takeoverReason;
 		
 		private string takeoverState;
 		
@@ -197,7 +197,7 @@ namespace ValriVik.Api.Cluster.Cf
 		[XmlArrayItem("reason-takeover-not-possible")]
 		[Description("If takeover-possible field is false, it lists of one or more reasons why\r\n                     takeover of partner is not possible. Attributes: non-creatable, non-modifiable")]
 		[XmlArray("takeover-of-partner-not-possible-reason")]
-		public ValriVik.Api.Cluster.Cf.ReasonTakeoverNotPossible[] TakeoverOfPartnerNotPossibleReason
+		public ValriVik.Api.Cluster.ReasonTakeoverNotPossible[] TakeoverOfPartnerNotPossibleReason
 		{
 			get
 			{
@@ -253,7 +253,7 @@ namespace ValriVik.Api.Cluster.Cf
 		
 		[XmlElement("takeover-reason")]
 		[Description("List of reasons why a takeover can happen. Possible values are: <ul> <li>none -\r\n                     Not in takeover </li> <li>takeover_normal - Operator initiated takeover\r\n                     <li>takeover_immediate - Operator initiated forced takeover</li>\r\n                     <li>takeover_ndu - Takeover initiated as part of NDU </li> <li>takeover_forced -\r\n                     Operator initiated forced takeover, possible data loss</li> <li>takeover_early -\r\n                     Takeover occuring during bootup of a filer </li> <li>takeover_operator_exp -\r\n                     Takeover occuring after operator timeout expired </li> <li>takeover_post_failed\r\n                     - Takeover occuring on POST failure </li> <li>takeover_panic - Takeover on panic\r\n                     </li> <li>takeover_shortuptime - Takeover after quick toggling between up & down\r\n                     states <li> <li>takeover_sparecore_exp - Takeover on panic timeout expiry </li>\r\n                     <li>takeover_reboot_exp - Takeover on reboot timer expiry </li>\r\n                     <li>takeover_booting_exp - Takeover on booting timer expiry </li>\r\n                     <li>takeover_nfo_shutdown - Takeover on negotiated failover shutdown </li>\r\n                     <li>takeover_nfo_timer - Takeover on negotiated failover timer expiry </li>\r\n                     <li>takeover_mdp - Takeover on multi-disk panic </li> <li>takeover_reboot -\r\n                     Takeover on reboot </li> <li>takeover_halt - Takeover on halt</li>\r\n                     <li>takeover_clam - CLAM triggered takeover </li> <li>takeover_hwassist - H/w\r\n                     assisted takeover </li> </ul> Attributes: non-creatable, non-modifiable Possible\r\n                     values: <ul> <li> \"takeover_none\" - None, <li> \"takeover_immediate\" -\r\n                     Immediate takeover, <li> \"takeover_ndu\" - NDU Takeover, <li>\r\n                     \"takeover_forced\" - Forced Takeover, <li> \"takeover_disaster\" - Disaster\r\n                     Takeover, <li> \"takeover_early\" - Early Takeover, <li>\r\n                     \"takeover_operator_exp\" - Takeover Operator Timeout, <li>\r\n                     \"takeover_post_failed\" - Takeover POST Failed, <li> \"takeover_panic\" -\r\n                     Takeover On Panic, <li> \"takeover_shortuptime\" - Takeover On Short Uptime,\r\n                     <li> \"takeover_sparecore_exp\" - Takeover On Sparecore Timeout, <li>\r\n                     \"takeover_reboot_exp\" - Takeover On Reboot Timeout, <li>\r\n                     \"takeover_booting_exp\" - Takeover On Booting Timeout, <li>\r\n                     \"takeover_firmware_exp\" - Takeover On Firmware Timeout, <li>\r\n                     \"takeover_nfo_shutdown\" - Takeover On Negotiated Failover, <li>\r\n                     \"takeover_nfo_timer\" - Takeover On Negotiated Failover Timeout, <li>\r\n                     \"takeover_mdp\" - Takeover On MDP, <li> \"takeover_reboot\" - Takeover On\r\n                     Reboot, <li> \"takeover_halt\" - Takeover On Halt, <li> \"takeover_clam\" - CLAM\r\n                     Initiated Takeover, <li> \"takeover_hwassist\" - H/w assisted Takeover, <li>\r\n                     \"takeover_normal\" - Operator initiated takeover </ul>")]
-		public ValriVik.Api.Cluster.Cf.TakeoverReason TakeoverReason
+		public ValriVik.Api.Cluster.TakeoverReason TakeoverReason
 		{
 			get
 			{

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using ValriVik.Api;
-using ValriVik.Api.Types;
 
 namespace ValriVik.Api.Cluster.Cifs {
     #region CifsBranchcache

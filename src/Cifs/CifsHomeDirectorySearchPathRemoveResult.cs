@@ -4,9 +4,6 @@ namespace ValriVik.Api.Cluster.Cifs
     using System.Security.Cryptography;
     using System.Xml.Serialization;
     using System.Security;
-    using ValriVik.Api.Interfaces;
-    using ValriVik.Api.Util;
-    using ValriVik.Api.Errors;
     using System.Xml.Schema;
     
     ///<summary>

@@ -5,9 +5,6 @@ namespace ValriVik.Api.Cluster.Cifs
     using System.Xml.Serialization;
     using System.Security;
     using System.ComponentModel;
-    using ValriVik.Api.Interfaces;
-    using ValriVik.Api.Util;
-    using ValriVik.Api.Errors;
     using System.Xml.Schema;
     
     ///<summary>

@@ -7,9 +7,6 @@ namespace ValriVik.Api.Cluster.Cifs
     using System.Security;
     using System.ComponentModel;
     using System.Xml;
-    using ValriVik.Api.Interfaces;
-    using ValriVik.Api.Util;
-    using ValriVik.Api.Errors;
     using System.Xml.Schema;
     using System.Collections.Generic;
     

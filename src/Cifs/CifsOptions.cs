@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Cifs
 {
-    using ValriVik.Api.Utils;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;

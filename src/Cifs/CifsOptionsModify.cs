@@ -1,5 +1,4 @@
 using ValriVik.Api;
-using ValriVik.Api.Cluster.Cifs.Domain;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.Common;
-using ValriVik.Api.Types;
-using ValriVik.Api.Types.Yes_no_type;
 
 namespace ValriVik.Api.Cluster.Cifs {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.Common;
 
 namespace ValriVik.Api.Cluster.Cifs {
     /// <summary>

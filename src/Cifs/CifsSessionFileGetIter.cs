@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
-using ValriVik.Api.Common;
 
 namespace ValriVik.Api.Cluster.Cifs {
     /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using ValriVik.Api.Security;
-using ValriVik.Api.Extensions;
 
 namespace ValriVik.Api.Cluster.Cifs
 {

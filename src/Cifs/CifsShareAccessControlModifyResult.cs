@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using ValriVik.Api.Security;
-using ValriVik.Api.Extensions;
 
 namespace ValriVik.Api.Cluster.Cifs
 {

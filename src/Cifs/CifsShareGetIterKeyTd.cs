@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Commands;
 using System.ComponentModel;
-using ValriVik.Api.Utils;
 using System.Xml;
 using System.Xml.Schema;
 using ValriVik.Api.Cluster;

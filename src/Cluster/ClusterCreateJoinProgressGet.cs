@@ -6,7 +6,6 @@ namespace ValriVik.Api.Cluster.Cluster
     using System.Xml;
     using System.Xml.Serialization;
     using ValriVik.Api;
-    using ValriVik.Api.Errors;
 
 #pragma warning disable 1591
 

@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using ValriVik.Api;
-using ValriVik.Api.Auth;
-using ValriVik.Api.Session;
 
 namespace ValriVik.Api.Cluster.Cluster
 {

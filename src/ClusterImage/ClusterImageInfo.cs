@@ -1,8 +1,5 @@
-using ValriVik.Api.Bravano;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Infrastructure;
-using ValriVik.Api.Interfaces;
 using System;
 namespace ValriVik.Api.Cluster.ClusterImage {
     /// <summary>

@@ -1,8 +1,5 @@
-using ValriVik.Api.Bravano;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Infrastructure;
-using ValriVik.Api.Interfaces;
 namespace ValriVik.Api.Cluster.ClusterImage {
     /// <summary>
     /// One phase of a non-disruptive update as reported by the cluster, keyed by NduPhase.

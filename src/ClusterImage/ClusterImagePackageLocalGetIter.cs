@@ -1,9 +1,5 @@
-using ValriVik.Api.Bravano;
 using System.Xml.Serialization;
-using ValriVik.Api.Transport;
 using System.ComponentModel;
-using ValriVik.Api.Infrastructure;
-using ValriVik.Api.Interfaces;
 using log4net;
 namespace ValriVik.Api.Cluster.ClusterImage {
     /// <summary>

@@ -1,8 +1,5 @@
-using ValriVik.Api.Bravano;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Infrastructure;
-using ValriVik.Api.Interfaces;
 namespace ValriVik.Api.Cluster.ClusterImage {
     /// <summary>
     /// Describes one package held in the cluster image repository, keyed by PackageVersion.

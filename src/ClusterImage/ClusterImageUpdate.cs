@@ -1,10 +1,6 @@
-using ValriVik.Api.Bravano;
 using System.Xml.Serialization;
-using ValriVik.Api.Transport;
 using System.ComponentModel;
 using System.Collections.Generic;
-using ValriVik.Api.Infrastructure;
-using ValriVik.Api.Interfaces;
 using log4net;
 namespace ValriVik.Api.Cluster.ClusterImage {
     /// <summary>

@@ -1,8 +1,4 @@
-using ValriVik.Api.Bravano;
 using System.Xml.Serialization;
-using ValriVik.Api.Transport;
-using ValriVik.Api.Infrastructure;
-using ValriVik.Api.Interfaces;
 using log4net;
 namespace ValriVik.Api.Cluster.ClusterImage {
     /// <summary>

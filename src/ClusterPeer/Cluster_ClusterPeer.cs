@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.ClusterPeer {
   /// <summary>

@@ -6,17 +6,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using ValriVik.Api;
-using ValriVik.Api.Diagnostics;
-using ValriVik.Api.Diagnostics.Qualification;
-using ValriVik.Api.Fas;
-using ValriVik.Api.Filer;
-using ValriVik.Api.Net;
-using ValriVik.Api.Security;
-using ValriVik.Api.Security.RBAC;
-using ValriVik.Api.System;
-using ValriVik.Api.Utilities;
-using ValriVik.Api.Exceptions;
-using EXT;
  namespace ValriVik.Api.Cluster.Dashboard {
 	/// <summary>
 	/// The namespace on the results root is the full type name, which keeps each result root

@@ -7,17 +7,6 @@ using System.Security;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using ValriVik.Api;
-using ValriVik.Api.Diagnostics;
-using ValriVik.Api.Diagnostics.Qualification;
-using ValriVik.Api.Fas;
-using ValriVik.Api.Filer;
-using ValriVik.Api.Net;
-using ValriVik.Api.Security;
-using ValriVik.Api.Security.RBAC;
-using ValriVik.Api.System;
-using ValriVik.Api.Utilities;
-using ValriVik.Api.Exceptions;
-using EXT;
  namespace ValriVik.Api.Cluster.Diagnosis {
 	/// <summary>
 	/// Gets one alert definition; alert id, monitor and node together identify it.

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using GaldaLor.Utilities;
 using System.Linq;
 namespace ValriVik.Api.Cluster.Diagnosis {
   #region ClassDefinitions

@@ -6,7 +6,6 @@ namespace ValriVik.Api.Cluster.Disk {
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using ValriVik.Api;
-	using ValriVik.Api.Errors.Cluster.Disk;
 	
 	/// <summary>Information about a particular disk.</summary>
 [XmlRoot("disk-sanown-detail-info")]

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml;
 using ValriVik.Api;
-using ValriVik.Api.Filer;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.DiskEncrypt
 {

@@ -1,4 +1,3 @@
-using ValriVik.Api.Host.Dummylun;
 using System.ComponentModel;
 using System.Xml.Serialization;
 namespace ValriVik.Api.Cluster.Dummylun

@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
 	using System;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// One quota record as read from report replies. Users arrive as nested dummy-quota-user
 	/// records, whereas the create request sends them as separate string arrays.

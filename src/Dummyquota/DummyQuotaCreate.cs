@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
 	using System;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// This is the request element for creating a quota. Its type argument pairs it with
 	/// DummyQuotaCreateResult.

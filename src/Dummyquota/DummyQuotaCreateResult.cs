@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Every result class shares the root name results. This namespace, the class's full name, is
 	/// what differs between them.

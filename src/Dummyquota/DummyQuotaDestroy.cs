@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
 	using System;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Sends only the volume index. As a plain long it is always written, so an unset index sends
 	/// 0.

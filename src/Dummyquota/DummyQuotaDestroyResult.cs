@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Has no members of its own, so a successful destroy yields nothing beyond what ApiResult
 	/// holds.

@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Both filters are strings, so either one left null is omitted from the request. The reply is
 	/// read as DummyQuotaReportResult.

@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Has no members, so the request element is sent with no children.
 	/// </summary>

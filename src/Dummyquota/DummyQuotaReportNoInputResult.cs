@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Has the same quotas shape as DummyQuotaReportResult, but its own namespace keeps the two
 	/// mappings apart.

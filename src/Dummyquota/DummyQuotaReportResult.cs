@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// Each quota arrives as a dummy-quota element inside quotas. If the reply has no quotas
 	/// element, the array stays null.

@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
 	using System;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// The full quota record as echoed by create. It keeps path and volume-index, which DummyQuota
 	/// lacks, and carries users as parallel arrays like the create request. Every number is held as

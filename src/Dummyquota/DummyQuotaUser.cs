@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Dummyquota {
 	using System.Xml.Serialization;
-	using ValriVik.Api.Wrappers;
 	/// <summary>
 	/// One user inside DummyQuota.QuotaUsers. The three fields are independent strings, and any
 	/// left null is omitted. Nothing here requires them to be set together.

@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
 
 namespace ValriVik.Api.Cluster.Ems
 {

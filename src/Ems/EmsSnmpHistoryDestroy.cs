@@ -2,8 +2,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using GaldaLor.Ontapi.Filer.C.Api.Response;
-using GaldaLor.Ontapi.Filer.C.Api.Types;
 
 namespace ValriVik.Api.Cluster.Ems {
 	/// <summary>

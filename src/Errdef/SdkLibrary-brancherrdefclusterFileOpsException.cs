@@ -1,5 +1,4 @@
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 using System.Xml.Serialization;
 
 //Exceptions facility specific to cluster mode
@@ -48,17 +47,6 @@ namespace ValriVik.Api.Cluster.Errdef
   /// The comment line under each attribute simply repeats the errno value; the Description string
   /// holds the readable meaning.
   /// </summary>
-  [ErrnoException(14)]
-    //errno=14
-    public class EONTAPI_EFAULT_EXCEPTION : NaErrnoException
-    {
-      public const string Description = "Bad address";
-      private const int _errno = 14;
-      private const string _name = "EONTAPI_EFAULT";
-      public EONTAPI_EFAULT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
-      public EONTAPI_EFAULT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
-    }
-  
   [ErrnoException(15)]
     //errno=15
     public class EONTAPI_ENOTBLK_EXCEPTION : NaErrnoException

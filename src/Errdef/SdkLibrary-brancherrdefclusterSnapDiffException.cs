@@ -1,5 +1,4 @@
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 using System.Xml.Serialization;
 
 //Exceptions facility specific to cluster mode

@@ -7,7 +7,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// of _errno. All three are written out separately in each class, so changing one without the
     /// others leaves the type tagged with one code while its instances carry another.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18205)]
+    [global::ValriVik.Api.ErrnoException(18205)]
     public class EAGGR_MIGRATE_OFFLINE_EXCEPTION : NaErrnoException
     {
         /// <summary>
@@ -43,7 +43,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 15881 sits next to the other aggregate migration codes 15882 and 15883. 18205 above is a
     /// separate code, so the offline state and the failed offline stay distinguishable.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15881)]
+    [global::ValriVik.Api.ErrnoException(15881)]
     public class EAGGR_MIGRATE_OFFLINE_FAILED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Offline of the aggregate failed";
@@ -61,7 +61,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// The online failure (16518) and the online timeout (16517) are separate codes. A handler can
     /// therefore tell a failed online from one that never completed.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(16518)]
+    [global::ValriVik.Api.ErrnoException(16518)]
     public class EAGGR_MIGRATE_ONLINE_FAILED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Failed to online the aggregate after migration";
@@ -76,7 +76,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// This is the timeout case of bringing the aggregate online after migration, and it is paired
     /// with 16518 above.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(16517)]
+    [global::ValriVik.Api.ErrnoException(16517)]
     public class EAGGR_MIGRATE_ONLINE_TIMEOUT_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggregate did not come online after migration";
@@ -91,7 +91,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// The code, name and description are repeated by hand in each class. Copying this block for a
     /// new code means changing all five places: the attribute, _errno, _name and both base calls.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18201)]
+    [global::ValriVik.Api.ErrnoException(18201)]
     public class EAGGR_MIGRATE_PRECOMMIT_FAILED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Pre-commit failed during ARL/SFO Giveback";
@@ -106,7 +106,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// The restricted state (18204) and the offline state (18205) are adjacent codes with separate
     /// classes.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18204)]
+    [global::ValriVik.Api.ErrnoException(18204)]
     public class EAGGR_MIGRATE_RESTRICTED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggregate is in restricted state";
@@ -121,7 +121,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// A veto has its own code, 15883, apart from a failed offline (15881) and an aggregate already
     /// migrating (15882).
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15883)]
+    [global::ValriVik.Api.ErrnoException(15883)]
     public class EAGGR_MIGRATE_VETO_EXCEPTION : NaErrnoException
     {
         public const string Description = "Migration of the aggregate was vetoed";
@@ -132,7 +132,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_MIGRATE_VETO_EXCEPTION(ApiResult result) : base(result.FailureReason, 15883, "EAGGR_MIGRATE_VETO") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15882)]
+    [global::ValriVik.Api.ErrnoException(15882)]
     public class EAGGR_MIGRATING_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggregate is being migrated";
@@ -146,7 +146,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// <summary>
     /// 18212 reports that there was nothing to relocate, not that a relocation failed.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18212)]
+    [global::ValriVik.Api.ErrnoException(18212)]
     public class EAGGR_NOTHING_TO_RELOCATE_EXCEPTION : NaErrnoException
     {
         public const string Description = "No aggregates to relocate";
@@ -157,7 +157,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_NOTHING_TO_RELOCATE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18212, "EAGGR_NOTHING_TO_RELOCATE") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15720)]
+    [global::ValriVik.Api.ErrnoException(15720)]
     public class EAGGR_NOT_HYBRID_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggregate is not a hybrid aggregate";
@@ -168,7 +168,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_NOT_HYBRID_EXCEPTION(ApiResult result) : base(result.FailureReason, 15720, "EAGGR_NOT_HYBRID") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(17153)]
+    [global::ValriVik.Api.ErrnoException(17153)]
     public class EAGGR_READONLY_EXCEPTION : NaErrnoException
     {
         public const string Description = "Containing aggregate is readonly";
@@ -183,7 +183,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// This is raised when the disk total after an add stays below 16TB. EAGGR_WOULD_UPGRADE
     /// (15857) covers the opposite case, where the add pushes the total past 16TB.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15859)]
+    [global::ValriVik.Api.ErrnoException(15859)]
     public class EAGGR_SIZE_LESS_THAN_16TB_EXCEPTION : NaErrnoException
     {
         public const string Description = "The total amount of disks after aggr add is still less than 16TB";
@@ -194,7 +194,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_SIZE_LESS_THAN_16TB_EXCEPTION(ApiResult result) : base(result.FailureReason, 15859, "EAGGR_SIZE_LESS_THAN_16TB") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15710)]
+    [global::ValriVik.Api.ErrnoException(15710)]
     public class EAGGR_SNAPSHOT_IN_PROGRESS_EXCEPTION : NaErrnoException
     {
         public const string Description = "A snapshot is being created in the aggregate";
@@ -209,7 +209,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 15001 applies to the 32-bit aggregate size limit. The system-wide limit has its own code,
     /// 18235, below.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15001)]
+    [global::ValriVik.Api.ErrnoException(15001)]
     public class EAGGR_TOO_LARGE_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggregate size is too large for 32-bit aggregate";
@@ -220,7 +220,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_TOO_LARGE_EXCEPTION(ApiResult result) : base(result.FailureReason, 15001, "EAGGR_TOO_LARGE") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18235)]
+    [global::ValriVik.Api.ErrnoException(18235)]
     public class EAGGR_TOO_LARGE_SYSTEM_LIMIT_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggregate size is greater than the system limit.";
@@ -231,7 +231,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_TOO_LARGE_SYSTEM_LIMIT_EXCEPTION(ApiResult result) : base(result.FailureReason, 18235, "EAGGR_TOO_LARGE_SYSTEM_LIMIT") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(19066)]
+    [global::ValriVik.Api.ErrnoException(19066)]
     public class EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION_EXCEPTION : NaErrnoException
     {
         /// <summary>
@@ -253,7 +253,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// Counterpart of EAGGR_SIZE_LESS_THAN_16TB: here the add would take the total disk size beyond
     /// 16TB.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15857)]
+    [global::ValriVik.Api.ErrnoException(15857)]
     public class EAGGR_WOULD_UPGRADE_EXCEPTION : NaErrnoException
     {
         public const string Description = "Aggr add causes total disks to go beyond 16TB";
@@ -264,7 +264,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAGGR_WOULD_UPGRADE_EXCEPTION(ApiResult result) : base(result.FailureReason, 15857, "EAGGR_WOULD_UPGRADE") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13013)]
+    [global::ValriVik.Api.ErrnoException(13013)]
     public class EALREADYSTARTED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Service, adapter, or operation already started";
@@ -275,7 +275,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EALREADYSTARTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 13013, "EALREADYSTARTED") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13029)]
+    [global::ValriVik.Api.ErrnoException(13029)]
     public class EAMBIGUOUS_DSID_EXCEPTION : NaErrnoException
     {
         public const string Description = "DSID value supplied is ambiguous";
@@ -286,7 +286,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAMBIGUOUS_DSID_EXCEPTION(ApiResult result) : base(result.FailureReason, 13029, "EAMBIGUOUS_DSID") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(17131)]
+    [global::ValriVik.Api.ErrnoException(17131)]
     public class EANOTHER_OP_ACTIVE_EXCEPTION : NaErrnoException
     {
         public const string Description = "Another Snapmirror operation is in progress";
@@ -302,7 +302,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// privilege, lookup, arguments, license, version, index and transmission. They are separate
     /// from failures in the storage objects.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13002)]
+    [global::ValriVik.Api.ErrnoException(13002)]
     public class EAPIAUTHENTICATION_EXCEPTION : NaErrnoException
     {
         public const string Description = "Authentication failed";
@@ -317,7 +317,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 13001 is the generic code for a "failed" status that came without a more specific errno.
     /// Match the specific classes before this one so that this does not hide them.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13001)]
+    [global::ValriVik.Api.ErrnoException(13001)]
     public class EAPIERROR_EXCEPTION : NaErrnoException
     {
         /// <summary>
@@ -336,7 +336,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 13004 is an exception raised while executing the API, which differs from 13001, a failed
     /// status with no specific code.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13004)]
+    [global::ValriVik.Api.ErrnoException(13004)]
     public class EAPIEXCEPTION_EXCEPTION : NaErrnoException
     {
         public const string Description = "An exception occured while trying to execute the API";
@@ -350,7 +350,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// <summary>
     /// 13009 applies when a to-index or from-index exceeds the max-index of an iteration.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13009)]
+    [global::ValriVik.Api.ErrnoException(13009)]
     public class EAPIINDEXTOOLARGE_EXCEPTION : NaErrnoException
     {
         public const string Description = "A value for to-index or from-index was given which exceeds the max-index value\r\n for a particular iteration";
@@ -361,7 +361,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPIINDEXTOOLARGE_EXCEPTION(ApiResult result) : base(result.FailureReason, 13009, "EAPIINDEXTOOLARGE") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13008)]
+    [global::ValriVik.Api.ErrnoException(13008)]
     public class EAPILICENSE_EXCEPTION : NaErrnoException
     {
         public const string Description = "The API exists, but appliance does not have a necessary license";
@@ -372,7 +372,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPILICENSE_EXCEPTION(ApiResult result) : base(result.FailureReason, 13008, "EAPILICENSE") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13006)]
+    [global::ValriVik.Api.ErrnoException(13006)]
     public class EAPIMISSINGARGUMENT_EXCEPTION : NaErrnoException
     {
         public const string Description = "One or more of the required input arguments to the API is missing";
@@ -387,7 +387,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 14513 concerns missing output elements, while 13006 above concerns missing required input
     /// arguments. The two codes are far apart but form a pair.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(14513)]
+    [global::ValriVik.Api.ErrnoException(14513)]
     public class EAPIMISSINGOUTPUT_EXCEPTION : NaErrnoException
     {
         public const string Description = "One or more of the required output elements of the API is missing";
@@ -398,7 +398,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPIMISSINGOUTPUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 14513, "EAPIMISSINGOUTPUT") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13005)]
+    [global::ValriVik.Api.ErrnoException(13005)]
     public class EAPINOTFOUND_EXCEPTION : NaErrnoException
     {
         public const string Description = "The API cannot be found";
@@ -409,7 +409,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPINOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 13005, "EAPINOTFOUND") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13007)]
+    [global::ValriVik.Api.ErrnoException(13007)]
     public class EAPINOTIMPLEMENTED_EXCEPTION : NaErrnoException
     {
         public const string Description = "The API exists, but is not implemented";
@@ -420,7 +420,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPINOTIMPLEMENTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 13007, "EAPINOTIMPLEMENTED") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13003)]
+    [global::ValriVik.Api.ErrnoException(13003)]
     public class EAPIPRIVILEGE_EXCEPTION : NaErrnoException
     {
         public const string Description = "The authenticated user had insufficient priviledge to execute the API";
@@ -434,7 +434,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// <summary>
     /// 13019 is raised when an input or output array holds more entries than one call can handle.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13019)]
+    [global::ValriVik.Api.ErrnoException(13019)]
     public class EAPITOOMANYENTRIES_EXCEPTION : NaErrnoException
     {
         public const string Description = "The number of entries in the input/output array are more than the max number\r\n that can be handled in one zapi call";
@@ -450,7 +450,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// each mark a different stage of the exchange with the appliance. Keep them apart so the
     /// failing stage stays visible.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13011)]
+    [global::ValriVik.Api.ErrnoException(13011)]
     public class EAPITRANSMISSION_EXCEPTION : NaErrnoException
     {
         public const string Description = "An error occurred in the transmission of the API request on its way to the\r\n appliance";
@@ -461,7 +461,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPITRANSMISSION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13011, "EAPITRANSMISSION") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13010)]
+    [global::ValriVik.Api.ErrnoException(13010)]
     public class EAPIUNSUPPORTEDVERSION_EXCEPTION : NaErrnoException
     {
         public const string Description = "The request was for an API version which is not supported by the appliance";
@@ -476,7 +476,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 13055 is a failure to connect, while 13011 is a failure in sending a request after the
     /// connection exists.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13055)]
+    [global::ValriVik.Api.ErrnoException(13055)]
     public class EAPI_CONNECTION_EXCEPTION : NaErrnoException
     {
         public const string Description = "An error occurred in connecting to the appliance";
@@ -490,7 +490,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// <summary>
     /// 13056 covers the server dropping the connection partway through a request.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13056)]
+    [global::ValriVik.Api.ErrnoException(13056)]
     public class EAPI_CONNECTION_DROPPED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Server unexpectedly dropped the connection for this request";
@@ -505,7 +505,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 13057 covers an error in receiving or processing the reply, the return-path counterpart of
     /// 13011.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13057)]
+    [global::ValriVik.Api.ErrnoException(13057)]
     public class EAPI_RECEPTION_EXCEPTION : NaErrnoException
     {
         public const string Description = "An error occurred in the reception and processing of the API reply from the\r\n appliance";
@@ -516,7 +516,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPI_RECEPTION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13057, "EAPI_RECEPTION") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(16043)]
+    [global::ValriVik.Api.ErrnoException(16043)]
     public class EAPPLICATIONNOTFOUND_EXCEPTION : NaErrnoException
     {
         public const string Description = "Application not found";
@@ -531,7 +531,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// The entry already exists (13198) and the table is full (13199) are adjacent codes for the
     /// same record table.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13198)]
+    [global::ValriVik.Api.ErrnoException(13198)]
     public class EAPPRECENTRYEXISTS_EXCEPTION : NaErrnoException
     {
         public const string Description = "Cluster Application Record entry already exists.";
@@ -542,7 +542,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAPPRECENTRYEXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13198, "EAPPRECENTRYEXISTS") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13199)]
+    [global::ValriVik.Api.ErrnoException(13199)]
     public class EAPPRECFULL_EXCEPTION : NaErrnoException
     {
         public const string Description = "Cluster Application Record table full.";
@@ -557,7 +557,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 18216 reports that aborting a relocation in progress failed, not that the relocation itself
     /// failed.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18216)]
+    [global::ValriVik.Api.ErrnoException(18216)]
     public class EARL_ABORT_FAILED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Abort of an ongoing aggregate relocation operation failed";
@@ -568,7 +568,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EARL_ABORT_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18216, "EARL_ABORT_FAILED") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(14720)]
+    [global::ValriVik.Api.ErrnoException(14720)]
     public class EARRAYLUNUNSUPPORTED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Use of disks typed LUN requires a V_StorageAttach license in non-root aggregates";
@@ -579,7 +579,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EARRAYLUNUNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 14720, "EARRAYLUNUNSUPPORTED") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(15694)]
+    [global::ValriVik.Api.ErrnoException(15694)]
     public class EARRAYNOTFOUND_EXCEPTION : NaErrnoException
     {
         public const string Description = "No array matching this criteria exists in the array profile database";
@@ -594,7 +594,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 16046 concerns creating a user, group or role with the reserved "autosupport" name. 16045
     /// below concerns operations on the existing account.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(16046)]
+    [global::ValriVik.Api.ErrnoException(16046)]
     public class EASUPROLENEWUSERCREATEFAIL_EXCEPTION : NaErrnoException
     {
         /// <summary>
@@ -608,7 +608,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EASUPROLENEWUSERCREATEFAIL_EXCEPTION(ApiResult result) : base(result.FailureReason, 16046, "EASUPROLENEWUSERCREATEFAIL") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(16045)]
+    [global::ValriVik.Api.ErrnoException(16045)]
     public class EASUPUSEROPERATIONFAILED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Operation not supported on \"autosupport\" user account. The \"autosupport\" user\r\n account is reserved for use by the system.";
@@ -619,7 +619,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EASUPUSEROPERATIONFAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 16045, "EASUPUSEROPERATIONFAILED") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18172)]
+    [global::ValriVik.Api.ErrnoException(18172)]
     public class EAUDITNOTENABLED_EXCEPTION : NaErrnoException
     {
         public const string Description = "Auditing is not enabled for the vserver.";
@@ -630,7 +630,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAUDITNOTENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18172, "EAUDITNOTENABLED") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(16044)]
+    [global::ValriVik.Api.ErrnoException(16044)]
     public class EAUTHENTICATIONMETHODNOTFOUND_EXCEPTION : NaErrnoException
     {
         public const string Description = "Authentication method not found";
@@ -645,7 +645,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// 18500 is returned when policy forbids creating an unauthenticated peering relationship. The
     /// description names the command that adjusts that policy.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(18500)]
+    [global::ValriVik.Api.ErrnoException(18500)]
     public class EAUTHENTICATION_REQUIRED_BY_POLICY_EXCEPTION : NaErrnoException
     {
         public const string Description = "Creation of an unauthenticated peering relationship is currently forbidden. To\r\n adjust this policy, use the 'cluster peer policy' command.";
@@ -656,7 +656,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EAUTHENTICATION_REQUIRED_BY_POLICY_EXCEPTION(ApiResult result) : base(result.FailureReason, 18500, "EAUTHENTICATION_REQUIRED_BY_POLICY") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(19013)]
+    [global::ValriVik.Api.ErrnoException(19013)]
     public class EAUTO_BALANCE_VOLUME_RUNNING_EXCEPTION : NaErrnoException
     {
         public const string Description = "Auto Balance Volume is running.";
@@ -670,7 +670,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// <summary>
     /// 14100 is raised when no core matches the given identifier.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(14100)]
+    [global::ValriVik.Api.ErrnoException(14100)]
     public class EBADCOREID_EXCEPTION : NaErrnoException
     {
         public const string Description = "Specified core could not be found";
@@ -681,7 +681,7 @@ namespace ValriVik.Api.Cluster.Errdef
         public EBADCOREID_EXCEPTION(ApiResult result) : base(result.FailureReason, 14100, "EBADCOREID") {}
     }
 
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(14006)]
+    [global::ValriVik.Api.ErrnoException(14006)]
     public class EBADFILELENGTH_EXCEPTION : NaErrnoException
     {
         public const string Description = "File length specified is bad";
@@ -695,7 +695,7 @@ namespace ValriVik.Api.Cluster.Errdef
     /// <summary>
     /// 13949 is raised when a string in the takeover-options is not a legal value.
     /// </summary>
-    [global::ValriVik.Api.Cluster.Errdef.ErrnoException(13949)]
+    [global::ValriVik.Api.ErrnoException(13949)]
     public class EBADOPTIONS_EXCEPTION : NaErrnoException
     {
         public const string Description = "String in the takeover-options does noes not specify a legal value";

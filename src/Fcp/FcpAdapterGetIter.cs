@@ -3,7 +3,6 @@ using System.Xml;
 using System.Linq;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 
 namespace ValriVik.Api.Cluster.Fcp
 {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 
 namespace ValriVik.Api.Cluster.Fcp
 {

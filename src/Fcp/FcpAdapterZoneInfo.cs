@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ValriVik.Api.Fmt;
 
 namespace ValriVik.Api.Cluster.Fcp
 {

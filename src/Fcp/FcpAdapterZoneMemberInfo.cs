@@ -1,5 +1,4 @@
 using System;
-using ValriVik.Api.Fmt;
 using System.Xml.Serialization;
 
 namespace ValriVik.Api.Cluster.Fcp

@@ -374,7 +374,7 @@ namespace ValriVik.Api.Cluster.File {
         /// <summary>
         /// Together with FileIndex, this identifies the one move operation to destroy.
         /// </summary>
-        private ValriVik.Api.Cluster.Types.Uuid jobUuidField;
+        private ValriVik.Api.Cluster.Uuid jobUuidField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("allow-destroy-file")]
@@ -427,7 +427,7 @@ namespace ValriVik.Api.Cluster.File {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("job-uuid")]
         [System.ComponentModel.Description("The UUID which uniquely identifies the job that started this move operation.")]
-        public ValriVik.Api.Cluster.Types.Uuid JobUuid {
+        public ValriVik.Api.Cluster.Uuid JobUuid {
             get {
                 return this.jobUuidField;
             }

@@ -5,11 +5,8 @@ using System.Runtime.CompilerServices;
 
 namespace ValriVik.Api.Cluster.FileDirectorySecurity
 {
-    using System.Web.Services;
     using System.Xml.Serialization;
     using ValriVik.Api;
-    using ValriVik.Api.Data;
-    using ValriVik.Api.Filer;
 
 
 

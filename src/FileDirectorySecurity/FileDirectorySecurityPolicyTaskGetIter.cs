@@ -6,10 +6,8 @@ using System.Runtime.CompilerServices;
 namespace ValriVik.Api.Cluster.FileDirectorySecurity
 {
     using System.Linq;
-    using System.Web.Services;
     using System.Xml.Serialization;
     using ValriVik.Api;
-    using ValriVik.Api.Data;
 
 
 

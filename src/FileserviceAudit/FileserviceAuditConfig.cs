@@ -4,7 +4,6 @@ namespace ValriVik.Api.Cluster.FileserviceAudit
     using System.IO;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using GaldaLor.Ontapi.Filer.C;
     using ValriVik.Api;
 
 

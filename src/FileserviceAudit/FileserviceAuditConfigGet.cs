@@ -2,7 +2,6 @@ namespace ValriVik.Api.Cluster.FileserviceAudit
 {
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using GaldaLor.Ontapi.Filer.C;
     using ValriVik.Api;
 
 

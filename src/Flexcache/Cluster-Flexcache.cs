@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Ontapi;
 
 
 namespace ValriVik.Api.Cluster.Flexcache {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 using System.ComponentModel;
 namespace ValriVik.Api.Cluster.Fpolicy {
     /// <summary>

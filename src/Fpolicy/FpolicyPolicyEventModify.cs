@@ -1,9 +1,4 @@
 namespace ValriVik.Api.Cluster.Fpolicy {
-    using ValriVik.Api.Client;
-    using ValriVik.Api.Cluster.Cmode.Api;
-    using ValriVik.Api.Generator.Compiler.Core;
-    using ValriVik.Api.Provider.Hibernate;
-    using ValriVik.Api.UtilityNamespace;
     using System.ComponentModel;
     using System.Linq;
     using System.Xml.Serialization;
@@ -99,11 +94,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Indicator if the volume operation required for the event.Default Value is false.")]
         public bool? VolumeOperation {
             get {
-                return global::ValriVik.Api.Client.Optional<bool>.FromString(this.VolumeOperationAsString);
+                return global::ValriVik.Api.Optional<bool>.FromString(this.VolumeOperationAsString);
             }
 
             set {
-                this.VolumeOperationAsString = global::ValriVik.Api.Client.Optional<bool>.ToString(value);
+                this.VolumeOperationAsString = global::ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 

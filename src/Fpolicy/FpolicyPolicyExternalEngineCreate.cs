@@ -1,9 +1,4 @@
 namespace ValriVik.Api.Cluster.Fpolicy {
-    using ValriVik.Api.Client;
-    using ValriVik.Api.Cluster.Cmode.Api;
-    using ValriVik.Api.Generator.Compiler.Core;
-    using ValriVik.Api.Provider.Hibernate;
-    using ValriVik.Api.UtilityNamespace;
     using System.ComponentModel;
     using System.Linq;
     using System.Xml.Serialization;
@@ -121,11 +116,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Interval time in seconds for storage appliance to send keep-alive message to\r\n                     FPolicy server. Default value set for this field is 10 seconds.")]
         public long? KeepAliveInterval {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.KeepAliveIntervalAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.KeepAliveIntervalAsString);
             }
 
             set {
-                this.KeepAliveIntervalAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.KeepAliveIntervalAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -161,11 +156,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Number of times storage appliance will attempt to establish a broken connection\r\n                     to FPolicy server. Default value set for this field is 5.")]
         public long? MaxConnectionRetries {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.MaxConnectionRetriesAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.MaxConnectionRetriesAsString);
             }
 
             set {
-                this.MaxConnectionRetriesAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.MaxConnectionRetriesAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -196,11 +191,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Maximum number of outstanding screen requests that will be queued for an FPolicy\r\n                     Server. Default value set for this field is 50.")]
         public long? MaxServerRequests {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.MaxServerRequestsAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.MaxServerRequestsAsString);
             }
 
             set {
-                this.MaxServerRequestsAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.MaxServerRequestsAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -261,11 +256,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Receive buffer size of connected socket for FPolicy Server. Default value set\r\n                     for this field is 256 kilobytes (256Kb).")]
         public long? RecvBufferSize {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.RecvBufferSizeAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.RecvBufferSizeAsString);
             }
 
             set {
-                this.RecvBufferSizeAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.RecvBufferSizeAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -297,11 +292,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Timeout in seconds for a screen request to be aborted by storage appliance.\r\n                     Default value set for this field is 40 seconds.")]
         public long? RequestAbortTimeout {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.RequestAbortTimeoutAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.RequestAbortTimeoutAsString);
             }
 
             set {
-                this.RequestAbortTimeoutAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.RequestAbortTimeoutAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -329,11 +324,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Timeout in seconds for a screen request to be processed by an FPolicy server.\r\n                     Default value set for this field is 20 seconds.")]
         public long? RequestCancelTimeout {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.RequestCancelTimeoutAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.RequestCancelTimeoutAsString);
             }
 
             set {
-                this.RequestCancelTimeoutAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.RequestCancelTimeoutAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -365,11 +360,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("If set to true, returns the fpolicy-policy-external-engine on successful\r\n                     creation. Default: false")]
         public bool? ReturnRecord {
             get {
-                return global::ValriVik.Api.Client.Optional<bool>.FromString(this.ReturnRecordAsString);
+                return global::ValriVik.Api.Optional<bool>.FromString(this.ReturnRecordAsString);
             }
 
             set {
-                this.ReturnRecordAsString = global::ValriVik.Api.Client.Optional<bool>.ToString(value);
+                this.ReturnRecordAsString = global::ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 
@@ -410,11 +405,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Send buffer size of connected socket for FPolicy Server. Default value set for\r\n                     this field is 256 kilobytes (256Kb).")]
         public long? SendBufferSize {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.SendBufferSizeAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.SendBufferSizeAsString);
             }
 
             set {
-                this.SendBufferSizeAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.SendBufferSizeAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -442,11 +437,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Timeout in seconds in which a throttled FPolicy server must complete at least\r\n                     one screen request. If no request is processed within the timeout, connection to\r\n                     FPolicy server is terminated. Default value set for this field is 60 seconds.")]
         public long? ServerProgressTimeout {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.ServerProgressTimeoutAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.ServerProgressTimeoutAsString);
             }
 
             set {
-                this.ServerProgressTimeoutAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.ServerProgressTimeoutAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -506,11 +501,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("Interval time in seconds for storage appliance to query status request from\r\n                     FPolicy server. Default value set for this field is 10 seconds.")]
         public long? StatusRequestInterval {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.StatusRequestIntervalAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.StatusRequestIntervalAsString);
             }
 
             set {
-                this.StatusRequestIntervalAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.StatusRequestIntervalAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 

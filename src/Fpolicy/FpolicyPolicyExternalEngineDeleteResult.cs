@@ -1,9 +1,4 @@
 namespace ValriVik.Api.Cluster.Fpolicy {
-    using ValriVik.Api.Client;
-    using ValriVik.Api.Cluster.Cmode.Api;
-    using ValriVik.Api.Generator.Compiler.Core;
-    using ValriVik.Api.Provider.Hibernate;
-    using ValriVik.Api.UtilityNamespace;
     using System.Xml.Serialization;
 
 

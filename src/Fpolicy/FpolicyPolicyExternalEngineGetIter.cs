@@ -1,9 +1,4 @@
 namespace ValriVik.Api.Cluster.Fpolicy {
-    using ValriVik.Api.Client;
-    using ValriVik.Api.Cluster.Cmode.Api;
-    using ValriVik.Api.Generator.Compiler.Core;
-    using ValriVik.Api.Provider.Hibernate;
-    using ValriVik.Api.UtilityNamespace;
     using System.ComponentModel;
     using System.Linq;
     using System.Xml.Serialization;
@@ -57,11 +52,11 @@ namespace ValriVik.Api.Cluster.Fpolicy {
         [Description("The maximum number of records to return in this call. Default: 20")]
         public long? MaxRecords {
             get {
-                return global::ValriVik.Api.Client.Optional<long>.FromString(this.MaxRecordsAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.MaxRecordsAsString);
             }
 
             set {
-                this.MaxRecordsAsString = global::ValriVik.Api.Client.Optional<long>.ToString(value);
+                this.MaxRecordsAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 

@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Adapter;
-using ValriVik.Adapter.Client;
-using ValriVik.Adapter.Response;
 
 
 namespace ValriVik.Api.Cluster.Fpolicy

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.ComponentModel;
-using ValriVik.Adapter;
-using ValriVik.Adapter.Client;
-using ValriVik.Adapter.Response;
 
 
 namespace ValriVik.Api.Cluster.Fpolicy

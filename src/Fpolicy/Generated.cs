@@ -4,7 +4,6 @@ namespace ValriVik.Api.Cluster.Fpolicy
     using System.Linq;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using ValriVik.Api.Types;
     
     
     /// <summary>

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Linq;
 
-using ValriVik.Api.Utils;
 namespace ValriVik.Api.Cluster.Gpo
 {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Types.Enums;
 
 namespace ValriVik.Api.Cluster.GroupMapping {
 /// <summary>

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Types.Enums;
 
 namespace ValriVik.Api.Cluster.GroupMapping {
 /// <summary>

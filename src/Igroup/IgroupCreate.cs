@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Types.Enums;
 
 namespace ValriVik.Api.Cluster.Igroup {
 /// <summary>

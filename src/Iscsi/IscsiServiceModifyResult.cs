@@ -2,7 +2,6 @@ namespace ValriVik.Api.Cluster.Iscsi
 {
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Extensions;
 
     /// <summary>
     /// Adds no fields to ApiResult; the Namespace sets this "results" root apart from the other

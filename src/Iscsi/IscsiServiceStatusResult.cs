@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Iscsi
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Extensions;
 
     /// <summary>
     /// Adds only IsAvailable to ApiResult.

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Iscsi
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Extensions;
 
     /// <summary>
     /// One page of a session listing. To read every page, leave Tag null on the first call, then

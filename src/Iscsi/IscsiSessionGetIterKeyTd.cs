@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Iscsi
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Extensions;
 
     /// <summary>
     /// Three key fields, all held as strings in key-0, key-1, key-2 order; nothing here converts

@@ -4,7 +4,6 @@ namespace ValriVik.Api.Cluster.Iscsi
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using Extensions;
 
     /// <summary>
     /// One session as returned by a listing, and also the template for Query and DesiredAttributes.

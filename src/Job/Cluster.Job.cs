@@ -5,7 +5,6 @@ namespace ValriVik.Api.Cluster.Job
     using System.Xml.Serialization;
     using System.ComponentModel;
 
-    using ValriVik.Api.Types;
 
     /// <summary>
     ///Job History Key Type

@@ -1,10 +1,5 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Rpc.Naming;
-using ValriVik.Api.Rpc;
-using ValriVik.Api.Inf;
-using ValriVik.Api.Extensions;
-using ValriVik.Api.Ext;
 using log4net;
 
 namespace ValriVik.Api.Cluster.Job

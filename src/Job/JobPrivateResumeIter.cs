@@ -27,7 +27,7 @@ namespace ValriVik.Api.Cluster.Job
         /// Holds either the full key set of one private job or a query matching many. The Query doc
         /// comment covers both forms.
         /// </summary>
-        private Nested<Cluster.Job.JobInfo> query;
+        private Nested<ValriVik.Api.Cluster.Job.JobInfo> query;
         
         private string returnFailureList;
         
@@ -154,7 +154,7 @@ namespace ValriVik.Api.Cluster.Job
         [System.Xml.Serialization.XmlArrayItemAttribute("job-info")]
         [System.Xml.Serialization.XmlArray("query")]
         [System.ComponentModel.DescriptionAttribute("If operating on a specific private job, this input element must specify all\r\n                     keys. If operating on private job objects based on query, this input element\r\n                     must specify a query.")]
-        public Nested<Cluster.Job.JobInfo> Query {
+        public Nested<ValriVik.Api.Cluster.Job.JobInfo> Query {
             // If Query is null, no query element is written at all. Its contents are serialized as
             // repeated "job-info" items.
             get {
@@ -435,7 +435,7 @@ namespace ValriVik.Api.Cluster.Job
         ///     which the operation applies.</summary>
         [System.Xml.Serialization.XmlElementAttribute("job-private-key")]
         [System.ComponentModel.DescriptionAttribute("The keys for the private job object to which the operation applies.")]
-        public Cluster.Job.JobInfo JobPrivateKey {
+        public ValriVik.Api.Cluster.Job.JobInfo JobPrivateKey {
             get {
                 return this.jobPrivateKey;
             }

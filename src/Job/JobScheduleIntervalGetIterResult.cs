@@ -1,9 +1,5 @@
 using System.Xml;
 using System.Xml.Serialization;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Common;
-using ValriVik.Api.Common.Extensions;
-using ValriVik.Api.Common.Interfaces;
 using System.ComponentModel;
 
 namespace ValriVik.Api.Cluster.Job

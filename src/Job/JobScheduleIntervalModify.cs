@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Commands;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Job {
     ///<summary>

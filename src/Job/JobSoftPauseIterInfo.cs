@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Job {
     [XmlRoot("job-soft-pause-iter-info")]

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Job {
     [XmlRoot("job-soft-pause-iter-key-td")]

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Commands;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Job {
     ///<summary>

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Job {
     ///<summary>

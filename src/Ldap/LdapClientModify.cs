@@ -11,7 +11,6 @@ namespace ValriVik.Api.Cluster.Ldap
     using System.Linq;
     using System.Text.RegularExpressions;
     using System.Xml;
-    using ValriVik.Api.Errors;
 
     #endregion
 

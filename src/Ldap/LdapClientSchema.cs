@@ -8,7 +8,6 @@ namespace ValriVik.Api.Cluster.Ldap
     using System;
     using System.ComponentModel;
     using System.Xml;
-    using ValriVik.Api.Errors;
 
     #endregion
 

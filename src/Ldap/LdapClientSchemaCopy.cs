@@ -7,7 +7,6 @@ namespace ValriVik.Api.Cluster.Ldap
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Xml;
-    using ValriVik.Api.Errors;
 
     #endregion
 

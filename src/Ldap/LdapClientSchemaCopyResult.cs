@@ -5,7 +5,6 @@ namespace ValriVik.Api.Cluster.Ldap
     using ValriVik.Api.Cluster.Ldap;
     using ValriVik.Api;
     using System.Xml.Serialization;
-    using ValriVik.Api.Errors;
 
     #endregion
     /// <summary>

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.Runtime;
 using ValriVik.Api.Cluster;
-using ValriVik.Api.Cluster.ApiLib;
 using System.Security.Cryptography;
 using System.IO;
 

@@ -3,8 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-using ValriVik.Api.Impl;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Lun
 {

@@ -1,8 +1,6 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using ValriVik.Api.Impl;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Lun
 {

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Linq;
 
-using ValriVik.Api.Impl;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Lun
 {

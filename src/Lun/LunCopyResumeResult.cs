@@ -2,8 +2,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Linq;
 
-using ValriVik.Api.Impl;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Lun
 {

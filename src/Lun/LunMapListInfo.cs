@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Context;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Lun {
 /// <summary>

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ValriVik.Api.Context;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Lun {
 /// <summary>

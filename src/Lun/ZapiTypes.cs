@@ -237,7 +237,7 @@ namespace ValriVik.Api.Cluster.Lun
     [global::System.Xml.Serialization.XmlRoot("lun-copy-cancel")]
     public class LunCopyCancel : IxraRix<ValriVik.Api.Cluster.Lun.LunCopyCancelResult>
     {
-        private ValriVik.Api.Cluster.Lun.Uuid job_uuidField;
+        private ValriVik.Api.Cluster.Uuid job_uuidField;
 
         private string lun_indexField;
 
@@ -247,7 +247,7 @@ namespace ValriVik.Api.Cluster.Lun
         /// </summary>
         [global::System.Xml.Serialization.XmlElement("job-uuid")]
         [global::System.ComponentModel.Description("Specifies the universally unique ID (UUID) of the job that started this copy\r\n                     operation.")]
-        public ValriVik.Api.Cluster.Lun.Uuid JobUuid
+        public ValriVik.Api.Cluster.Uuid JobUuid
         {
             // Together with lun-index this picks the single LUN to cancel when one job copies
             // several LUNs.

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Util;
 using System.ComponentModel;
 using System.Xml.Schema;
 namespace ValriVik.Api.Cluster.Metrocluster

@@ -3,8 +3,6 @@ namespace ValriVik.Api.Cluster.Metrocluster {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Errors;
-    using ValriVik.Api.Utils;
 
     ///<summary>
     ///Wrapper class for overall result of API 'metrocluster-operation-info'</summary>

@@ -2,8 +2,6 @@ namespace ValriVik.Api.Cluster.Metrocluster {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Errors;
-    using ValriVik.Api.Utils;
 
 
     ///<summary>

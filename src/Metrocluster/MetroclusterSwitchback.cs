@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using log4net;
 using ValriVik.Api;
-using ValriVik.Typed;
 namespace ValriVik.Api.Cluster.Metrocluster
 {
     /// <summary>

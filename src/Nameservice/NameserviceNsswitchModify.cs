@@ -1,11 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
-using ValriVik.Api.ZAPI;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Nameservice {
 using T = NameserviceNsswitchModify;
@@ -24,11 +19,11 @@ using T = NameserviceNsswitchModify;
                      or name-map Possible values: <ul> <li> ""hosts"" - Hosts Database, <li>
                      ""group"" - Group Database, <li> ""passwd"" - Password Database, <li>
                      ""netgroup"" - Netgroup Database, <li> ""namemap"" - Name mapping database </ul>")]
-        public ValriVik.Api.Cluster.Nameservice.NssDbType NameserviceDatabase {
+        public ValriVik.Api.Cluster.NssDbType NameserviceDatabase {
             get { return _NameserviceDatabase; }
             set { _NameserviceDatabase = value; }
         }
-        private ValriVik.Api.Cluster.Nameservice.NssDbType _NameserviceDatabase;
+        private ValriVik.Api.Cluster.NssDbType _NameserviceDatabase;
 
         /// <summary>
         /// The array order is the lookup order, so first is tried first. Reordering it changes
@@ -41,10 +36,10 @@ using T = NameserviceNsswitchModify;
                      service setup, <li> ""dns"" - Domain Name System service setup, <li> ""ldap"" -
                      Lightweight Directory Access Protocol service setup, <li> ""nis"" - Network
                      Information Service service setup </ul>")]
-        public ValriVik.Api.Cluster.Nameservice.NssSourceType[] NameserviceSources {
+        public ValriVik.Api.Cluster.NssSourceType[] NameserviceSources {
             get { return _NameserviceSources; }
             set { _NameserviceSources = value; }
         }
-        private ValriVik.Api.Cluster.Nameservice.NssSourceType[] _NameserviceSources;
+        private ValriVik.Api.Cluster.NssSourceType[] _NameserviceSources;
     }
 }

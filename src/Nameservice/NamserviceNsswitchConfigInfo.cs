@@ -1,11 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
-using ValriVik.Api.ZAPI;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Nameservice {
 using T = NamserviceNsswitchConfigInfo;
@@ -23,11 +18,11 @@ using T = NamserviceNsswitchConfigInfo;
                      values: <ul> <li> ""hosts"" - Hosts Database, <li> ""group"" - Group Database,
                      <li> ""passwd"" - Password Database, <li> ""netgroup"" - Netgroup Database, <li>
                      ""namemap"" - Name mapping database </ul>")]
-        public ValriVik.Api.Cluster.Nameservice.NssDbType NameserviceDatabase {
+        public ValriVik.Api.Cluster.NssDbType NameserviceDatabase {
             get { return _NameserviceDatabase; }
             set { _NameserviceDatabase = value; }
         }
-        private ValriVik.Api.Cluster.Nameservice.NssDbType _NameserviceDatabase;
+        private ValriVik.Api.Cluster.NssDbType _NameserviceDatabase;
 
         /// <summary>
         /// Order matters. Index 0 is the first source consulted.
@@ -39,11 +34,11 @@ using T = NamserviceNsswitchConfigInfo;
                      <li> ""files"" - Local File Name System service setup, <li> ""dns"" - Domain
                      Name System service setup, <li> ""ldap"" - Lightweight Directory Access Protocol
                      service setup, <li> ""nis"" - Network Information Service service setup </ul>")]
-        public ValriVik.Api.Cluster.Nameservice.NssSourceType[] NameserviceSources {
+        public ValriVik.Api.Cluster.NssSourceType[] NameserviceSources {
             get { return _NameserviceSources; }
             set { _NameserviceSources = value; }
         }
-        private ValriVik.Api.Cluster.Nameservice.NssSourceType[] _NameserviceSources;
+        private ValriVik.Api.Cluster.NssSourceType[] _NameserviceSources;
 
         /// <summary>
         /// Set by the server. It can be used in a query but cannot be created or changed.

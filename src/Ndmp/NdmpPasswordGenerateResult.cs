@@ -1,11 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
-using ValriVik.Api.ZAPI;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Ndmp {
 using T = NdmpPasswordGenerateResult;

@@ -4,8 +4,6 @@ namespace ValriVik.Api.Cluster.Net
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Attributes;
 
     /// <summary>
     /// Request that changes the receive window settings for one class of network connections. The

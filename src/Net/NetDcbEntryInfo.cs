@@ -4,8 +4,6 @@ namespace ValriVik.Api.Cluster.Net
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Attributes;
 
     /// <summary>
     /// DCB settings for one network interface, with one entry per priority group.

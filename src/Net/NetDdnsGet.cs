@@ -4,8 +4,6 @@ namespace ValriVik.Api.Cluster.Net
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Attributes;
 
     /// <summary>
     /// Reads the dynamic DNS settings as a single record. The result carries one NetDdnsInfo, not a

@@ -5,8 +5,6 @@ namespace ValriVik.Api.Cluster.Net
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Attributes;
 
     /// <summary>
     /// Paged read of dynamic DNS records. Send the request again with Tag set to the previous

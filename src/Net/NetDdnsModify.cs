@@ -4,8 +4,6 @@ namespace ValriVik.Api.Cluster.Net
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Attributes;
 
     /// <summary>
     /// Changes dynamic DNS settings. Only the fields that are set get sent, and any field left

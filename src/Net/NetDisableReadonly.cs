@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using System.ComponentModel;
-using ValriVik.Api.Runtime;
 
 namespace ValriVik.Api.Cluster.Net
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Xml.XPath;
-using ValriVik.Api.Runtime;
 
 namespace ValriVik.Api.Cluster.Net
 {

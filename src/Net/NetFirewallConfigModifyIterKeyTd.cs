@@ -2,7 +2,6 @@ using System.ComponentModel;
 using ValriVik.Api;
 using log4net;
 using System.Xml.Serialization;
-using ValriVik.Api.Rpc;
 #pragma warning disable 1591
 
 namespace ValriVik.Api.Cluster.Net

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Util;
 namespace ValriVik.Api.Cluster.Net
 {
 	#region NetIfgrpInfo

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Util;
 namespace ValriVik.Api.Cluster.Net
 {
 	#region NetInterfaceDelete

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
-using ValriVik.Api.Diagnostics;
-using ValriVik.Api.Transport;
 
 namespace ValriVik.Api.Cluster.Net
 {

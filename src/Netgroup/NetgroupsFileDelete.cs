@@ -1,11 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
-using ValriVik.Api.ZAPI;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Netgroup {
 using T = NetgroupsFileDelete;
@@ -18,10 +13,10 @@ using T = NetgroupsFileDelete;
     {
         [System.Xml.Serialization.XmlElementAttribute("vserver-name")]
         [System.ComponentModel.DescriptionAttribute("Specifies the Vserver for the local netgroup file.")]
-        public ValriVik.Api.Cluster.Netgroup.VserverName VserverName {
+        public ValriVik.Api.Cluster.VserverName VserverName {
             get { return _VserverName; }
             set { _VserverName = value; }
         }
-        private ValriVik.Api.Cluster.Netgroup.VserverName _VserverName;
+        private ValriVik.Api.Cluster.VserverName _VserverName;
     }
 }

@@ -1,11 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Types;
-using ValriVik.Api.ZAPI;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Netgroup {
 using T = NetgroupsFileGet;
@@ -66,10 +61,10 @@ using T = NetgroupsFileGet;
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("vserver")]
         [System.ComponentModel.DescriptionAttribute("Specifies the Vserver for the local netgroup file.")]
-        public ValriVik.Api.Cluster.Netgroup.VserverName Vserver {
+        public ValriVik.Api.Cluster.VserverName Vserver {
             get { return _Vserver; }
             set { _Vserver = value; }
         }
-        private ValriVik.Api.Cluster.Netgroup.VserverName _Vserver;
+        private ValriVik.Api.Cluster.VserverName _Vserver;
     }
 }

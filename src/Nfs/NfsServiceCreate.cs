@@ -110,7 +110,7 @@ namespace ValriVik.Api.Cluster.Nfs
 
         private string nfsv41ImplementationIdNameField;
 
-        private ValriVik.Api.Date nfsv41ImplementationIdTimeField;
+        private ValriVik.Api.Cluster.Date nfsv41ImplementationIdTimeField;
 
         private string nfsv4xSessionNumSlotsField;
 
@@ -2001,7 +2001,7 @@ namespace ValriVik.Api.Cluster.Nfs
         ///</summary>
         [XmlElement("nfsv41-implementation-id-time")]
         [System.ComponentModel.Description(@"NFSv4.1 Implementation id time.The number of seconds since January 1, 1970.")]
-        public ValriVik.Api.Date Nfsv41ImplementationIdTime
+        public ValriVik.Api.Cluster.Date Nfsv41ImplementationIdTime
         {
             // This date has its own type with no string wrapper or Specified flag. It is
             // serialized however that type defines itself, and a null reference is omitted.

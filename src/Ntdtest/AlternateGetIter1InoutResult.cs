@@ -2,8 +2,6 @@ namespace ValriVik.Api.Cluster.Ntdtest
 {
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using ValriVik.Api.Common.api;
-    using Galdalor.Diagnostics;
 
     /// <summary>
     /// The XmlRoot namespace is the full type name, which keeps this "results" root apart from the

@@ -2,8 +2,6 @@ namespace ValriVik.Api.Cluster.Ntdtest
 {
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using ValriVik.Api.Common.api;
-    using Galdalor.Diagnostics;
 
 /// <summary>
 /// Holds the key fields for alternate-get-iter-1, with the same layout as the inout key type. A

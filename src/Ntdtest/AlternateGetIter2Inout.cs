@@ -2,9 +2,6 @@ namespace ValriVik.Api.Cluster.Ntdtest
 {
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using ValriVik.Api.Common.api;
-    using ValriVik.Api.Common.connection;
-    using Galdalor.Diagnostics;
 
     /// <summary>
     /// Request for one page of alternate-get-iter-2-inout, answered by an

@@ -2,8 +2,6 @@ namespace ValriVik.Api.Cluster.Ntdtest
 {
     using System.ComponentModel;
     using System.Xml.Serialization;
-    using ValriVik.Api.Common.api;
-    using Galdalor.Diagnostics;
 
 /// <summary>
 /// Holds the three key fields for alternate-get-iter-2-inout, each kept as text under key-0, key-1

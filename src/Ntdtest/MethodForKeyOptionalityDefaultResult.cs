@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using ValriVik.Api.Utils;
 using System.Xml.Serialization;
 using log4net;
 

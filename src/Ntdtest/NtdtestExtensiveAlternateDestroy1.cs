@@ -1,7 +1,6 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Cluster.Common;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     ///<summary>

@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Cluster.Common;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     ///<summary>

@@ -1,6 +1,5 @@
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValriVik.Api.Cluster.Common;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     ///<summary>

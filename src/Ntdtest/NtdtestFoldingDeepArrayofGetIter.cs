@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Argument;
 
 namespace ValriVik.Api.Cluster.Ntdtest
 {

@@ -1,6 +1,4 @@
-using System.Runtime.Remoting.Messaging;
 using System.Xml.Serialization;
-using ValriVik.Api.Utils;
 using log4net;
 namespace ValriVik.Api.Cluster.Ntdtest {
     /// <summary>

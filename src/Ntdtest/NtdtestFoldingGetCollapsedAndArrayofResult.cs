@@ -1,7 +1,5 @@
 using System.ComponentModel;
-using System.Runtime.Remoting.Messaging;
 using System.Xml.Serialization;
-using ValriVik.Api.Utils;
 using log4net;
 namespace ValriVik.Api.Cluster.Ntdtest {
     /// <summary>

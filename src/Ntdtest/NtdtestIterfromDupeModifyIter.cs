@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Converters;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     // IterFromDupeModifyIter -- Update atrributes in zero or more iter from dupe objects. Multiple updates are sequentially processed and individual update outcomes can be determined via the API output. Note that there are lots of items available, but there are some like name which are treated specially.

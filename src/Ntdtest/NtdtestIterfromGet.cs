@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Converters;
 
 namespace ValriVik.Api.Cluster.Ntdtest 
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Converters;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     // IterFromGetIter -- Get the attributes of zero or more iter from objects. Only iter from objects that match the query are returned.

@@ -4,7 +4,6 @@ using log4net;
 using System.Security.Cryptography.X509Certificates;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Types;
 
 namespace ValriVik.Api.Cluster.Ntdtest
 {

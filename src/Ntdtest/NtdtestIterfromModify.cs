@@ -8,7 +8,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.ComponentModel;
 using System.Collections;
 using ValriVik.Api;
-using ValriVik.Api.Types;
 
 namespace ValriVik.Api.Cluster.Ntdtest
 {

@@ -1,7 +1,6 @@
 using System.Xml;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Utils;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     /// <summary>

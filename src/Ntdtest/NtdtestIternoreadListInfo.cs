@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Utils;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     /// <summary>

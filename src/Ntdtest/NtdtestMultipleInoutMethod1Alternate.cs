@@ -1,8 +1,6 @@
 namespace ValriVik.Api.Cluster.Ntdtest
 {
     using ValriVik.Api;
-    using ValriVik.Api.Errors;
-    using ValriVik.Api.Session;
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
 

@@ -1,7 +1,5 @@
 namespace ValriVik.Api.Cluster.Ntdtest
 {
-    using ValriVik.Api.Errors;
-    using ValriVik.Api.Session;
     using System.Diagnostics.CodeAnalysis;
     using System.Xml.Serialization;
 

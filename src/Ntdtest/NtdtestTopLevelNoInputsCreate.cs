@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Ntdtest
 {
     using System.Xml.Serialization;
-    using ValriVik.Api.Common;
     
     /// <summary>
     /// The command has no inputs, so it serializes to just the empty root element.

@@ -1,6 +1,5 @@
 namespace ValriVik.Api.Cluster.Ntdtest
 {
-    using ValriVik.Api.Common;
     using System.ComponentModel;
     using System.Xml.Serialization;
 

@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Ntdtest
 {
     using System.Xml.Serialization;
-    using ValriVik.Api.Common;
     using System.ComponentModel;
     
     /// <summary>

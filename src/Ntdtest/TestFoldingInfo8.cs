@@ -2,7 +2,6 @@ namespace ValriVik.Api.Cluster.Ntdtest {
     using System.Xml;
     using System.Xml.Serialization;
     using log4net;
-    using ValriVik.Api.Errors;
     
     
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Actions;
 
 namespace ValriVik.Api.Cluster.Ntdtest {
     /// <summary>

@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Options
 {
     using ValriVik.Api;
-    using ValriVik.Api.Transport;
     using System.Xml.Serialization;
     using System.ComponentModel;
 

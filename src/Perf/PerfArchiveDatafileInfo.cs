@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Security;
-using ValriVik.Api.Protocols;
 
 namespace ValriVik.Api.Cluster.Perf
 {

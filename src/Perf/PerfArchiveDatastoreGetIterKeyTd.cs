@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Security;
-using ValriVik.Api.Protocols;
 
 namespace ValriVik.Api.Cluster.Perf
 {

@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Utils;
-using ValriVik.Api.IO;
 
 namespace ValriVik.Api.Cluster.Perf
 {

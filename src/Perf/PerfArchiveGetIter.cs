@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Security;
-using ValriVik.Api.Protocols;
 
 namespace ValriVik.Api.Cluster.Perf
 {

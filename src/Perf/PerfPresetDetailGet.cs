@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using ValriVik.Api.Filer;
 
 namespace ValriVik.Api.Cluster.Perf {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System;
 
-using ValriVik.Api.Privilege;
 
 namespace ValriVik.Api.Cluster.Perf {
     

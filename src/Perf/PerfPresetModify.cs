@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using ValriVik.Api.Privilege;
 
 namespace ValriVik.Api.Cluster.Perf {
     /// <summary>

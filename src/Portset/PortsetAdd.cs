@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Linq;
-using ValriVik.Api.Utils;
 namespace ValriVik.Api.Cluster.Portset
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Utils;
 namespace ValriVik.Api.Cluster.Portset
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Utils;
 namespace ValriVik.Api.Cluster.Portset
 {
     /// <summary>

@@ -3,12 +3,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValriVik.Api.Attribute;
-using ValriVik.Api.Container;
-using ValriVik.Api.Query;
-using ValriVik.Api.Error;
-using ValriVik.Api.Types;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Qos
 {

@@ -2,12 +2,6 @@ using System.ComponentModel;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using ValriVik.Api.Attribute;
-using ValriVik.Api.Container;
-using ValriVik.Api.Query;
-using ValriVik.Api.Error;
-using ValriVik.Api.Types;
-using ValriVik.Api.Utils;
 
 namespace ValriVik.Api.Cluster.Qos
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.APIs.Extensions;
 
 namespace ValriVik.Api.Cluster.Quota
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
-using ValriVik.Api.APIs.Extensions;
 
 namespace ValriVik.Api.Cluster.Quota
 {

@@ -1,4 +1,3 @@
-using ValriVik.Api.Utilities;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

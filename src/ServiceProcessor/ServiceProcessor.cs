@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using ValriVik.Api.Adapters.Galdalor;
 using System.Reflection;
-using ValriVik.Api.Core;
 using ValriVik.Api.Cluster.Security;
 using ValriVik.Api.Cluster.Ems;
 using log4net;

@@ -4,7 +4,6 @@ using System.Xml;
 
 using ValriVik.Api;
 using System.Net.Sockets;
-using ValriVik.Api.Util;
 using System.Xml.Serialization;
 
 using ValriVik.Api.Cluster.ServiceProcessor;

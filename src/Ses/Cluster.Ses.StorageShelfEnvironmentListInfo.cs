@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ValriVik.Api.Errors;
-using ValriVik.Api.ProgressReporting;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Ses
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using ValriVik.Api.Errors;
-using ValriVik.Api.ProgressReporting;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Ses
 {

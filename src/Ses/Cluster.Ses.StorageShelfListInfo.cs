@@ -1,7 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Errors;
-using ValriVik.Api.ProgressReporting;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.Ses
 {

@@ -1067,12 +1067,12 @@ namespace ValriVik.Api.Cluster.Ses {
 				// The int? view keeps no state of its own. It parses ShelfIdAsString on every read
 				// and rewrites it on every write, so the string is the only value the serializer
 				// sees under "shelf-id".
-				return ValriVik.Api.Util.Optional<int>.FromString(this.ShelfIdAsString);
+				return ValriVik.Api.Optional<int>.FromString(this.ShelfIdAsString);
 			}
 			set {
 				// A null assigned here goes through Optional<int>.ToString, so clearing ShelfId
 				// changes ShelfIdAsString too. The two properties can never disagree.
-				this.ShelfIdAsString = ValriVik.Api.Util.Optional<int>.ToString(value);
+				this.ShelfIdAsString = ValriVik.Api.Optional<int>.ToString(value);
 			}
 		}
 

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-disable-async</summary>
     [XmlRootAttribute("sis-disable-async")]
     public class SisDisableAsync : IxraRix<SisDisableAsyncResult>
@@ -75,13 +74,13 @@ namespace ValriVik.Api.Cluster.Sis
             {
                 // Parsed again on every read. A missing element yields null rather than zero, so
                 // "no error code" stays apart from code 0.
-                return global::ValriVik.Api.GenProxy.Optional<long>.FromString(this.ResultErrorCodeAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.ResultErrorCodeAsString);
             }
             set
             {
                 // Assigning null clears the backing string, which makes ResultErrorCodeSpecified
                 // false.
-                this.ResultErrorCodeAsString = global::ValriVik.Api.GenProxy.Optional<long>.ToString(value);
+                this.ResultErrorCodeAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -141,11 +140,11 @@ namespace ValriVik.Api.Cluster.Sis
             {
                 // Job ids are parsed as decimal rather than long, so ids beyond the long range
                 // still parse.
-                return global::ValriVik.Api.GenProxy.Optional<decimal>.FromString(this.ResultJobidAsString);
+                return global::ValriVik.Api.Optional<decimal>.FromString(this.ResultJobidAsString);
             }
             set
             {
-                this.ResultJobidAsString = global::ValriVik.Api.GenProxy.Optional<decimal>.ToString(value);
+                this.ResultJobidAsString = global::ValriVik.Api.Optional<decimal>.ToString(value);
             }
         }
 

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-enable-async</summary>
     [XmlRootAttribute("sis-enable-async")]
     public class SisEnableAsync : IxraRix<SisEnableAsyncResult>
@@ -74,11 +73,11 @@ namespace ValriVik.Api.Cluster.Sis
             get
             {
                 // Null when the element is absent, so a missing code is never read as 0.
-                return global::ValriVik.Api.GenProxy.Optional<long>.FromString(this.ResultErrorCodeAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.ResultErrorCodeAsString);
             }
             set
             {
-                this.ResultErrorCodeAsString = global::ValriVik.Api.GenProxy.Optional<long>.ToString(value);
+                this.ResultErrorCodeAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 
@@ -137,11 +136,11 @@ namespace ValriVik.Api.Cluster.Sis
             get
             {
                 // Decimal keeps job ids that would overflow a long.
-                return global::ValriVik.Api.GenProxy.Optional<decimal>.FromString(this.ResultJobidAsString);
+                return global::ValriVik.Api.Optional<decimal>.FromString(this.ResultJobidAsString);
             }
             set
             {
-                this.ResultJobidAsString = global::ValriVik.Api.GenProxy.Optional<decimal>.ToString(value);
+                this.ResultJobidAsString = global::ValriVik.Api.Optional<decimal>.ToString(value);
             }
         }
 

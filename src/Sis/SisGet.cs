@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-get</summary>
     [XmlRootAttribute("sis-get")]
     public class SisGet : IxraRix<SisGetResult>

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-get-iter</summary>
     [XmlRootAttribute("sis-get-iter")]
     public class SisGetIter : IxraRix<SisGetIterResult>
@@ -77,11 +76,11 @@ namespace ValriVik.Api.Cluster.Sis
             {
                 // Null when max-records is absent, in which case the element is left out and the
                 // service uses its own page size.
-                return global::ValriVik.Api.GenProxy.Optional<long>.FromString(this.MaxRecordsAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.MaxRecordsAsString);
             }
             set
             {
-                this.MaxRecordsAsString = global::ValriVik.Api.GenProxy.Optional<long>.ToString(value);
+                this.MaxRecordsAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 

@@ -4,7 +4,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Object reference given in input/output describing items for sis</summary>
     [XmlRootAttribute("sis-get-iter-key-td")]
     public class SisGetIterKeyTd

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-policy-create</summary>
     [XmlRootAttribute("sis-policy-create")]
     public class SisPolicyCreate : IxraRix<SisPolicyCreateResult>
@@ -74,11 +73,11 @@ namespace ValriVik.Api.Cluster.Sis
             get
             {
                 // Parsed as int. Null when unset, and in that case the element is not sent.
-                return global::ValriVik.Api.GenProxy.Optional<int>.FromString(this.ChangelogThresholdPercentAsString);
+                return global::ValriVik.Api.Optional<int>.FromString(this.ChangelogThresholdPercentAsString);
             }
             set
             {
-                this.ChangelogThresholdPercentAsString = global::ValriVik.Api.GenProxy.Optional<int>.ToString(value);
+                this.ChangelogThresholdPercentAsString = global::ValriVik.Api.Optional<int>.ToString(value);
             }
         }
 
@@ -161,11 +160,11 @@ namespace ValriVik.Api.Cluster.Sis
             get
             {
                 // Null when the element is absent, so "not set" stays apart from false.
-                return global::ValriVik.Api.GenProxy.Optional<bool>.FromString(this.EnabledAsString);
+                return global::ValriVik.Api.Optional<bool>.FromString(this.EnabledAsString);
             }
             set
             {
-                this.EnabledAsString = global::ValriVik.Api.GenProxy.Optional<bool>.ToString(value);
+                this.EnabledAsString = global::ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 

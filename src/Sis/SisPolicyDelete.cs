@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-policy-delete</summary>
     [XmlRootAttribute("sis-policy-delete")]
     public class SisPolicyDelete : IxraRix<SisPolicyDeleteResult>

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Sis
     using System.Xml.Serialization;
 
     using ValriVik.Api;
-    using ValriVik.Api.GenProxy;
     /// <summary>Returns results for sis-policy-get-iter</summary>
     [XmlRootAttribute("sis-policy-get-iter")]
     public class SisPolicyGetIter : IxraRix<SisPolicyGetIterResult>
@@ -74,11 +73,11 @@ namespace ValriVik.Api.Cluster.Sis
             get
             {
                 // Null whenever max-records is missing or cannot be parsed as a long.
-                return global::ValriVik.Api.GenProxy.Optional<long>.FromString(this.MaxRecordsAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.MaxRecordsAsString);
             }
             set
             {
-                this.MaxRecordsAsString = global::ValriVik.Api.GenProxy.Optional<long>.ToString(value);
+                this.MaxRecordsAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 

@@ -15,7 +15,7 @@ namespace ValriVik.Api.Cluster.Snapdiff
         private string fieldFailureReason;
         /// <summary>
         /// Besides pending and active, this reply can be snapdiff_status_aborting, which the start
-        /// result does not list. On aborting, read FailureReason and end the session with
+        /// result does not list. On aborting, read SnapdiffFailureReason and end the session with
         /// snapdiff-iter-end.
         /// </summary>
         private string fieldSessionStatus;
@@ -28,7 +28,7 @@ namespace ValriVik.Api.Cluster.Snapdiff
         /// </summary>
         [XmlElement(ElementName = "failure-reason")]
         [Description("if status is snapdiff_status_aborting because of a snapdiff failure condition,\r\n                     this is the reason for the snapdiff failure.")]
-        public string FailureReason { get { return fieldFailureReason; } set { fieldFailureReason = value; } }
+        public string SnapdiffFailureReason { get { return fieldFailureReason; } set { fieldFailureReason = value; } }
 
         /// <summary>
         /// The status of the current session. The possible values are: <ul>

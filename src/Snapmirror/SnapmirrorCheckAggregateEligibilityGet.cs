@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ValriVik.Api.Cluster;
-using ValriVik.Api.Transport;
 using ValriVik.Api.Cluster.Snapmirror;
 
 namespace ValriVik.Api.Cluster.Snapmirror{

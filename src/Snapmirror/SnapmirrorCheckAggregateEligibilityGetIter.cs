@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Linq;
 using ValriVik.Api.Cluster;
-using ValriVik.Api.Transport;
 using ValriVik.Api.Cluster.Snapmirror;
 
 namespace ValriVik.Api.Cluster.Snapmirror{

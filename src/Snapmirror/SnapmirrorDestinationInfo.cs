@@ -2,7 +2,6 @@ namespace ValriVik.Api.Cluster.Snapmirror
 {
     #region Using
 
-    using ValriVik.Api.Cluster.Api;
     using System;
     using System.ComponentModel;
     using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Types;
 
 namespace ValriVik.Api.Cluster.Snapmirror
 {

@@ -1,8 +1,4 @@
 using System;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Interfaces;
-using ValriVik.Api.Serializers;
-using ValriVik.Api.Transports;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

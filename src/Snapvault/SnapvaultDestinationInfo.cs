@@ -1,7 +1,3 @@
-using ValriVik.Api.Errors;
-using ValriVik.Api.Interfaces;
-using ValriVik.Api.Serializers;
-using ValriVik.Api.Transports;
 using System.ComponentModel;
 using System.Xml.Serialization;
 

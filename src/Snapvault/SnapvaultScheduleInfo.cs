@@ -1,10 +1,6 @@
 using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Interfaces;
-using ValriVik.Api.Serializers;
-using ValriVik.Api.Transports;
 
 namespace ValriVik.Api.Cluster.Snapvault
 {

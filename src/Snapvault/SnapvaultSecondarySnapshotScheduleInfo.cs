@@ -1,9 +1,7 @@
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Sys;
 using ValriVik.Api;
 using System.Xml.Schema;
-using ValriVik.Api.Filer;
 
 namespace ValriVik.Api.Cluster.Snapvault {
 /// <summary>

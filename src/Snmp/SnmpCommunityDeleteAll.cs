@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Sys;
 using ValriVik.Api;
 using System.Xml.Schema;
-using ValriVik.Api.Filer;
 
 namespace ValriVik.Api.Cluster.Snmp {
 /// <summary>

@@ -3,7 +3,6 @@ using System.Linq;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
-using ValriVik.Api.Utility;
 
 namespace ValriVik.Api.Cluster.StorageArray {
 /// <summary>

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.StorageDisk
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using System.Xml.Serialization.Advanced;
 
     /// <summary>
     /// XML shape of one disk's inventory record. Each numeric or boolean element is held as its raw

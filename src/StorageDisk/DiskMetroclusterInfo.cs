@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.StorageDisk
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using System.Xml.Serialization.Advanced;
 
     /// <summary>
     /// XML shape of a disk's attachment locality in a stretched cluster. It holds a single

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Attribute;
-using ValriVik.Api.Util;
 
 namespace ValriVik.Api.Cluster.StorageInitiator {
     /// <remarks/>
@@ -375,12 +373,12 @@ namespace ValriVik.Api.Cluster.StorageInitiator {
             // Absence maps to null, so callers can tell "not reported" apart from false.
             get {
                 // Each read parses the stored string again; no parsed value is cached.
-                return global::ValriVik.Api.Util.Optional<bool>.FromString(this.PreferredTargetPortAsString);
+                return global::ValriVik.Api.Optional<bool>.FromString(this.PreferredTargetPortAsString);
             }
             set {
                 // Assigning null goes through Optional<bool>.ToString, so clearing the typed value
                 // also changes the serialized string.
-                this.PreferredTargetPortAsString = global::ValriVik.Api.Util.Optional<bool>.ToString(value);
+                this.PreferredTargetPortAsString = global::ValriVik.Api.Optional<bool>.ToString(value);
             }
         }
 
@@ -499,10 +497,10 @@ namespace ValriVik.Api.Cluster.StorageInitiator {
         public Nullable<long> VmdiskDeviceId {
             get {
                 // Returns null when the element was absent, instead of 0.
-                return global::ValriVik.Api.Util.Optional<long>.FromString(this.VmdiskDeviceIdAsString);
+                return global::ValriVik.Api.Optional<long>.FromString(this.VmdiskDeviceIdAsString);
             }
             set {
-                this.VmdiskDeviceIdAsString = global::ValriVik.Api.Util.Optional<long>.ToString(value);
+                this.VmdiskDeviceIdAsString = global::ValriVik.Api.Optional<long>.ToString(value);
             }
         }
 

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using ValriVik.Api;
 
 namespace ValriVik.Api.Cluster.StorageInitiator {
-    using ValriVik.Api.Attribute;
 
     /// <remarks/>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.StorageInitiator.StorageInitiatorBalanceResult")]

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using ValriVik.Api;
 
 namespace ValriVik.Api.Cluster.StorageInitiator {
-    using ValriVik.Api.Attribute;
 
     /// <remarks/>
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.StorageInitiator.StorageInitiatorDiskPathListInfoResult")]

@@ -1,4 +1,4 @@
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     using global::System;
     using global::System.Xml.Serialization;

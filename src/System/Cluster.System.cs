@@ -1,4 +1,4 @@
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     using global::System;
     using global::System.ComponentModel;
@@ -264,7 +264,7 @@ namespace ValriVik.Api.Cluster.System
     /// result gives no NextTag.
     /// </summary>
     [XmlRootAttribute("system-api-change-get-iter")]
-    public class SystemApiChangeGetIter : IxraRix<ValriVik.Api.Cluster.System.SystemApiChangeGetIterResult> {
+    public class SystemApiChangeGetIter : IxraRix<ValriVik.Api.Cluster.SystemApi.SystemApiChangeGetIterResult> {
         
         private Nested<ApiChangeInfo> desiredAttributes;
         
@@ -746,7 +746,7 @@ namespace ValriVik.Api.Cluster.System
     /// Requests element descriptions for the APIs named in ApiList.
     /// </summary>
     [XmlRootAttribute("system-api-get-elements")]
-    public class SystemApiGetElements : IxraRix<ValriVik.Api.Cluster.System.SystemApiGetElementsResult> {
+    public class SystemApiGetElements : IxraRix<ValriVik.Api.Cluster.SystemApi.SystemApiGetElementsResult> {
         
         private ApiListInfo[] apiList;
         
@@ -852,7 +852,7 @@ namespace ValriVik.Api.Cluster.System
     /// Takes no parameters; the request is just the root element.
     /// </summary>
     [XmlRootAttribute("system-api-list")]
-    public class SystemApiList : IxraRix<ValriVik.Api.Cluster.System.SystemApiListResult> {
+    public class SystemApiList : IxraRix<ValriVik.Api.Cluster.SystemApi.SystemApiListResult> {
     }
 
     [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.System.SystemApiListResult")]
@@ -876,7 +876,7 @@ namespace ValriVik.Api.Cluster.System
     /// Takes no parameters, so the request body is only the root element.
     /// </summary>
     [XmlRootAttribute("system-api-list-types")]
-    public class SystemApiListTypes : IxraRix<ValriVik.Api.Cluster.System.SystemApiListTypesResult> {
+    public class SystemApiListTypes : IxraRix<ValriVik.Api.Cluster.SystemApi.SystemApiListTypesResult> {
     }
 
     [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.System.SystemApiListTypesResult")]
@@ -936,7 +936,7 @@ namespace ValriVik.Api.Cluster.System
     /// order.
     /// </summary>
     [XmlRootAttribute("system-cli")]
-    public class SystemCli : IxraRix<ValriVik.Api.Cluster.System.SystemCliResult> {
+    public class SystemCli : IxraRix<ValriVik.Api.Cluster.SystemApi.SystemCliResult> {
         
         private Arg[] args;
         

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Controller address values as listed. Conversion does not restrict input to them.

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Monitor modes: off, silent or log. Unlisted values still convert.

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Key holder for the package listing with three positional fields. The element names carry

@@ -1,9 +1,8 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using ValriVik.Api.Attributes;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Holds the iterator key for node lookups; Key0 carries the system_name field.

@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValriVik.Api.Attributes;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Takes no parameters; the element name alone selects the call.

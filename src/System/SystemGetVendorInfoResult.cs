@@ -1,9 +1,8 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using ValriVik.Api.Attributes;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Vendor identity and support endpoints. Every field is a plain string, so an element the

@@ -1,8 +1,7 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValriVik.Api.Attributes;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// No payload; an error from the call is the only signal to check.

@@ -1,9 +1,8 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using ValriVik.Api.Attributes;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Paged listing of external-device packages. Repeat the call with Tag set to the last NextTag

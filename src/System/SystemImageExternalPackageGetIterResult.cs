@@ -1,9 +1,8 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
-using ValriVik.Api.Attributes;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// One page of package listings. A missing NextTag marks the last page.

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Reply to an image update progress query; all five fields are plain strings, so phase and

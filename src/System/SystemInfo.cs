@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Controller hardware and platform limits for one node; optional limits travel as strings so a

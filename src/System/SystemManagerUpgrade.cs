@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Request that carries the image and URL; the reply type is fixed by the generic argument.

@@ -1,7 +1,7 @@
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Reply with no fields of its own beyond what ApiResult carries.

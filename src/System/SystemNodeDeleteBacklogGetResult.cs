@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
 	/// <summary>
 	/// Reply wrapping delete-backlog entries in an "attributes" list of system-node-delete-info

@@ -1,9 +1,8 @@
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Request that restores a node from backup. The target is addressed by a RemoteInetAddress.

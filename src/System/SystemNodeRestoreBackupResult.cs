@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// The reply to a restore has no fields of its own. Success or failure comes through ApiResult.

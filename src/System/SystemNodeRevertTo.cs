@@ -2,9 +2,8 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Request that reverts a node to an earlier version. Each optional flag is stored as text, so

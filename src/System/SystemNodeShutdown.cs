@@ -3,9 +3,8 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Request that shuts down a node. Here Node is a plain string, unlike the NodeName used by the

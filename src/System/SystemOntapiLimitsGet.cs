@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Request that reads the call limits. It has no parameters, so only the root element is sent.

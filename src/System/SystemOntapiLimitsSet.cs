@@ -2,9 +2,8 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Request that sets the call limits. The numbers travel as text, so a limit left unset is not

@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.System.SystemOntapiLimitsSetResult")]
     public class SystemOntapiLimitsSetResult : ApiResult

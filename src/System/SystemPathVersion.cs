@@ -1,9 +1,8 @@
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Pairs a file path with its version text. Both values are taken as the server reports them.

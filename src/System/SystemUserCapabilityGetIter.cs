@@ -3,9 +3,8 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.C.Errors;
 
-namespace ValriVik.Api.Cluster.System
+namespace ValriVik.Api.Cluster.SystemApi
 {
     /// <summary>
     /// Paged request for user capabilities. Pass the NextTag from each reply back in Tag until a

@@ -2,7 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-namespace ValriVik.Api.Cluster.System {
+namespace ValriVik.Api.Cluster.SystemApi {
 	/// <summary>
 	/// Serialized as vm-system-disks. It pairs a storage-area name with a file name for each of the
 	/// boot, core and log disks. Every field is optional text with no checks, and nothing here

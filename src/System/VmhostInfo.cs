@@ -2,7 +2,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 
-namespace ValriVik.Api.Cluster.System {
+namespace ValriVik.Api.Cluster.SystemApi {
 	/// <summary>
 	/// Serialized as the vm-host-info element. Every field is optional text; numeric fields keep
 	/// their raw string as the serialized value, and a typed accessor converts on each read and

@@ -3,8 +3,6 @@ namespace ValriVik.Api.Cluster.Test
   using System.ComponentModel;
   using System.Xml.Serialization;
   using ValriVik.Api;
-  using ValriVik.Api.Types;
-  using ValriVik.Api.Security;
 
   /// <summary>
   /// The result of the API TestZapiSleepMethodIter

@@ -2,13 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValriVik.Api.Caching;
-using ValriVik.Api.Errors;
-using ValriVik.Api.Transport;
-using ValriVik.Api.Shell;
-using ValriVik.Api.D1;
-using ValriVik.Api.LibData;
-using ValriVik.Api.DFM;
 
 namespace ValriVik.Api.Cluster.Test {
 	/// <summary>

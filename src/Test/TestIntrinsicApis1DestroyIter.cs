@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
 
 namespace ValriVik.Api.Cluster.Test
 {

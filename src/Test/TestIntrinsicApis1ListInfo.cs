@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Session;
-using ValriVik.Api.Errors;
 
 namespace ValriVik.Api.Cluster.Test
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using ValriVik.Api.Protocols;
 
 using ValriVik.Api;
 using System.Linq;

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Protocols;
 
 using ValriVik.Api;
 

@@ -2,7 +2,6 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Errors;
     
     
     /// <summary>

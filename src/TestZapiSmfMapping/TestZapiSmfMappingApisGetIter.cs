@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
     using System.Xml.Serialization;
     using System.ComponentModel;
     using ValriVik.Api;
-    using ValriVik.Api.Errors;
     
     
     /// <summary>

@@ -6,9 +6,6 @@ namespace ValriVik.Api.Cluster.Ucm
     using log4net;
 
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Error;
-    using ValriVik.Api.Utility;
 
     /// <summary>
     /// This structure describes a UC Adapter information.

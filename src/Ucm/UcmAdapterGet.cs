@@ -5,9 +5,6 @@ namespace ValriVik.Api.Cluster.Ucm
     using log4net;
 
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Error;
-    using ValriVik.Api.Utility;
 
     /// <summary>
     /// Get the attributes of a UC Adapter.

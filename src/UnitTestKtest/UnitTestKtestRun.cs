@@ -7,9 +7,6 @@ namespace ValriVik.Api.Cluster.UnitTestKtest
     using log4net;
 
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Error;
-    using ValriVik.Api.Utility;
 
     /// <summary>
     /// Run testcase with the specified testsuite.

@@ -5,9 +5,6 @@ namespace ValriVik.Api.Cluster.Useradmin
     using log4net;
 
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Error;
-    using ValriVik.Api.Utility;
 
     /// <summary>
     /// Capability entry of a role or group.

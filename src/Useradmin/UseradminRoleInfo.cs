@@ -6,9 +6,6 @@ namespace ValriVik.Api.Cluster.Useradmin
     using log4net;
 
     using ValriVik.Api;
-    using ValriVik.Api.Types;
-    using ValriVik.Api.Error;
-    using ValriVik.Api.Utility;
 
     /// <summary>
     /// Role definition with its capabilities.

@@ -1,4 +1,3 @@
-using GaldaLor.Ontapi.Filer.C.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 

@@ -1,4 +1,3 @@
-using ValriVik.Api.Infrastructure;
 using System.Xml.Serialization;
 using System.ComponentModel;
 

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using System;
-using ValriVik.Api.Infrastructure;
 
 namespace ValriVik.Api.Cluster.Volume
 {

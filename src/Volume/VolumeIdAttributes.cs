@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
 using ValriVik.Api;
-using ValriVik.Api.Struct;
 
 namespace ValriVik.Api.Cluster.Volume
 {

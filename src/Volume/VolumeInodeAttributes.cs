@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using ValriVik.Api;
-using ValriVik.Api.Errors;
 using log4net;
 
 

@@ -1,7 +1,6 @@
 namespace ValriVik.Api.Cluster.Volume
 {
     using System.ComponentModel;
-    using Extensions;
 
     /// <summary>
     /// Root element for one volume's space block. Every value is stored only as the text sent on

@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Vscan {
     using System.Xml.Serialization;
     using System;
     using System.Xml.Schema;
-    using ValriVik.Common;
     /// <summary>
     /// Request for one page of Vscan connection extended statistics. The XML root name is the API
     /// call name, so renaming it changes which call is sent. The reply is read as

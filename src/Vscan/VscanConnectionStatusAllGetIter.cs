@@ -3,7 +3,6 @@ namespace ValriVik.Api.Cluster.Vscan {
     using System.Xml.Serialization;
     using System;
     using System.Xml.Schema;
-    using ValriVik.Common;
     [System.Xml.Serialization.XmlRootAttribute("vscan-connection-status-all-get-iter")]
     public class VscanConnectionStatusAllGetIter :  IxraRix<VscanConnectionStatusAllGetIterResult> {
         /// <summary>

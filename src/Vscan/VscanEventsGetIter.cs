@@ -2,7 +2,6 @@
 namespace ValriVik.Api.Cluster.Vscan {
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using ValriVik.Common;
     [System.Xml.Serialization.XmlRootAttribute("vscan-events-get-iter")]
     public class VscanEventsGetIter :  IxraRix<VscanEventsGetIterResult> {
         /// <summary>

@@ -1,8 +1,5 @@
 // File: VscanEventsInfo.cs
 
-using ValriVik.Api.Common;
-using ValriVik.Api.Types;
-using ValriVik.Api.Util;
 using System;
 using System.Xml.Serialization;
 

@@ -1,8 +1,5 @@
 // File: VscanOnAccessPolicyDelete.cs
 
-using ValriVik.Api.Common;
-using ValriVik.Api.Types;
-using ValriVik.Api.Util;
 using System.Xml.Serialization;
 
 namespace ValriVik.Api.Cluster.Vscan {

@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.Vserver {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Request for vserver-add-protocols.

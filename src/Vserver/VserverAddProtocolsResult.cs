@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.Vserver {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// The class is empty because this call returns nothing beyond what ApiResult carries.

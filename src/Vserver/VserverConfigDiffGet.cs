@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.Vserver {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Request for a single config-diff lookup, naming the instance by destination, object, keys

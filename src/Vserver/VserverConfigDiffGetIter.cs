@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.Vserver {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// One page of a paged config-diff listing. Send the first call without a tag, then send each

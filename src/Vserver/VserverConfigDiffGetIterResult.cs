@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.Vserver {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Paged result. NumRecords counts only this page, not the total.

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using ValriVik.Api.Transport;
 
 namespace ValriVik.Api.Cluster.VserverHttp
 {

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using ValriVik.Api.Transport;
 
 namespace ValriVik.Api.Cluster.VserverHttp
 {

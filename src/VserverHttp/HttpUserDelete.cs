@@ -2,7 +2,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Xml.Schema;
-using ValriVik.Api.Transport;
 
 namespace ValriVik.Api.Cluster.VserverHttp
 {

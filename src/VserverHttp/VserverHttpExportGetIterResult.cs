@@ -1,7 +1,6 @@
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using ValriVik.Api.Transport;
 
 namespace ValriVik.Api.Cluster.VserverHttp
 {

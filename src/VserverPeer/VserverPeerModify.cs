@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.VserverPeer {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Request body for the vserver-peer-modify call; the XmlRoot name is the element the server

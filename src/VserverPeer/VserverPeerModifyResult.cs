@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.VserverPeer {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Each result type sets its own Namespace on the shared "results" root so that several result

@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.VserverPeer {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Request for vserver-peer-reject, naming the relationship by local and peer Vserver names.

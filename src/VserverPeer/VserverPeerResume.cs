@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.VserverPeer {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Request for vserver-peer-resume; force is optional and is sent only when it has been set.

@@ -1,5 +1,4 @@
 namespace ValriVik.Api.Cluster.VserverPeer {
-    using ValriVik.Api.Net.Http;
 
     /// <summary>
     /// Request for vserver-peer-suspend; it has the same optional force handling as resume.

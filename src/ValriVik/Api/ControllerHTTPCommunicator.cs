@@ -116,13 +116,13 @@ namespace ValriVik.Api {
                 if (httpResponse != null && httpResponse.StatusCode == HttpStatusCode.Unauthorized) {
                     return new NaAuthException(string.Format("Incorrect credentials for {0}.", _name), e);
                 }
-            } else if (e.Status == WebExceptionStatus.ConnectFailure) {
+            } else if (e.Status == WebExceptionStatus.ConnectFailure || e.GetBaseException() is System.Net.Sockets.SocketException) {
                 string msg = string.Format("Could not connect to {0} on port {1} for protocol {2}.", _name, _port, _protocol);
 
                 bool cx_refused = false;
                 bool cx_timed_out = false;
-                if (e.InnerException != null && e.InnerException is System.Net.Sockets.SocketException) {
-                    System.Net.Sockets.SocketException socket_exception = (System.Net.Sockets.SocketException)e.InnerException;
+                if (e.GetBaseException() is System.Net.Sockets.SocketException) {
+                    System.Net.Sockets.SocketException socket_exception = (System.Net.Sockets.SocketException)e.GetBaseException();
                     if (socket_exception.SocketErrorCode == System.Net.Sockets.SocketError.ConnectionRefused) {
                         cx_refused = true;
                     } else if (socket_exception.SocketErrorCode == System.Net.Sockets.SocketError.TimedOut) {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
-using ValriVik.Api.Utility;
 
 namespace ValriVik.Api {
 namespace Cluster {
