@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 namespace ValriVik.Api {
     /// <summary>
     /// Writes a request inside the galdalor envelope, as XmlSerializer writes it from its class's
-    /// XmlRoot: a null property, or a false *Specified gate, leaves its element out.
+    /// XmlRoot: a null property, or a false &lt;Member&gt;Specified gate beside it, leaves its
+    /// element out.
     /// </summary>
     public class ZapiElementSerializer : IZapiElementSerializer {
         static readonly XmlSerializerNamespaces NoNamespaces = new XmlSerializerNamespaces(new[] { XmlQualifiedName.Empty });
