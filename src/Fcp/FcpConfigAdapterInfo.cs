@@ -171,7 +171,20 @@ namespace ValriVik.Api.Cluster.Fcp {
         /// applications must use the current version. This field is available in ValriVik 8.3 and later.</summary>
         [XmlElement("is-sfp-optical-transceiver-valid")]
         [Description("Validity of the optical transceiver. Until ValriVik 8.0.0, this field was\r\n                     incorrectly named \"is-spf-optical-transceiver-valid\". While that field is also\r\n                     returned for backward compatibility, all new applications must use the current\r\n                     version. This field is available in ValriVik 8.3 and later.")]
-        public bool IsSfpOpticalTransceiverValid { get; set; }
+        public string IsSfpOpticalTransceiverValidAsString { get; set; }
+        /// <summary>Validity of the optical transceiver, parsed from IsSfpOpticalTransceiverValidAsString. Reads as false when
+        /// the element is absent; see IsSfpOpticalTransceiverValidSpecified.</summary>
+        [XmlIgnore]
+        [Description("Validity of the optical transceiver. Until ValriVik 8.0.0, this field was\r\n                     incorrectly named \"is-spf-optical-transceiver-valid\". While that field is also\r\n                     returned for backward compatibility, all new applications must use the current\r\n                     version. This field is available in ValriVik 8.3 and later.")]
+        public bool IsSfpOpticalTransceiverValid {
+            get { return Optional<bool>.FromString(IsSfpOpticalTransceiverValidAsString).GetValueOrDefault(); }
+            set { IsSfpOpticalTransceiverValidAsString = Optional<bool>.ToString(value); }
+        }
+        
+        /// <summary>Indicates if IsSfpOpticalTransceiverValid is specified.</summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [XmlIgnore]
+        public bool IsSfpOpticalTransceiverValidSpecified { get { return Optional<bool>.FromString(IsSfpOpticalTransceiverValidAsString).HasValue; } }
         
         /// <summary>
         /// This is raw text, so a missing element leaves the flag unknown rather than false.
