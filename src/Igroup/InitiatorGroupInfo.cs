@@ -14,9 +14,13 @@ namespace ValriVik.Api.Cluster.Igroup
 	{
 		/// <summary>
 		/// The bool and long fields below are non-nullable. A missing element reads as false or 0,
-		/// and each one is always written when serialized.
+		/// and each one is written only after it has been set.
 		/// </summary>
 		private bool initiatorGroupAluaEnabledField;
+		private bool initiatorGroupAluaEnabledFieldSpecified;
+		private bool initiatorGroupThrottleBorrowFieldSpecified;
+		private bool initiatorGroupThrottleReserveFieldSpecified;
+		private bool initiatorGroupVsaEnabledFieldSpecified;
 		private string initiatorGroupNameField;
 		private InitiatorGroupOsType initiatorGroupOsTypeField;
 		private string initiatorGroupPortsetNameField;
@@ -31,8 +35,8 @@ namespace ValriVik.Api.Cluster.Igroup
 		private string vserverField;
 
 		/// <summary>
-		/// When this type is used as a query template, false here is still serialized as a filter
-		/// value.
+		/// When this type is used as a query template, this is serialized as a filter value only
+		/// after it has been set.
 		/// </summary>
 		[global::System.Xml.Serialization.XmlElementAttribute("initiator-group-alua-enabled")]
 		[global::System.ComponentModel.DescriptionAttribute("Boolean value to indicate if this initiator group has ALUA (Asymmetric Logical\r\n                     Unit Access) features enabled for luns mapped to this initiator group.")]
@@ -42,6 +46,15 @@ namespace ValriVik.Api.Cluster.Igroup
 			}
 			set {
 				this.initiatorGroupAluaEnabledField = value;
+				this.initiatorGroupAluaEnabledFieldSpecified = true;
+			}
+		}
+
+		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		public bool InitiatorGroupAluaEnabledSpecified {
+			get {
+				return this.initiatorGroupAluaEnabledFieldSpecified;
 			}
 		}
 
@@ -89,6 +102,15 @@ namespace ValriVik.Api.Cluster.Igroup
 			}
 			set {
 				this.initiatorGroupThrottleBorrowField = value;
+				this.initiatorGroupThrottleBorrowFieldSpecified = true;
+			}
+		}
+
+		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		public bool InitiatorGroupThrottleBorrowSpecified {
+			get {
+				return this.initiatorGroupThrottleBorrowFieldSpecified;
 			}
 		}
 
@@ -104,6 +126,15 @@ namespace ValriVik.Api.Cluster.Igroup
 			}
 			set {
 				this.initiatorGroupThrottleReserveField = value;
+				this.initiatorGroupThrottleReserveFieldSpecified = true;
+			}
+		}
+
+		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		public bool InitiatorGroupThrottleReserveSpecified {
+			get {
+				return this.initiatorGroupThrottleReserveFieldSpecified;
 			}
 		}
 
@@ -177,6 +208,15 @@ namespace ValriVik.Api.Cluster.Igroup
 			}
 			set {
 				this.initiatorGroupVsaEnabledField = value;
+				this.initiatorGroupVsaEnabledFieldSpecified = true;
+			}
+		}
+
+		[global::System.Xml.Serialization.XmlIgnoreAttribute()]
+		[global::System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
+		public bool InitiatorGroupVsaEnabledSpecified {
+			get {
+				return this.initiatorGroupVsaEnabledFieldSpecified;
 			}
 		}
 

@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
+using ValriVik.Api.Cluster.Igroup;
 using ValriVik.Api.Cluster.Volume;
 using Xunit;
 
@@ -33,6 +34,18 @@ namespace ValriVik.Api.Tests
             Assert.Equal(
                 new[] { "containing-aggr-name=aggr1", "is-vserver-root=false", "size=20m", "volume=vol_a" },
                 call.Elements().Select(e => e.Name + "=" + e.Value).OrderBy(s => s, System.StringComparer.Ordinal));
+        }
+
+        [Fact]
+        public void QueryTemplateFiltersOnlyOnTheFieldsSet()
+        {
+            var query = new IgroupGetIter { Query = new Nested<InitiatorGroupInfo> { new InitiatorGroupInfo { InitiatorGroupName = "ig1", InitiatorGroupVsaEnabled = false } } };
+
+            XElement template = Body(query, "vs1").Root.Element("igroup-get-iter").Element("query").Element("initiator-group-info");
+
+            Assert.Equal(
+                new[] { "initiator-group-name=ig1", "initiator-group-vsa-enabled=false" },
+                template.Elements().Select(e => e.Name + "=" + e.Value));
         }
 
         [Fact]
