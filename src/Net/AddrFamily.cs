@@ -6,9 +6,9 @@ namespace ValriVik.Api.Cluster.Net {
     /// </summary>
     public class AddrFamily : TypeAlias<string>
     {
-        public const string af_inet6 = "af-inet6 ";
+        public const string af_inet6 = "af-inet6";
 
-        public const string af_inet = " af-inet";
+        public const string af_inet = "af-inet";
 
         /// <summary>
         /// Null stays null; other text is wrapped unchanged.
