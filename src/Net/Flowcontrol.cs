@@ -6,13 +6,13 @@ namespace ValriVik.Api.Cluster.Net {
     /// </summary>
     public class Flowcontrol : TypeAlias<string>
     {
-        public const string none = "none ";
+        public const string none = "none";
 
-        public const string receive = " receive ";
+        public const string receive = "receive";
 
-        public const string send = " send ";
+        public const string send = "send";
 
-        public const string full = " full";
+        public const string full = "full";
 
         /// <summary>
         /// Null stays null; other text is wrapped unchanged, and comparisons use these exact
