@@ -23,9 +23,19 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         private bool _field2;
 
         /// <summary>
+        ///Whether Field2 has been set.
+        ///</summary>
+        private bool _field2Set;
+
+        /// <summary>
         ///Field _field3.
         ///</summary>
         private int _field3;
+
+        /// <summary>
+        ///Whether Field3 has been set.
+        ///</summary>
+        private bool _field3Set;
 
         /// <summary>
         ///Field _field4.
@@ -63,14 +73,21 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         [XmlElement("field-2")]
         [Description(@"Dummy/Generic Field 2 accepts any boolean")]
         public bool Field2 {
-            // Not nullable, so field-2 is always written, as false if never set, which may change
-            // the object unintended.
+            // Field-2 is written only once it has been set.
             get {
                 return _field2;
             }
             set {
                 _field2 = value;
+                _field2Set = true;
             }
+        }
+
+        /// <summary>
+        ///Tells the serializer whether to write field 'Field2'.
+        ///</summary>
+        public bool ShouldSerializeField2() {
+            return _field2Set;
         }
         
         /// <summary>
@@ -79,13 +96,21 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         [XmlElement("field-3")]
         [Description(@"Dummy/Generic Field 3 accepts an integer")]
         public int Field3 {
-            // Always written, 0 if never set; callers changing other fields must still set this.
+            // Field-3 is written only once it has been set.
             get {
                 return _field3;
             }
             set {
                 _field3 = value;
+                _field3Set = true;
             }
+        }
+
+        /// <summary>
+        ///Tells the serializer whether to write field 'Field3'.
+        ///</summary>
+        public bool ShouldSerializeField3() {
+            return _field3Set;
         }
 
         /// <summary>
