@@ -23,9 +23,8 @@ namespace ValriVik.Api {
 
         public void RegisterErrdefExceptions(System.Reflection.Assembly assembly) {
             var exceptions = from t in assembly.GetTypes()
-                             let ea = t.GetCustomAttributes(false)
+                             from ea in t.GetCustomAttributes(false)
                                        .OfType<ErrnoExceptionAttribute>()
-                                       .FirstOrDefault()
                              select new { Attribute = ea, ExceptionType = t };
 
             var registered = exceptions.Where(ex => ex.Attribute != null).ToList();
