@@ -968,10 +968,10 @@ namespace ValriVik.Api.Cluster
         }
 
 
-        public const string advanced_zoned = @"advanced_zoned ";
-        public const string block = @" block ";
-        public const string none = @" none ";
-        public const string zoned_advanced_zoned = @" zoned/advanced_zoned";
+        public const string advanced_zoned = @"advanced_zoned";
+        public const string block = @"block";
+        public const string none = @"none";
+        public const string zoned_advanced_zoned = @"zoned/advanced_zoned";
     }
 }
 namespace ValriVik.Api.Cluster
@@ -1020,16 +1020,16 @@ namespace ValriVik.Api.Cluster
         }
 
 
-        public const string ATA = @"ATA ";
-        public const string BSAS = @" BSAS ";
-        public const string FCAL = @" FCAL ";
-        public const string FSAS = @" FSAS ";
-        public const string LUN = @" LUN ";
-        public const string MSATA = @" MSATA ";
-        public const string SAS = @" SAS ";
-        public const string SATA = @" SATA ";
-        public const string SSD = @" SSD ";
-        public const string VMDISK = @" VMDISK";
+        public const string ATA = @"ATA";
+        public const string BSAS = @"BSAS";
+        public const string FCAL = @"FCAL";
+        public const string FSAS = @"FSAS";
+        public const string LUN = @"LUN";
+        public const string MSATA = @"MSATA";
+        public const string SAS = @"SAS";
+        public const string SATA = @"SATA";
+        public const string SSD = @"SSD";
+        public const string VMDISK = @"VMDISK";
     }
 }
 namespace ValriVik.Api.Cluster
