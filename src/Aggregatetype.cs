@@ -3,18 +3,14 @@ using System;
 namespace ValriVik.Api.Cluster
 {
     /// ZAPI Type: aggregatetype
-    /// POSSIBLE VALUES: "hdd " | " hybrid " | " lun " | " ssd " | " vmdisk"
+    /// POSSIBLE VALUES: "hdd" | "hybrid" | "lun" | "ssd" | "vmdisk"
     public class Aggregatetype : TypeAlias<string>
     {
-        /// <summary>
-        /// The spaces are uneven: hdd has only a trailing space, vmdisk only a leading one, and the
-        /// rest have both. These spaces count in equality.
-        /// </summary>
-        public const string hdd = "hdd ";
-        public const string hybrid = " hybrid ";
-        public const string lun = " lun ";
-        public const string ssd = " ssd ";
-        public const string vmdisk = " vmdisk";
+        public const string hdd = "hdd";
+        public const string hybrid = "hybrid";
+        public const string lun = "lun";
+        public const string ssd = "ssd";
+        public const string vmdisk = "vmdisk";
         
         /// <summary>
         /// The value is not trimmed, and null returns null.

@@ -10,16 +10,15 @@ namespace ValriVik.Api.Cluster
         /// partitions) where data and root partition sizes are approx. same and root
         /// replacement partition is around 4GB in size depending on disk type.
         /// </summary>
-		public const string root_data = "root-data ";
+		public const string root_data = "root-data";
 		/// <summary>
         /// Disk will be partitioned into 8 approx equal sized partitions to
         /// be shared among the 4 nodes depending on the specified HA storage pool.
         /// </summary>
-		public const string storage_pool = " storage-pool";
+		public const string storage_pool = "storage-pool";
 		
 		/// <summary>
-		/// The two values carry a trailing and a leading space, and the conversion wraps text
-		/// unchanged, so text built from them keeps those spaces.
+		/// The conversion wraps text unchanged.
 		/// </summary>
 		public static implicit operator PartitionmethodT(string value)
 		{

@@ -12,31 +12,29 @@ namespace ValriVik.Api.Cluster
 		/// <summary>
 		/// Indicates storage device type is array LUN.
 		/// </summary>
-		public const string array_lun = " array_lun ";
+		public const string array_lun = "array_lun";
 		/// <summary>
 		/// Indicates a storage device type of FCSAS (Fibre Channel to Serial Attached SCSI) bridge.
 		/// </summary>
-		public const string fcsas_bridge = " fcsas_bridge ";
+		public const string fcsas_bridge = "fcsas_bridge";
 		/// <summary>
 		/// Indicates a storage device type of STS (Serial Attached SCSI to Serial ATA) bridge.
 		/// </summary>
-		public const string sts_bridge = " sts_bridge ";
+		public const string sts_bridge = "sts_bridge";
 		/// <summary>
 		/// Indicates a storage device type of tape media changer.
 		/// </summary>
-		public const string tape_mc = " tape_mc ";
+		public const string tape_mc = "tape_mc";
 		/// <summary>
 		/// Indicates a storage device type of virtual disk.
 		/// </summary>
-		public const string virtual_disk = " virtual_disk ";
+		public const string virtual_disk = "virtual_disk";
 		/// <summary>
 		/// Indicates undefined storage device type.
 		/// </summary>
-		public const string unknown = " unknown";
+		public const string unknown = "unknown";
 		/// <summary>
-		/// A null input returns null. Some constants above carry leading or trailing spaces, for
-		/// example " array_lun " rather than "array_lun"; this conversion neither trims nor adds
-		/// spaces, so a value equals a constant only if its spacing matches exactly.
+		/// A null input returns null. This conversion neither trims nor adds spaces.
 		/// </summary>
 		public static implicit operator Storagedevicetype(string value) {
 			return Equals(value,null) ? null : new Storagedevicetype { Value = value };

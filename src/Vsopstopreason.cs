@@ -20,14 +20,12 @@ namespace ValriVik.Api.Cluster
 		/// <summary>
 		/// Indicates the vserver operational status is stopped with reason as dp destination is not started.
 		/// </summary>
-		public const string dp_destination_not_started = " dp destination not started";
+		public const string dp_destination_not_started = "dp destination not started";
 
 
 				/// <summary>
-				/// A null reason returns null. These constants are space-separated phrases, and
-				/// dp_destination_not_started begins with a space; the text is neither trimmed nor
-				/// padded here, so a value equals that constant only if its spacing matches
-				/// exactly.
+				/// A null reason returns null. These constants are space-separated phrases; the text
+				/// is neither trimmed nor padded here.
 				/// </summary>
 				public static implicit operator Vsopstopreason(string value) {
 			return Equals(value,null) ? null : new Vsopstopreason { Value = value };

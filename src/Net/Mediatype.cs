@@ -7,19 +7,19 @@ namespace ValriVik.Api.Cluster.Net {
     /// </summary>
     public class Mediatype : TypeAlias<string>
     {
-        public const string tp = "tp ";
+        public const string tp = "tp";
 
-        public const string tp_fd = " tp-fd ";
+        public const string tp_fd = "tp-fd";
 
-        public const string _100tx = " 100tx ";
+        public const string _100tx = "100tx";
 
-        public const string _100tx_fd = " 100tx-fd ";
+        public const string _100tx_fd = "100tx-fd";
 
-        public const string _1000fx = " 1000fx ";
+        public const string _1000fx = "1000fx";
 
-        public const string _10g_sr = " 10g-sr ";
+        public const string _10g_sr = "10g-sr";
 
-        public const string auto = " auto";
+        public const string auto = "auto";
 
         /// <summary>
         /// Null stays null; other text is wrapped unchanged, and comparisons use these exact
