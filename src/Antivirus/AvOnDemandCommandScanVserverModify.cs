@@ -12,7 +12,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// Backing field for CommandName. A null value leaves the command-name element out of the
         /// request entirely.
         /// </summary>
-        private string avo;
+        private string commandNameField;
         /// <summary>
         /// Name of the on-demand command. Can be any valid
         /// string. 
@@ -20,15 +20,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("command-name")]
         [Description ( @"Name of the on-demand command. Can be any valid string.")]
         public string CommandName {
-            get { return avo; }
-            set { avo = value; }
+            get { return commandNameField; }
+            set { commandNameField = value; }
         }
 
         /// <summary>
         /// Backing field for DirectoryPattern. Its docs say that once a pattern is set,
         /// IncludeDirectories must also be set to choose between include and exclude.
         /// </summary>
-        private string avp;
+        private string directoryPatternField;
         /// <summary>
         /// This specifies the directories to be scanned.
         /// This parameter specifies the
@@ -47,15 +47,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      whether to include or exclude directories using the include-directories
                      parameter.")]
         public string DirectoryPattern {
-            get { return avp; }
-            set { avp = value; }
+            get { return directoryPatternField; }
+            set { directoryPatternField = value; }
         }
 
         /// <summary>
         /// One string field backs both EnableJunctionFollowing and EnableJunctionFollowingAsString,
         /// so setting either view replaces the value the other one reads.
         /// </summary>
-        private string avq;
+        private string enableJunctionFollowingField;
         [XmlIgnore]
         [EditorBrowsable ( EditorBrowsableState.Never )]
         public bool EnableJunctionFollowingSpecified {
@@ -78,8 +78,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
         public bool? EnableJunctionFollowing {
             // The typed view is parsed from the stored string on every read. No separate bool is
             // kept.
-            get { return Optional<bool>.FromString( avq ); }
-            set { avq = Optional<bool>.ToString( value ); }
+            get { return Optional<bool>.FromString( enableJunctionFollowingField ); }
+            set { enableJunctionFollowingField = Optional<bool>.ToString( value ); }
         }
 
         /// <summary>
@@ -97,8 +97,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      To allow the scan to follow junctions, set this parameter to false. Default is
                      false.")]
         public string EnableJunctionFollowingAsString {
-            get { return avq; }
-            set { avq = value; }
+            get { return enableJunctionFollowingField; }
+            set { enableJunctionFollowingField = value; }
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// EnableSubdirectoryRecursionAsString, so setting either view replaces the value the other
         /// one reads.
         /// </summary>
-        private string avr;
+        private string enableSubdirectoryRecursionField;
         [XmlIgnore]
         [EditorBrowsable ( EditorBrowsableState.Never )]
         public bool EnableSubdirectoryRecursionSpecified {
@@ -127,8 +127,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      enabled. To allow recursive scanning, set this parameter to false. Default is
                      false.")]
         public bool? EnableSubdirectoryRecursion {
-            get { return Optional<bool>.FromString( avr ); }
-            set { avr = Optional<bool>.ToString( value ); }
+            get { return Optional<bool>.FromString( enableSubdirectoryRecursionField ); }
+            set { enableSubdirectoryRecursionField = Optional<bool>.ToString( value ); }
         }
 
         /// <summary>
@@ -146,15 +146,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      enabled. To allow recursive scanning, set this parameter to false. Default is
                      false.")]
         public string EnableSubdirectoryRecursionAsString {
-            get { return avr; }
-            set { avr = value; }
+            get { return enableSubdirectoryRecursionField; }
+            set { enableSubdirectoryRecursionField = value; }
         }
 
         /// <summary>
         /// Backing field for FilePattern. Its docs say that once a pattern is set, IncludeFiles
         /// must also be set to choose between include and exclude.
         /// </summary>
-        private string avs;
+        private string filePatternField;
         /// <summary>
         /// This specifies the files to be scanned. This parameter
         /// specifies the
@@ -171,15 +171,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      exclude from the antivirus scan. If this parameter is used, you must specify
                      whether to include or exclude files using the include-files parameter." )]
         public string FilePattern {
-            get { return avs; }
-            set { avs = value; }
+            get { return filePatternField; }
+            set { filePatternField = value; }
         }
 
         /// <summary>
         /// One string field backs both Force and ForceAsString. Assigning null to Force clears the
         /// field, so the force element is left out.
         /// </summary>
-        private string avt;
+        private string forceField;
         [XmlIgnore]
         [EditorBrowsable ( EditorBrowsableState.Never )]
         public bool ForceSpecified {
@@ -196,8 +196,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
         public bool? Force {
             // The value is parsed from the string field on each read. ForceSpecified is true only
             // when this read gives a value.
-            get { return Optional<bool>.FromString( avt ); }
-            set { avt = Optional<bool>.ToString( value ); }
+            get { return Optional<bool>.FromString( forceField ); }
+            set { forceField = Optional<bool>.ToString( value ); }
         }
 
         /// <summary>
@@ -209,14 +209,14 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [Description ( @"Force the file to be scanned even if it has already been scanned. Default is
                      false." )]
         public string ForceAsString {
-            get { return avt; }
-            set { avt = value; }
+            get { return forceField; }
+            set { forceField = value; }
         }
 
         /// <summary>
         /// Backing field for IncludeDirectories, which pairs with directory-pattern.
         /// </summary>
-        private IncludeExclude avu;
+        private IncludeExclude includeDirectoriesField;
         /// <summary>
         /// This specifies whether the files defined in the
         /// parameter directory-pattern will
@@ -235,14 +235,14 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      directory-pattern is an inclusive match, else an exclusive match. Default it
                      true. Possible values: <ul> <li> ""include"" , <li> ""exclude"" </ul>" )]
         public IncludeExclude IncludeDirectories {
-            get { return avu; }
-            set { avu = value; }
+            get { return includeDirectoriesField; }
+            set { includeDirectoriesField = value; }
         }
 
         /// <summary>
         /// Backing field for IncludeFiles, which pairs with file-pattern.
         /// </summary>
-        private IncludeExclude avv;
+        private IncludeExclude includeFilesField;
         /// <summary>
         /// This specifies whether the files defined in the
         /// parameter file-pattern will be
@@ -260,8 +260,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      an inclusive match, else an exclusive match. Default it true. Possible values:
                      <ul> <li> ""include"" , <li> ""exclude"" </ul>" )]
         public IncludeExclude IncludeFiles {
-            get { return avv; }
-            set { avv = value; }
+            get { return includeFilesField; }
+            set { includeFilesField = value; }
         }
     }
 

@@ -11,43 +11,43 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// <summary>
         /// Names a command that already exists. This request only attaches a schedule to it.
         /// </summary>
-        private string avw;
+        private string commandField;
         /// <summary>
         /// Command Name
         /// </summary>
         [XmlElement("command")]
         [Description ( @"Command Name" )]
         public string Command {
-            get { return avw; }
-            set { avw = value; }
+            get { return commandField; }
+            set { commandField = value; }
         }
 
         /// <summary>
         /// A null value leaves the schedule element out of the request.
         /// </summary>
-        private string avx;
+        private string scheduleField;
         /// <summary>
         /// Schedule Name
         /// </summary>
         [XmlElement("schedule")]
         [Description ( @"Schedule Name" )]
         public string Schedule {
-            get { return avx; }
-            set { avx = value; }
+            get { return scheduleField; }
+            set { scheduleField = value; }
         }
 
         /// <summary>
         /// The vserver that owns the command. A null value leaves the element out.
         /// </summary>
-        private VserverName avy;
+        private VserverName vserverField;
         /// <summary>
         /// Vserver
         /// </summary>
         [XmlElement("vserver")]
         [Description ( @"Vserver" )]
         public VserverName Vserver {
-            get { return avy; }
-            set { avy = value; }
+            get { return vserverField; }
+            set { vserverField = value; }
         }
     }
     /// <summary>

@@ -12,29 +12,29 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// The field is a long value type, so the id element is always written. If it is never set,
         /// the request sends 0.
         /// </summary>
-        private long avz;
+        private long idField;
         /// <summary>
         /// ID
         /// </summary>
         [XmlElement("id")]
         [Description ( @"ID" )]
         public long Id {
-            get { return avz; }
-            set { avz = value; }
+            get { return idField; }
+            set { idField = value; }
         }
 
         /// <summary>
         /// The vserver whose schedule entry is cancelled. A null value leaves the element out.
         /// </summary>
-        private VserverName awa;
+        private VserverName vserverField;
         /// <summary>
         /// Vserver
         /// </summary>
         [XmlElement("vserver")]
         [Description ( @"Vserver" )]
         public VserverName Vserver {
-            get { return awa; }
-            set { awa = value; }
+            get { return vserverField; }
+            set { vserverField = value; }
         }
     }
 

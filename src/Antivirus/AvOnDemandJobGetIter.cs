@@ -12,7 +12,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// Restricts which job attributes come back. Leaving it null returns every available
         /// attribute.
         /// </summary>
-        private Nested<AvOnDemandJobInfo> awb;
+        private Nested<AvOnDemandJobInfo> desiredAttributesField;
         /// <summary>
         /// Specify the attributes that should be returned. If not
         /// present, all attributes
@@ -27,15 +27,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      for which information is available will be returned. If present, only the
                      desired attributes for which information is available will be returned." )]
         public Nested<AvOnDemandJobInfo> DesiredAttributes {
-            get { return awb; }
-            set { awb = value; }
+            get { return desiredAttributesField; }
+            set { desiredAttributesField = value; }
         }
 
         /// <summary>
         /// One string field backs both MaxRecords and MaxRecordsAsString. Setting either view
         /// replaces the other.
         /// </summary>
-        private string awc;
+        private string maxRecordsField;
         [XmlIgnore]
         [EditorBrowsable ( EditorBrowsableState.Never )]
         public bool MaxRecordsSpecified {
@@ -50,8 +50,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
         public long? MaxRecords {
             // A null value leaves max-records out of the request, so the default of 20 from the
             // docs applies. For example, 45 jobs take three calls of 20, 20 and 5.
-            get { return Optional<long>.FromString( awc ); }
-            set { awc = Optional<long>.ToString( value ); }
+            get { return Optional<long>.FromString( maxRecordsField ); }
+            set { maxRecordsField = Optional<long>.ToString( value ); }
         }
 
         /// <summary>
@@ -61,15 +61,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("max-records")]
         [Description ( @"The maximum number of records to return in this call. Default: 20" )]
         public string MaxRecordsAsString {
-            get { return awc; }
-            set { awc = value; }
+            get { return maxRecordsField; }
+            set { maxRecordsField = value; }
         }
 
         /// <summary>
         /// Each populated attribute narrows the match. Matches are returned max-records at a time,
         /// not all at once.
         /// </summary>
-        private Nested<AvOnDemandJobInfo> awd;
+        private Nested<AvOnDemandJobInfo> queryField;
         /// <summary>
         /// A query that specifies which objects to return. A query
         /// could be specified on
@@ -84,15 +84,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      any number of attributes in the av-on-demand-job object. All av-on-demand-job
                      objects matching this query up to 'max-records' will be returned." )]
         public Nested<AvOnDemandJobInfo> Query {
-            get { return awd; }
-            set { awd = value; }
+            get { return queryField; }
+            set { queryField = value; }
         }
 
         /// <summary>
         /// Leave this null on the first call. On each later call, copy NextTag from the previous
         /// result here.
         /// </summary>
-        private string awe;
+        private string tagField;
         /// <summary>
         /// Specify the tag from the last call. It is usually not
         /// specified for the first
@@ -105,8 +105,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      call. For subsequent calls, copy values from the 'next-tag' obtained from the
                      previous call." )]
         public string Tag {
-            get { return awe; }
-            set { awe = value; }
+            get { return tagField; }
+            set { tagField = value; }
         }
     }
 
@@ -119,7 +119,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// The array can hold fewer entries than MaxRecords. NumRecords gives the count returned in
         /// this call.
         /// </summary>
-        private AvOnDemandJobInfo[] awf;
+        private AvOnDemandJobInfo[] attributesListField;
         /// <summary>
         /// The list of attributes of av-on-demand-job objects.
         /// </summary>
@@ -127,14 +127,14 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlArrayItem("av-on-demand-job-info")]
         [Description ( @"The list of attributes of av-on-demand-job objects." )]
         public AvOnDemandJobInfo[] AttributesList {
-            get { return awf; }
-            set { awf = value; }
+            get { return attributesListField; }
+            set { attributesListField = value; }
         }
 
         /// <summary>
         /// Paging ends when this element is absent, which leaves the property null.
         /// </summary>
-        private string awg;
+        private string nextTagField;
         /// <summary>
         /// Tag for the next call. Not present when there are no
         /// more av-on-demand-job
@@ -144,23 +144,23 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [Description ( @"Tag for the next call. Not present when there are no more av-on-demand-job
                      objects to return." )]
         public string NextTag {
-            get { return awg; }
-            set { awg = value; }
+            get { return nextTagField; }
+            set { nextTagField = value; }
         }
 
         /// <summary>
         /// This is a long value type, so it reads 0 when the element is missing as well as when no
         /// records come back.
         /// </summary>
-        private long awh;
+        private long numRecordsField;
         /// <summary>
         /// The number of records returned in this call.
         /// </summary>
         [XmlElement("num-records")]
         [Description ( @"The number of records returned in this call." )]
         public long NumRecords {
-            get { return awh; }
-            set { awh = value; }
+            get { return numRecordsField; }
+            set { numRecordsField = value; }
         }
     }
 }

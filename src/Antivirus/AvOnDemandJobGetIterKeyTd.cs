@@ -12,29 +12,29 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// <summary>
         /// Job id, carried as a string.
         /// </summary>
-        private string awi;
+        private string key0Field;
         /// <summary>
         /// Field jobid
         /// </summary>
         [XmlElement("key-0")]
         [Description ( @"Field jobid" )]
         public string Key0 {
-            get { return awi; }
-            set { awi = value; }
+            get { return key0Field; }
+            set { key0Field = value; }
         }
 
         /// <summary>
         /// Vserver name, carried as a string.
         /// </summary>
-        private string awj;
+        private string key1Field;
         /// <summary>
         /// Field vserver
         /// </summary>
         [XmlElement("key-1")]
         [Description ( @"Field vserver" )]
         public string Key1 {
-            get { return awj; }
-            set { awj = value; }
+            get { return key1Field; }
+            set { key1Field = value; }
         }
     }
 }

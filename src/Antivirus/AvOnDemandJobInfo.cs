@@ -13,7 +13,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// The job id is held as a string so it can be left unset. The decimal form is parsed from
         /// this string on every read.
         /// </summary>
-        private string awk;
+        private string jobidField;
         [XmlIgnore]
         [EditorBrowsable ( EditorBrowsableState.Never )]
         public bool JobidSpecified {
@@ -29,8 +29,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
         public decimal? Jobid {
             // Jobid and Vserver together form the key. Both are non-creatable and non-modifiable,
             // so in requests they work only as filters.
-            get { return Optional<decimal>.FromString( awk ); }
-            set { awk = Optional<decimal>.ToString( value ); }
+            get { return Optional<decimal>.FromString( jobidField ); }
+            set { jobidField = Optional<decimal>.ToString( value ); }
         }
 
         /// <summary>
@@ -41,11 +41,11 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("jobid")]
         [Description ( @"Job ID Attributes: key, non-creatable, non-modifiable" )]
         public string JobidAsString {
-            get { return awk; }
-            set { awk = value; }
+            get { return jobidField; }
+            set { jobidField = value; }
         }
 
-        private string awl;
+        private string nameField;
         /// <summary>
         /// Command Name
         /// 
@@ -54,14 +54,14 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("name")]
         [Description ( @"Command Name Attributes: non-creatable, non-modifiable" )]
         public string Name {
-            get { return awl; }
-            set { awl = value; }
+            get { return nameField; }
+            set { nameField = value; }
         }
 
         /// <summary>
         /// When used in a query, this filters jobs to the given node.
         /// </summary>
-        private FilerId awm;
+        private FilerId nodeField;
         /// <summary>
         /// This parameter specifies get jobs running on the
         /// specified node.
@@ -72,11 +72,11 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [Description ( @"This parameter specifies get jobs running on the specified node. Attributes:
                      non-creatable, non-modifiable" )]
         public FilerId Node {
-            get { return awm; }
-            set { awm = value; }
+            get { return nodeField; }
+            set { nodeField = value; }
         }
 
-        private JobSchedule awn;
+        private JobSchedule scheduleField;
         /// <summary>
         /// Schedule Name
         /// 
@@ -85,15 +85,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("schedule")]
         [Description ( @"Schedule Name Attributes: non-creatable, non-modifiable" )]
         public JobSchedule Schedule {
-            get { return awn; }
-            set { awn = value; }
+            get { return scheduleField; }
+            set { scheduleField = value; }
         }
 
         /// <summary>
         /// Lists the job states the docs name, including transient states such as pausing, quitting
         /// and restart.
         /// </summary>
-        private JobState awo;
+        private JobState stateField;
         /// <summary>
         /// State
         /// 
@@ -119,11 +119,11 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      ""dead"" - Died, <li> ""unknown"" - Unknown, <li> ""restart"" - Forcing Restart,
                      <li> ""dormant"" - Waiting For External Event </ul>" )]
         public JobState State {
-            get { return awo; }
-            set { awo = value; }
+            get { return stateField; }
+            set { stateField = value; }
         }
 
-        private VserverName awp;
+        private VserverName vserverField;
         /// <summary>
         /// Vserver Name
         /// 
@@ -132,8 +132,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("vserver")]
         [Description ( @"Vserver Name Attributes: key, non-creatable, non-modifiable" )]
         public VserverName Vserver {
-            get { return awp; }
-            set { awp = value; }
+            get { return vserverField; }
+            set { vserverField = value; }
         }
     }
 }

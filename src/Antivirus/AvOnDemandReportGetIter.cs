@@ -12,7 +12,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// Restricts which report attributes come back. Leaving it null returns every available
         /// attribute.
         /// </summary>
-        private Nested<AvOnDemandReportInfo> awq;
+        private Nested<AvOnDemandReportInfo> desiredAttributesField;
         /// <summary>
         /// Specify the attributes that should be returned. If not
         /// present, all attributes
@@ -27,15 +27,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      for which information is available will be returned. If present, only the
                      desired attributes for which information is available will be returned." )]
         public Nested<AvOnDemandReportInfo> DesiredAttributes {
-            get { return awq; }
-            set { awq = value; }
+            get { return desiredAttributesField; }
+            set { desiredAttributesField = value; }
         }
 
         /// <summary>
         /// One string field backs both MaxRecords and MaxRecordsAsString. Setting either view
         /// replaces the other.
         /// </summary>
-        private string awr;
+        private string maxRecordsField;
         [XmlIgnore]
         [EditorBrowsable ( EditorBrowsableState.Never )]
         public bool MaxRecordsSpecified {
@@ -50,8 +50,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
         public long? MaxRecords {
             // A null value leaves max-records out of the request, so the documented default of 20
             // per call applies.
-            get { return Optional<long>.FromString( awr ); }
-            set { awr = Optional<long>.ToString( value ); }
+            get { return Optional<long>.FromString( maxRecordsField ); }
+            set { maxRecordsField = Optional<long>.ToString( value ); }
         }
 
         /// <summary>
@@ -61,14 +61,14 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlElement("max-records")]
         [Description ( @"The maximum number of records to return in this call. Default: 20" )]
         public string MaxRecordsAsString {
-            get { return awr; }
-            set { awr = value; }
+            get { return maxRecordsField; }
+            set { maxRecordsField = value; }
         }
 
         /// <summary>
         /// Each populated attribute narrows the match. Results arrive max-records at a time.
         /// </summary>
-        private Nested<AvOnDemandReportInfo> aws;
+        private Nested<AvOnDemandReportInfo> queryField;
         /// <summary>
         /// A query that specifies which objects to return. A query
         /// could be specified on
@@ -85,15 +85,15 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      av-on-demand-report objects matching this query up to 'max-records' will be
                      returned." )]
         public Nested<AvOnDemandReportInfo> Query {
-            get { return aws; }
-            set { aws = value; }
+            get { return queryField; }
+            set { queryField = value; }
         }
 
         /// <summary>
         /// Leave this null on the first call, then pass the previous result's NextTag on each later
         /// call.
         /// </summary>
-        private string awt;
+        private string tagField;
         /// <summary>
         /// Specify the tag from the last call. It is usually not
         /// specified for the first
@@ -106,8 +106,8 @@ namespace ValriVik.Api.Cluster.Antivirus {
                      call. For subsequent calls, copy values from the 'next-tag' obtained from the
                      previous call." )]
         public string Tag {
-            get { return awt; }
-            set { awt = value; }
+            get { return tagField; }
+            set { tagField = value; }
         }
     }
 
@@ -120,7 +120,7 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// The array can be shorter than MaxRecords. NumRecords gives the count returned in this
         /// call.
         /// </summary>
-        private AvOnDemandReportInfo[] awu;
+        private AvOnDemandReportInfo[] attributesListField;
         /// <summary>
         /// The list of attributes of av-on-demand-report objects.
         /// </summary>
@@ -128,14 +128,14 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [XmlArrayItem("av-on-demand-report-info")]
         [Description ( @"The list of attributes of av-on-demand-report objects." )]
         public AvOnDemandReportInfo[] AttributesList {
-            get { return awu; }
-            set { awu = value; }
+            get { return attributesListField; }
+            set { attributesListField = value; }
         }
 
         /// <summary>
         /// Paging ends when this element is absent, which leaves the property null.
         /// </summary>
-        private string awv;
+        private string nextTagField;
         /// <summary>
         /// Tag for the next call. Not present when there are no
         /// more av-on-demand-report
@@ -145,23 +145,23 @@ namespace ValriVik.Api.Cluster.Antivirus {
         [Description ( @"Tag for the next call. Not present when there are no more av-on-demand-report
                      objects to return." )]
         public string NextTag {
-            get { return awv; }
-            set { awv = value; }
+            get { return nextTagField; }
+            set { nextTagField = value; }
         }
 
         /// <summary>
         /// This is a long value type, so it reads 0 both when the element is missing and when the
         /// page is empty.
         /// </summary>
-        private long aww;
+        private long numRecordsField;
         /// <summary>
         /// The number of records returned in this call.
         /// </summary>
         [XmlElement("num-records")]
         [Description ( @"The number of records returned in this call." )]
         public long NumRecords {
-            get { return aww; }
-            set { aww = value; }
+            get { return numRecordsField; }
+            set { numRecordsField = value; }
         }
     }
 }

@@ -12,29 +12,29 @@ namespace ValriVik.Api.Cluster.Antivirus {
         /// <summary>
         /// Vserver name, carried as a string.
         /// </summary>
-        private string awx;
+        private string key0Field;
         /// <summary>
         /// Field vserver
         /// </summary>
         [XmlElement("key-0")]
         [Description ( @"Field vserver" )]
         public string Key0 {
-            get { return awx; }
-            set { awx = value; }
+            get { return key0Field; }
+            set { key0Field = value; }
         }
 
         /// <summary>
         /// Report id, carried as a string.
         /// </summary>
-        private string awy;
+        private string key1Field;
         /// <summary>
         /// Field id
         /// </summary>
         [XmlElement("key-1")]
         [Description ( @"Field id" )]
         public string Key1 {
-            get { return awy; }
-            set { awy = value; }
+            get { return key1Field; }
+            set { key1Field = value; }
         }
     }
 }

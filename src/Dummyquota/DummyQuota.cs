@@ -120,10 +120,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota user info")]
 		public DummyQuotaUser[] QuotaUsers {
 			get {
-				return this.fhx;
+				return this.quotaUsersField;
 			}
 			set {
-				this.fhx = value;
+				this.quotaUsersField = value;
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 			}
 		}
 		private string fht, fhu, fhv, fhw;
-		private DummyQuotaUser[] fhx;
+		private DummyQuotaUser[] quotaUsersField;
 		private string fhy, fhz, fia;
 	}
 }

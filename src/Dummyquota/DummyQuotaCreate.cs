@@ -15,10 +15,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Disk Blocks Used")]
 		public decimal DiskUsed {
 			get {
-				return this.fib;
+				return this.diskUsedField;
 			}
 			set {
-				this.fib = value;
+				this.diskUsedField = value;
 			}
 		}
 
@@ -114,10 +114,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("If set to true, returns the dummy-quota on successful creation. Default: false")]
 		public string ReturnRecordAsString {
 			get {
-				return this.fij;
+				return this.returnRecordField;
 			}
 			set {
-				this.fij = value;
+				this.returnRecordField = value;
 			}
 		}
 
@@ -143,10 +143,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Soft File Limit")]
 		public long SoftFileLimit {
 			get {
-				return this.fik;
+				return this.softFileLimitField;
 			}
 			set {
-				this.fik = value;
+				this.softFileLimitField = value;
 			}
 		}
 
@@ -179,19 +179,19 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Index")]
 		public long VolumeIndex {
 			get {
-				return this.fin;
+				return this.volumeIndexField;
 			}
 			set {
-				this.fin = value;
+				this.volumeIndexField = value;
 			}
 		}
-		private decimal fib;
+		private decimal diskUsedField;
 		private long fic, fid;
 		private string fie, fif;
 		private string[] fig, fih, fii;
-		private string fij;
-		private long fik;
+		private string returnRecordField;
+		private long softFileLimitField;
 		private string fil, fim;
-		private long fin;
+		private long volumeIndexField;
 	}
 }

@@ -14,12 +14,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("The dummy-quota created (keys or the entire object if requested)")]
 		public Nested<DummyQuotaStuff> Result {
 			get {
-				return this.fio;
+				return this.resultField;
 			}
 			set {
-				this.fio = value;
+				this.resultField = value;
 			}
 		}
-		private Nested<DummyQuotaStuff> fio;
+		private Nested<DummyQuotaStuff> resultField;
 	}
 }

@@ -11,12 +11,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Index")]
 		public long VolumeIndex {
 			get {
-				return this.fip;
+				return this.volumeIndexField;
 			}
 			set {
-				this.fip = value;
+				this.volumeIndexField = value;
 			}
 		}
-		private long fip;
+		private long volumeIndexField;
 	}
 }

@@ -11,12 +11,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Information about a single quota")]
 		public DummyQuota[] Quotas {
 			get {
-				return this.fit;
+				return this.quotasField;
 			}
 			set {
-				this.fit = value;
+				this.quotasField = value;
 			}
 		}
-		private DummyQuota[] fit;
+		private DummyQuota[] quotasField;
 	}
 }

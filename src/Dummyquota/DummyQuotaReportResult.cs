@@ -11,12 +11,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Information about a single quota")]
 		public DummyQuota[] Quotas {
 			get {
-				return this.fis;
+				return this.quotasField;
 			}
 			set {
-				this.fis = value;
+				this.quotasField = value;
 			}
 		}
-		private DummyQuota[] fis;
+		private DummyQuota[] quotasField;
 	}
 }

@@ -21,9 +21,9 @@ namespace ValriVik.Api.Cluster.Fc
                 // All FcConfig members are optional strings. A null member is omitted from XML, so
                 // this type works both as a result record and as a sparse query or attribute
                 // template.
-                return this.gmc;
+                return this.adapterNameField;
             } set {
-                this.gmc = value;
+                this.adapterNameField = value;
             }
         }
         
@@ -32,9 +32,9 @@ namespace ValriVik.Api.Cluster.Fc
         [XmlElement("adapter-state")]
         public string AdapterState {
             get {
-                return this.gmd;
+                return this.adapterStateField;
             } set {
-                this.gmd = value;
+                this.adapterStateField = value;
             }
         }
         
@@ -43,9 +43,9 @@ namespace ValriVik.Api.Cluster.Fc
         [XmlElement("adapter-status")]
         public string AdapterStatus {
             get {
-                return this.gme;
+                return this.adapterStatusField;
             } set {
-                this.gme = value;
+                this.adapterStatusField = value;
             }
         }
         
@@ -54,9 +54,9 @@ namespace ValriVik.Api.Cluster.Fc
         [XmlElement("adapter-type")]
         public string AdapterType {
             get {
-                return this.gmf;
+                return this.adapterTypeField;
             } set {
-                this.gmf = value;
+                this.adapterTypeField = value;
             }
         }
         
@@ -67,9 +67,9 @@ namespace ValriVik.Api.Cluster.Fc
             // NodeName and AdapterName are marked as key attributes; together they identify one
             // adapter in the cluster.
             get {
-                return this.gmg;
+                return this.nodeNameField;
             } set {
-                this.gmg = value;
+                this.nodeNameField = value;
             }
         }
         
@@ -78,22 +78,22 @@ namespace ValriVik.Api.Cluster.Fc
         [XmlElement("pending-fc-type")]
         public string PendingFcType {
             get {
-                return this.gmh;
+                return this.pendingFcTypeField;
             } set {
-                this.gmh = value;
+                this.pendingFcTypeField = value;
             }
         }
-        private string gmc;
+        private string adapterNameField;
         
-        private string gmd;
+        private string adapterStateField;
         
-        private string gme;
+        private string adapterStatusField;
         
-        private string gmf;
+        private string adapterTypeField;
         
-        private string gmg;
+        private string nodeNameField;
         
-        private string gmh;
+        private string pendingFcTypeField;
     }
     #endregion
     
@@ -112,9 +112,9 @@ namespace ValriVik.Api.Cluster.Fc
             // Required by the server; an element that is left null is simply omitted, and nothing
             // in this class rejects it.
             get {
-                return this.gmi;
+                return this.adapterNameField;
             } set {
-                this.gmi = value;
+                this.adapterNameField = value;
             }
         }
         
@@ -126,14 +126,14 @@ namespace ValriVik.Api.Cluster.Fc
             // Leaving this null omits node-name; the description limits it to requests sent to the
             // Admin Vserver LIF.
             get {
-                return this.gmj;
+                return this.nodeNameField;
             } set {
-                this.gmj = value;
+                this.nodeNameField = value;
             }
         }
-        private string gmi;
+        private string adapterNameField;
         
-        private string gmj;
+        private string nodeNameField;
     }
     
     /// <summary>
@@ -159,9 +159,9 @@ namespace ValriVik.Api.Cluster.Fc
         public string AdapterName {
             // Required; null is omitted from the request, not checked here.
             get {
-                return this.gmk;
+                return this.adapterNameField;
             } set {
-                this.gmk = value;
+                this.adapterNameField = value;
             }
         }
         
@@ -172,14 +172,14 @@ namespace ValriVik.Api.Cluster.Fc
         public string NodeName {
             // Optional target node; only meaningful when sent through the Admin Vserver LIF.
             get {
-                return this.gml;
+                return this.nodeNameField;
             } set {
-                this.gml = value;
+                this.nodeNameField = value;
             }
         }
-        private string gmk;
+        private string adapterNameField;
         
-        private string gml;
+        private string nodeNameField;
     }
     
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Fc.FcConfigAdapterEnableResult")]
@@ -198,9 +198,9 @@ namespace ValriVik.Api.Cluster.Fc
         [Description("FC adapter name (e.g. 0c)")]
         public string AdapterName {
             get {
-                return this.gmm;
+                return this.adapterNameField;
             } set {
-                this.gmm = value;
+                this.adapterNameField = value;
             }
         }
         
@@ -218,9 +218,9 @@ namespace ValriVik.Api.Cluster.Fc
             // This is a free string, not an enum, so values outside the listed set pass through
             // unchanged.
             get {
-                return this.gmn;
+                return this.adapterStateField;
             } set {
-                this.gmn = value;
+                this.adapterStateField = value;
             }
         }
         
@@ -231,9 +231,9 @@ namespace ValriVik.Api.Cluster.Fc
         [XmlElement("adapter-status")]
         public string AdapterStatus {
             get {
-                return this.gmo;
+                return this.adapterStatusField;
             } set {
-                this.gmo = value;
+                this.adapterStatusField = value;
             }
         }
         
@@ -245,9 +245,9 @@ namespace ValriVik.Api.Cluster.Fc
         [XmlElement("adapter-type")]
         public string AdapterType {
             get {
-                return this.gmp;
+                return this.adapterTypeField;
             } set {
-                this.gmp = value;
+                this.adapterTypeField = value;
             }
         }
         
@@ -260,20 +260,20 @@ namespace ValriVik.Api.Cluster.Fc
             // Meaningful only while AdapterState is PENDING; it records the requested type that is
             // waiting for a reboot.
             get {
-                return this.gmq;
+                return this.pendingFcTypeField;
             } set {
-                this.gmq = value;
+                this.pendingFcTypeField = value;
             }
         }
-        private string gmm;
+        private string adapterNameField;
         
-        private string gmn;
+        private string adapterStateField;
         
-        private string gmo;
+        private string adapterStatusField;
         
-        private string gmp;
+        private string adapterTypeField;
         
-        private string gmq;
+        private string pendingFcTypeField;
     }
     #endregion
     
@@ -303,9 +303,9 @@ namespace ValriVik.Api.Cluster.Fc
             // Holds a single FcConfig template rather than a list. The attributes set on it select
             // which fields the server fills in for each returned adapter.
             get {
-                return this.gmr;
+                return this.desiredAttributesField;
             } set {
-                this.gmr = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -316,9 +316,9 @@ namespace ValriVik.Api.Cluster.Fc
             // This string is the serialized form of max-records. When it is null, XmlSerializer
             // omits the element, which is how an unset limit stays off the wire.
             get {
-                return this.gms;
+                return this.maxRecordsField;
             } set {
-                this.gms = value;
+                this.maxRecordsField = value;
             }
         }
         /// <summary>
@@ -334,7 +334,7 @@ namespace ValriVik.Api.Cluster.Fc
                 return Optional<long>.FromString(this.MaxRecordsAsString);
             } set {
                 // Writing through the string property keeps both views in step; there is only one
-                // backing field, gms.
+                // backing field, maxRecordsField.
                 this.MaxRecordsAsString = Optional<long>.ToString(value);
             }
         }
@@ -349,9 +349,9 @@ namespace ValriVik.Api.Cluster.Fc
             // Also a FcConfig template: the fields that are set act as filters, and fields left
             // null place no constraint on the match.
             get {
-                return this.gmt;
+                return this.queryField;
             } set {
-                this.gmt = value;
+                this.queryField = value;
             }
         }
         
@@ -364,18 +364,18 @@ namespace ValriVik.Api.Cluster.Fc
             // Paging cursor. Leave it null for the first page, then copy NextTag from each result
             // into the next request until NextTag comes back absent.
             get {
-                return this.gmu;
+                return this.tagField;
             } set {
-                this.gmu = value;
+                this.tagField = value;
             }
         }
-        private Nested<FcConfig> gmr;
+        private Nested<FcConfig> desiredAttributesField;
         
-        private string gms;
+        private string maxRecordsField;
         
-        private Nested<FcConfig> gmt;
+        private Nested<FcConfig> queryField;
         
-        private string gmu;
+        private string tagField;
     }
     
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Fc.FcConfigListInfoResult")]
@@ -388,9 +388,9 @@ namespace ValriVik.Api.Cluster.Fc
             // May be null when the server omits attributes-list, for example when nothing matches;
             // check for null before iterating.
             get {
-                return this.gmv;
+                return this.attributesListField;
             } set {
-                this.gmv = value;
+                this.attributesListField = value;
             }
         }
         
@@ -400,9 +400,9 @@ namespace ValriVik.Api.Cluster.Fc
         public string NextTag {
             // Null means the last page has been reached; stopping the paging loop depends on this.
             get {
-                return this.gmw;
+                return this.nextTagField;
             } set {
-                this.gmw = value;
+                this.nextTagField = value;
             }
         }
         
@@ -412,16 +412,16 @@ namespace ValriVik.Api.Cluster.Fc
         public long NumRecords {
             // A value type, so a response without num-records reads as 0 rather than as missing.
             get {
-                return this.gmx;
+                return this.numRecordsField;
             } set {
-                this.gmx = value;
+                this.numRecordsField = value;
             }
         }
-        private FcConfig[] gmv;
+        private FcConfig[] attributesListField;
         
-        private string gmw;
+        private string nextTagField;
         
-        private long gmx;
+        private long numRecordsField;
     }
     #endregion
     
@@ -438,9 +438,9 @@ namespace ValriVik.Api.Cluster.Fc
             // Key0 and Key1 are positional, node then adapter, matching the key-0 and key-1
             // element order.
             get {
-                return this.gmy;
+                return this.key0Field;
             } set {
-                this.gmy = value;
+                this.key0Field = value;
             }
         }
         
@@ -449,14 +449,14 @@ namespace ValriVik.Api.Cluster.Fc
         [Description("Field fc_adapter")]
         public string Key1 {
             get {
-                return this.gmz;
+                return this.key1Field;
             } set {
-                this.gmz = value;
+                this.key1Field = value;
             }
         }
-        private string gmy;
+        private string key0Field;
         
-        private string gmz;
+        private string key1Field;
     }
     #endregion
     
@@ -471,9 +471,9 @@ namespace ValriVik.Api.Cluster.Fc
         [Description("FC adapter name (e.g 0a)")]
         public string AdapterName {
             get {
-                return this.gna;
+                return this.adapterNameField;
             } set {
-                this.gna = value;
+                this.adapterNameField = value;
             }
         }
         
@@ -491,9 +491,9 @@ namespace ValriVik.Api.Cluster.Fc
             // gives type initiator with state UNCONFIGURED, and "target" gives type target with
             // state CONFIGURED. It is passed as an unchecked string.
             get {
-                return this.gnb;
+                return this.fcTypeField;
             } set {
-                this.gnb = value;
+                this.fcTypeField = value;
             }
         }
         
@@ -504,16 +504,16 @@ namespace ValriVik.Api.Cluster.Fc
         public string NodeName {
             // Optional; only valid through the Admin Vserver LIF.
             get {
-                return this.gnc;
+                return this.nodeNameField;
             } set {
-                this.gnc = value;
+                this.nodeNameField = value;
             }
         }
-        private string gna;
+        private string adapterNameField;
         
-        private string gnb;
+        private string fcTypeField;
         
-        private string gnc;
+        private string nodeNameField;
     }
     
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Fc.FcConfigSetAdapterFcTypeResult")]

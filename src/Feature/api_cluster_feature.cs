@@ -25,12 +25,12 @@ namespace ValriVik.Api.Cluster.Feature {
         public ManagedFeatureStatusInfo[] ManagedFeatureStatusList {
             get {
                 // One entry per managed feature; it may be null if the server sends no list.
-                return this.gnd;
+                return this.managedFeatureStatusListField;
             } set {
-                this.gnd = value;
+                this.managedFeatureStatusListField = value;
             }
         }
-        private ManagedFeatureStatusInfo[] gnd;
+        private ManagedFeatureStatusInfo[] managedFeatureStatusListField;
     }
     #endregion
     
@@ -55,9 +55,9 @@ namespace ValriVik.Api.Cluster.Feature {
             get {
                 // A UsageStateInfo template that selects the returned fields, not a list of
                 // records.
-                return this.gne;
+                return this.desiredAttributesField;
             } set {
-                this.gne = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -66,9 +66,9 @@ namespace ValriVik.Api.Cluster.Feature {
         [XmlElement("max-records")]
         public string MaxRecordsAsString {
             get {
-                return this.gnf;
+                return this.maxRecordsField;
             } set {
-                this.gnf = value;
+                this.maxRecordsField = value;
             }
         }
         /// <summary>
@@ -94,9 +94,9 @@ namespace ValriVik.Api.Cluster.Feature {
         public Nested<UsageStateInfo> Query {
             get {
                 // Fields set on this UsageStateInfo act as filters, and null fields are ignored.
-                return this.gng;
+                return this.queryField;
             } set {
-                this.gng = value;
+                this.queryField = value;
             }
         }
         
@@ -108,18 +108,18 @@ namespace ValriVik.Api.Cluster.Feature {
         public string Tag {
             get {
                 // Send null first, then resend each NextTag until it comes back absent.
-                return this.gnh;
+                return this.tagField;
             } set {
-                this.gnh = value;
+                this.tagField = value;
             }
         }
-        private Nested<UsageStateInfo> gne;
+        private Nested<UsageStateInfo> desiredAttributesField;
         
-        private string gnf;
+        private string maxRecordsField;
         
-        private Nested<UsageStateInfo> gng;
+        private Nested<UsageStateInfo> queryField;
         
-        private string gnh;
+        private string tagField;
     }
     
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Feature.FeatureUsageGetIterResult")]
@@ -131,9 +131,9 @@ namespace ValriVik.Api.Cluster.Feature {
         public UsageStateInfo[] AttributesList {
             get {
                 // Null when the response carries no attributes-list.
-                return this.gni;
+                return this.attributesListField;
             } set {
-                this.gni = value;
+                this.attributesListField = value;
             }
         }
         
@@ -144,9 +144,9 @@ namespace ValriVik.Api.Cluster.Feature {
         public string NextTag {
             get {
                 // Absent, and so null, on the last page; use it to end paging.
-                return this.gnj;
+                return this.nextTagField;
             } set {
-                this.gnj = value;
+                this.nextTagField = value;
             }
         }
         
@@ -156,16 +156,16 @@ namespace ValriVik.Api.Cluster.Feature {
         public long NumRecords {
             get {
                 // Defaults to 0 when num-records is missing, because long cannot be null.
-                return this.gnk;
+                return this.numRecordsField;
             } set {
-                this.gnk = value;
+                this.numRecordsField = value;
             }
         }
-        private UsageStateInfo[] gni;
+        private UsageStateInfo[] attributesListField;
         
-        private string gnj;
+        private string nextTagField;
         
-        private long gnk;
+        private long numRecordsField;
     }
     #endregion
     
@@ -182,9 +182,9 @@ namespace ValriVik.Api.Cluster.Feature {
             // The four keys are positional: node, serial number, feature name and week number.
             // Order matters when a key is built.
             get {
-                return this.gnl;
+                return this.key0Field;
             } set {
-                this.gnl = value;
+                this.key0Field = value;
             }
         }
         
@@ -193,9 +193,9 @@ namespace ValriVik.Api.Cluster.Feature {
         [XmlElement("key-1")]
         public string Key1 {
             get {
-                return this.gnm;
+                return this.key1Field;
             } set {
-                this.gnm = value;
+                this.key1Field = value;
             }
         }
         
@@ -204,9 +204,9 @@ namespace ValriVik.Api.Cluster.Feature {
         [XmlElement("key-2")]
         public string Key2 {
             get {
-                return this.gnn;
+                return this.key2Field;
             } set {
-                this.gnn = value;
+                this.key2Field = value;
             }
         }
         
@@ -217,18 +217,18 @@ namespace ValriVik.Api.Cluster.Feature {
             // Kept as a string even though it names a week number; no numeric parsing is done
             // here.
             get {
-                return this.gno;
+                return this.key3Field;
             } set {
-                this.gno = value;
+                this.key3Field = value;
             }
         }
-        private string gnl;
+        private string key0Field;
         
-        private string gnm;
+        private string key1Field;
         
-        private string gnn;
+        private string key2Field;
         
-        private string gno;
+        private string key3Field;
     }
     #endregion
     
@@ -256,9 +256,9 @@ namespace ValriVik.Api.Cluster.Feature {
         + "                     desired attributes for which information is available will be returned.")]
         public Nested<UsageSummaryInfo> DesiredAttributes {
             get {
-                return this.gnp;
+                return this.desiredAttributesField;
             } set {
-                this.gnp = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -270,9 +270,9 @@ namespace ValriVik.Api.Cluster.Feature {
         public string MaxRecordsAsString {
             // The serialized form of max-records; null omits the element.
             get {
-                return this.gnq;
+                return this.maxRecordsField;
             } set {
-                this.gnq = value;
+                this.maxRecordsField = value;
             }
         }
         [XmlIgnore]
@@ -300,9 +300,9 @@ namespace ValriVik.Api.Cluster.Feature {
             get {
                 // A template filter over UsageSummaryInfo; only the fields that are set constrain
                 // the match.
-                return this.gnr;
+                return this.queryField;
             } set {
-                this.gnr = value;
+                this.queryField = value;
             }
         }
         
@@ -315,18 +315,18 @@ namespace ValriVik.Api.Cluster.Feature {
         public string Tag {
             get {
                 // Paging cursor: null at the start, then the previous NextTag on each later call.
-                return this.gns;
+                return this.tagField;
             } set {
-                this.gns = value;
+                this.tagField = value;
             }
         }
-        private Nested<UsageSummaryInfo> gnp;
+        private Nested<UsageSummaryInfo> desiredAttributesField;
         
-        private string gnq;
+        private string maxRecordsField;
         
-        private Nested<UsageSummaryInfo> gnr;
+        private Nested<UsageSummaryInfo> queryField;
         
-        private string gns;
+        private string tagField;
     }
     
     [XmlRoot("results", Namespace="ValriVik.Api.Cluster.Feature.FeatureUsageSummaryGetIterResult")]
@@ -338,9 +338,9 @@ namespace ValriVik.Api.Cluster.Feature {
         public UsageSummaryInfo[] AttributesList {
             get {
                 // May be null if the server omits the list.
-                return this.gnt;
+                return this.attributesListField;
             } set {
-                this.gnt = value;
+                this.attributesListField = value;
             }
         }
         
@@ -352,9 +352,9 @@ namespace ValriVik.Api.Cluster.Feature {
         public string NextTag {
             get {
                 // Null marks the final page.
-                return this.gnu;
+                return this.nextTagField;
             } set {
-                this.gnu = value;
+                this.nextTagField = value;
             }
         }
         
@@ -364,16 +364,16 @@ namespace ValriVik.Api.Cluster.Feature {
         public long NumRecords {
             get {
                 // Reads 0 when the element is missing.
-                return this.gnv;
+                return this.numRecordsField;
             } set {
-                this.gnv = value;
+                this.numRecordsField = value;
             }
         }
-        private UsageSummaryInfo[] gnt;
+        private UsageSummaryInfo[] attributesListField;
         
-        private string gnu;
+        private string nextTagField;
         
-        private long gnv;
+        private long numRecordsField;
     }
     #endregion
     
@@ -390,9 +390,9 @@ namespace ValriVik.Api.Cluster.Feature {
             // The summary key has no node component, only serial number then feature name, since
             // it aggregates across all nodes.
             get {
-                return this.gnw;
+                return this.key0Field;
             } set {
-                this.gnw = value;
+                this.key0Field = value;
             }
         }
         
@@ -401,14 +401,14 @@ namespace ValriVik.Api.Cluster.Feature {
         [XmlElement("key-1")]
         public string Key1 {
             get {
-                return this.gnx;
+                return this.key1Field;
             } set {
-                this.gnx = value;
+                this.key1Field = value;
             }
         }
-        private string gnw;
+        private string key0Field;
         
-        private string gnx;
+        private string key1Field;
     }
     #endregion
 }

@@ -29,7 +29,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// The security entry is a plain data holder for XML. Every field is free text and none is
         /// checked here, so which fields are present depends on the auth type the system reports.
         /// </summary>
-        private string imj;
+        private string authChapPolicyField;
         /// <summary>
         /// CHAP authentication path. Possible values: "local", "radius".
         /// </summary>
@@ -39,10 +39,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
             // Returns whatever text was read. Only "local" and "radius" are documented, but
             // nothing here rejects other values.
             get {
-                return this.imj;
+                return this.authChapPolicyField;
             }
             set {
-                this.imj = value;
+                this.authChapPolicyField = value;
             }
         }
 
@@ -50,7 +50,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// The auth type decides which other fields are filled in. With anything other than "CHAP",
         /// only Initiator is expected alongside it.
         /// </summary>
-        private string imk;
+        private string authTypeField;
         /// <summary>
         /// Authentication type. Possible values: "CHAP", "none", "deny".
         /// </summary>
@@ -60,10 +60,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
             // The comparison against "CHAP" is left to the caller. Any check should use the exact
             // casing shown in the documented values.
             get {
-                return this.imk;
+                return this.authTypeField;
             }
             set {
-                this.imk = value;
+                this.authTypeField = value;
             }
         }
 
@@ -71,7 +71,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// Initiator is present for every auth type. The literal "default" marks the fallback
         /// entry, not a real initiator name.
         /// </summary>
-        private string iml;
+        private string initiatorField;
         /// <summary>
         /// Name of initiator. The initiator name must conform to RFC 3720,
         ///                     for example: "iqn.1987-06.com.initvendor1:appsrv.sn.2346",
@@ -83,10 +83,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
             // The name is not checked against the naming rules here. A malformed name is passed
             // through as is.
             get {
-                return this.iml;
+                return this.initiatorField;
             }
             set {
-                this.iml = value;
+                this.initiatorField = value;
             }
         }
 
@@ -94,7 +94,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This stays null unless the auth type is CHAP and outbound authentication is set. Callers
         /// should treat null as "not configured", not as an empty name.
         /// </summary>
-        private string imm;
+        private string outboundUserNameField;
         /// <summary>
         /// Outbound CHAP user name, returned only if auth-type is CHAP, and
         ///                     outbound authentication is set for initiator.
@@ -103,10 +103,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         [System.ComponentModel.Description("Outbound CHAP user name, returned only if auth-type is CHAP, and outbound\r\n                     authentication is set for initiator.")]
         public string OutboundUserName {
             get {
-                return this.imm;
+                return this.outboundUserNameField;
             }
             set {
-                this.imm = value;
+                this.outboundUserNameField = value;
             }
         }
 
@@ -114,7 +114,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This stays null for non-CHAP entries. A null here does not by itself mean the entry is
         /// missing.
         /// </summary>
-        private string imn;
+        private string userNameField;
         /// <summary>
         /// Inbound CHAP user name, returned only if auth-type is CHAP.
         /// </summary>
@@ -122,10 +122,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         [System.ComponentModel.Description("Inbound CHAP user name, returned only if auth-type is CHAP.")]
         public string UserName {
             get {
-                return this.imn;
+                return this.userNameField;
             }
             set {
-                this.imn = value;
+                this.userNameField = value;
             }
         }
 
@@ -133,7 +133,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This names the Vserver that owns the entry. It is informational only; nothing here uses
         /// it to pick a target.
         /// </summary>
-        private string imo;
+        private string vserverField;
         /// <summary>
         /// Vserver containing this authentication information.
         /// </summary>
@@ -141,10 +141,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         [System.ComponentModel.Description("Vserver containing this authentication information.")]
         public string Vserver {
             get {
-                return this.imo;
+                return this.vserverField;
             }
             set {
-                this.imo = value;
+                this.vserverField = value;
             }
         }
     }

@@ -13,7 +13,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// A create request carries no Vserver field. The service is bound to the Vserver of the
         /// current context, so the context must be set before sending.
         /// </summary>
-        private string imp;
+        private string aliasNameField;
         /// <summary>
         /// The iSCSI target alias for the iSCSI service. If not provided,
         ///                     the Vserver name will be used.
@@ -23,10 +23,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string AliasName {
             // Leaving this null lets the system fall back to the Vserver name as the alias.
             get {
-                return this.imp;
+                return this.aliasNameField;
             }
             set {
-                this.imp = value;
+                this.aliasNameField = value;
             }
         }
 
@@ -34,7 +34,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// Leaving this null asks the system to generate a target name. The generated name comes
         /// back in the result's NodeName.
         /// </summary>
-        private string imq;
+        private string nodeNameField;
         /// <summary>
         /// The iSCSI target name for the Vserver. The target-name must
         ///                     conform to RFC 3720. If not provided, one will be auto-generated.
@@ -43,10 +43,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         [System.ComponentModel.Description("The iSCSI target name for the Vserver. The target-name must conform to RFC 3720.\r\n                     If not provided, one will be auto-generated.")]
         public string NodeName {
             get {
-                return this.imq;
+                return this.nodeNameField;
             }
             set {
-                this.imq = value;
+                this.nodeNameField = value;
             }
         }
 
@@ -54,7 +54,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// The backing text for the start flag. The XML element is bound to this string, not to the
         /// typed property.
         /// </summary>
-        private string imr;
+        private string startField;
         /// <summary>
         /// Determine the initial state of the iSCSI Service. If true,
         ///                     the service will be automatically started after creation completes.
@@ -67,10 +67,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string StartAsString {
             // Returns the raw text, which may be null when the flag was never set.
             get {
-                return this.imr;
+                return this.startField;
             }
             set {
-                this.imr = value;
+                this.startField = value;
             }
         }
         /// <summary>

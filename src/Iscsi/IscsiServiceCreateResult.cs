@@ -11,7 +11,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This is filled from the reply. It matters most when NodeName was left out of the request
         /// and the name was generated.
         /// </summary>
-        private string ims;
+        private string nodeNameField;
         /// <summary>
         /// The new iSCSI target name for the Vserver.
         /// </summary>
@@ -20,10 +20,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string NodeName {
             // Null here means the reply carried no node-name element.
             get {
-                return this.ims;
+                return this.nodeNameField;
             }
             set {
-                this.ims = value;
+                this.nodeNameField = value;
             }
         }
     }

@@ -11,7 +11,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// These are the attributes to return. Leaving it null asks for every available attribute,
         /// while an instance lists only the wanted ones.
         /// </summary>
-        private Nested<IscsiServiceInfo> imt;
+        private Nested<IscsiServiceInfo> desiredAttributesField;
         /// <summary>
         /// Specify the attributes that should be returned. If not present,
         ///                     all attributes for which information is available will be
@@ -24,10 +24,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public Nested<IscsiServiceInfo> DesiredAttributes {
             // Returns the same instance that was set; nothing is copied here.
             get {
-                return this.imt;
+                return this.desiredAttributesField;
             }
             set {
-                this.imt = value;
+                this.desiredAttributesField = value;
             }
         }
 
@@ -35,7 +35,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// The page size as text. When it is absent, the system default of 20 records per call
         /// applies.
         /// </summary>
-        private string imu;
+        private string maxRecordsField;
         /// <summary>
         /// The maximum number of records to return in this call. 
         ///                 Default: 20
@@ -45,10 +45,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxRecordsAsString {
             // Returns the raw text. It can be null when no limit was set.
             get {
-                return this.imu;
+                return this.maxRecordsField;
             }
             set {
-                this.imu = value;
+                this.maxRecordsField = value;
             }
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This is a filter shaped like a service info object. Only matching services are returned,
         /// and at most MaxRecords of them per call.
         /// </summary>
-        private Nested<IscsiServiceInfo> imv;
+        private Nested<IscsiServiceInfo> queryField;
         /// <summary>
         /// A query that specifies which objects to return. A query could
         ///                     be specified on any number of attributes in the iSCSI Service
@@ -97,10 +97,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public Nested<IscsiServiceInfo> Query {
             // Returns the filter object as set; a null filter means no filtering.
             get {
-                return this.imv;
+                return this.queryField;
             }
             set {
-                this.imv = value;
+                this.queryField = value;
             }
         }
 
@@ -108,7 +108,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This is the paging cursor. Leave it null on the first call, then copy in the NextTag
         /// from each reply until a reply comes back without one.
         /// </summary>
-        private string imw;
+        private string tagField;
         /// <summary>
         /// Specify the tag from the last call. It is usually not specified
         ///                     for the first call. For subsequent calls, copy values from the 'next-tag'
@@ -119,10 +119,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string Tag {
             // The tag is opaque text and is passed back unchanged.
             get {
-                return this.imw;
+                return this.tagField;
             }
             set {
-                this.imw = value;
+                this.tagField = value;
             }
         }
     }

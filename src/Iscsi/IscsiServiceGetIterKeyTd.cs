@@ -10,7 +10,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// The only key field is the Vserver, since each Vserver has one iSCSI service.
         /// </summary>
-        private string ina;
+        private string key0Field;
         /// <summary>
         /// Field vserver
         /// </summary>
@@ -19,10 +19,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string Key0 {
             // Returns the raw key text as read.
             get {
-                return this.ina;
+                return this.key0Field;
             }
             set {
-                this.ina = value;
+                this.key0Field = value;
             }
         }
     }

@@ -10,7 +10,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// One page of services. It can be null when the reply has no attributes-list element, so
         /// check it before iterating.
         /// </summary>
-        private IscsiServiceInfo[] imx;
+        private IscsiServiceInfo[] attributesListField;
         /// <summary>
         /// The list of attributes of iSCSI Service objects.
         /// </summary>
@@ -20,17 +20,17 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public IscsiServiceInfo[] AttributesList {
             // This returns the array itself, so changes to its elements show through this result.
             get {
-                return this.imx;
+                return this.attributesListField;
             }
             set {
-                this.imx = value;
+                this.attributesListField = value;
             }
         }
 
         /// <summary>
         /// Paging ends when this is null. Passing it back as Tag fetches the next page.
         /// </summary>
-        private string imy;
+        private string nextTagField;
         /// <summary>
         /// Tag for the next call. Not present when there are no more
         ///                     iSCSI Service objects to return.
@@ -40,10 +40,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string NextTag {
             // Stop looping once this reads null. Otherwise the first page would be fetched again.
             get {
-                return this.imy;
+                return this.nextTagField;
             }
             set {
-                this.imy = value;
+                this.nextTagField = value;
             }
         }
 
@@ -51,7 +51,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This is a plain long rather than a nullable one. When the element is missing it reads 0,
         /// so it cannot tell "absent" apart from "zero records".
         /// </summary>
-        private long imz;
+        private long numRecordsField;
         /// <summary>
         /// The number of records returned in this call.
         /// </summary>
@@ -60,10 +60,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public long NumRecords {
             // The count is the number of entries in this page, not the total across all pages.
             get {
-                return this.imz;
+                return this.numRecordsField;
             }
             set {
-                this.imz = value;
+                this.numRecordsField = value;
             }
         }
     }

@@ -12,7 +12,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// The service info serves both as a reply record and as a query or attribute template in
         /// GetIter. Unset fields simply stay null.
         /// </summary>
-        private string inb;
+        private string aliasNameField;
         /// <summary>
         /// The iSCSI target alias of the Vserver.
         ///             Attributes: optional-for-create, modifiable
@@ -22,10 +22,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string AliasName {
             // This is modifiable after creation, but only through the separate modify request.
             get {
-                return this.inb;
+                return this.aliasNameField;
             }
             set {
-                this.inb = value;
+                this.aliasNameField = value;
             }
         }
 
@@ -33,7 +33,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// The backing text for the running flag. It is reported by the system and not meant to be
         /// set on create or modify.
         /// </summary>
-        private string inc;
+        private string isAvailableField;
         /// <summary>
         /// True if the iSCSI Service is running, false
         ///                     otherwise. Attributes: non-creatable, non-modifiable
@@ -43,10 +43,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string IsAvailableAsString {
             // Raw text as read; null when the attribute was not returned.
             get {
-                return this.inc;
+                return this.isAvailableField;
             }
             set {
-                this.inc = value;
+                this.isAvailableField = value;
             }
         }
         /// <summary>
@@ -82,7 +82,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the login timeout, in seconds.
         /// </summary>
-        private string ind;
+        private string loginTimeoutField;
         /// <summary>
         ///             The login phase duration in seconds. Specifies
         ///             the maximum time the login phase remains active until the
@@ -94,10 +94,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string LoginTimeoutAsString {
             // Raw text; null when the attribute was not requested or not reported.
             get {
-                return this.ind;
+                return this.loginTimeoutField;
             }
             set {
-                this.ind = value;
+                this.loginTimeoutField = value;
             }
         }
         /// <summary>
@@ -133,7 +133,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the limit on commands per session.
         /// </summary>
-        private string ine;
+        private string maxCmdsPerSessionField;
         /// <summary>
         ///             Maximum commands per session. Specifies the
         ///             maximum number of commands per session that the iSCSI target
@@ -144,10 +144,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxCmdsPerSessionAsString {
             // Raw text as stored.
             get {
-                return this.ine;
+                return this.maxCmdsPerSessionField;
             }
             set {
-                this.ine = value;
+                this.maxCmdsPerSessionField = value;
             }
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the limit on connections per session.
         /// </summary>
-        private string inf;
+        private string maxConnPerSessionField;
         /// <summary>
         ///             Maximum connections per session. Specifies the
         ///             maximum number of connections per session that the iSCSI
@@ -194,10 +194,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxConnPerSessionAsString {
             // Raw text as stored.
             get {
-                return this.inf;
+                return this.maxConnPerSessionField;
             }
             set {
-                this.inf = value;
+                this.maxConnPerSessionField = value;
             }
         }
         /// <summary>
@@ -233,7 +233,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the error recovery level. Only the levels 0, 1 and 2 are documented.
         /// </summary>
-        private string ing;
+        private string maxErrorRecoveryLevelField;
         /// <summary>
         /// Maximum error recovery level. The possible values are: <ul> <li>0 - session failure
         ///                     recovery. <li>1 - digest failure recovery. <li>2 - connection
@@ -244,10 +244,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxErrorRecoveryLevelAsString {
             // Raw text as stored.
             get {
-                return this.ing;
+                return this.maxErrorRecoveryLevelField;
             }
             set {
-                this.ing = value;
+                this.maxErrorRecoveryLevelField = value;
             }
         }
         /// <summary>
@@ -285,7 +285,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// When the service was created without a name, this holds the target name the system
         /// generated.
         /// </summary>
-        private string inh;
+        private string nodeNameField;
         /// <summary>
         /// The iSCSI target name of the Vserver.
         ///             Attributes: optional-for-create, modifiable
@@ -295,17 +295,17 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string NodeName {
             // Raw name text, passed through unchecked.
             get {
-                return this.inh;
+                return this.nodeNameField;
             }
             set {
-                this.inh = value;
+                this.nodeNameField = value;
             }
         }
 
         /// <summary>
         /// Backing text for the retain timeout, in seconds.
         /// </summary>
-        private string ini;
+        private string retainTimeoutField;
         /// <summary>
         /// Default time-to-retain value in seconds. Specifies the
         ///                     wait time before active task reassignment is possible
@@ -317,10 +317,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string RetainTimeoutAsString {
             // Raw text as stored.
             get {
-                return this.ini;
+                return this.retainTimeoutField;
             }
             set {
-                this.ini = value;
+                this.retainTimeoutField = value;
             }
         }
         /// <summary>
@@ -355,7 +355,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the TCP receive window, in bytes.
         /// </summary>
-        private string inj;
+        private string tcpWindowSizeField;
         /// <summary>
         /// TCP receive window size in bytes.
         ///             Attributes: optional-for-create, modifiable
@@ -365,10 +365,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string TcpWindowSizeAsString {
             // Raw text as stored.
             get {
-                return this.inj;
+                return this.tcpWindowSizeField;
             }
             set {
-                this.inj = value;
+                this.tcpWindowSizeField = value;
             }
         }
         /// <summary>
@@ -403,7 +403,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// This is the key that identifies the service. It can be used in a query, but it is never
         /// set through create or modify.
         /// </summary>
-        private string ink;
+        private string vserverField;
         /// <summary>
         /// Vserver hosting the iSCSI service. Attributes: key,
         ///                     non-creatable, non-modifiable
@@ -413,10 +413,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string Vserver {
             // Raw Vserver name as reported.
             get {
-                return this.ink;
+                return this.vserverField;
             }
             set {
-                this.ink = value;
+                this.vserverField = value;
             }
         }
     }

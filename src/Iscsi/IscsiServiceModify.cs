@@ -12,7 +12,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// A modify request has no Vserver field, so it changes the service of the current context.
         /// Only the fields given a value are meant to change.
         /// </summary>
-        private string inl;
+        private string loginTimeoutField;
         /// <summary>
         ///             Login phase duration in seconds. Specifies
         ///             the maximum time the login phase remains active until the
@@ -23,10 +23,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string LoginTimeoutAsString {
             // Raw text for the login timeout.
             get {
-                return this.inl;
+                return this.loginTimeoutField;
             }
             set {
-                this.inl = value;
+                this.loginTimeoutField = value;
             }
         }
         /// <summary>
@@ -63,7 +63,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for commands per session. The documented range is 4 to 256.
         /// </summary>
-        private string inm;
+        private string maxCmdsPerSessionField;
         /// <summary>
         ///             Maximum commands per session. Specifies the
         ///             maximum number of commands per session that the iSCSI target
@@ -74,10 +74,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxCmdsPerSessionAsString {
             // Raw text as stored.
             get {
-                return this.inm;
+                return this.maxCmdsPerSessionField;
             }
             set {
-                this.inm = value;
+                this.maxCmdsPerSessionField = value;
             }
         }
         /// <summary>
@@ -112,7 +112,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for connections per session. The documented range is 1 to 32.
         /// </summary>
-        private string inn;
+        private string maxConnPerSessionField;
         /// <summary>
         ///             Maximum connections per session. Specifies the
         ///             maximum number of connections per session that the iSCSI
@@ -123,10 +123,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxConnPerSessionAsString {
             // Raw text as stored.
             get {
-                return this.inn;
+                return this.maxConnPerSessionField;
             }
             set {
-                this.inn = value;
+                this.maxConnPerSessionField = value;
             }
         }
         /// <summary>
@@ -161,7 +161,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the error recovery level. Only 0, 1 and 2 are documented.
         /// </summary>
-        private string ino;
+        private string maxErrorRecoveryLevelField;
         /// <summary>
         /// Maximum error recovery level. The possible values are: <ul> <li>0 - session failure
         ///                     recovery. <li>1 - digest failure recovery. <li>2 - connection
@@ -172,10 +172,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string MaxErrorRecoveryLevelAsString {
             // Raw text as stored.
             get {
-                return this.ino;
+                return this.maxErrorRecoveryLevelField;
             }
             set {
-                this.ino = value;
+                this.maxErrorRecoveryLevelField = value;
             }
         }
         /// <summary>
@@ -211,7 +211,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the retain timeout, in seconds, with an upper bound of 120.
         /// </summary>
-        private string inp;
+        private string retainTimeoutField;
         /// <summary>
         ///             Default time-to-retain value in secconds. Specifies
         ///             the wait time before active task reassignment
@@ -223,10 +223,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string RetainTimeoutAsString {
             // Raw text as stored.
             get {
-                return this.inp;
+                return this.retainTimeoutField;
             }
             set {
-                this.inp = value;
+                this.retainTimeoutField = value;
             }
         }
         /// <summary>
@@ -262,7 +262,7 @@ namespace ValriVik.Api.Cluster.Iscsi {
         /// <summary>
         /// Backing text for the TCP window, in bytes. The documented range is 8760 to 262800.
         /// </summary>
-        private string inq;
+        private string tcpWindowSizeField;
         /// <summary>
         ///             TCP receive window size in bytes.
         ///             Range: [8760..262800].
@@ -272,10 +272,10 @@ namespace ValriVik.Api.Cluster.Iscsi {
         public string TcpWindowSizeAsString {
             // Raw text as stored.
             get {
-                return this.inq;
+                return this.tcpWindowSizeField;
             }
             set {
-                this.inq = value;
+                this.tcpWindowSizeField = value;
             }
         }
         /// <summary>

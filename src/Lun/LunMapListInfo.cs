@@ -16,12 +16,12 @@ public LunMapListInfo() {}
 /// <summary>
 /// Leaving this null omits the "path" element from the request.
 /// </summary>
-private string kpd;
+private string pathField;
 /// <remarks>
 /// <para>LUN for which the initiator group list is requested.</para>
 /// </remarks>
 [XmlElement("path")]
 [global::System.ComponentModel.Description(@"LUN for which the initiator group list is requested.")]
-public string Path {get{return kpd;}set{kpd = value;}}
+public string Path {get{return pathField;}set{pathField = value;}}
 }
 }

@@ -18,13 +18,13 @@ public LunMapListInfoResult() {}
 /// Null when the response has no "initiator-groups" element, so callers must check for null before
 /// iterating.
 /// </summary>
-private ValriVik.Api.Cluster.Igroup.InitiatorGroupInfo[] kpe;
+private ValriVik.Api.Cluster.Igroup.InitiatorGroupInfo[] initiatorGroupsField;
 /// <remarks>
 /// <para>List of initiator groups that are mapped to the given LUN.</para>
 /// </remarks>
 [XmlArray("initiator-groups")]
 [XmlArrayItem("initiator-group-info")]
 [global::System.ComponentModel.Description(@"List of initiator groups that are mapped to the given LUN.")]
-public ValriVik.Api.Cluster.Igroup.InitiatorGroupInfo[] InitiatorGroups {get{return kpe;}set{kpe = value;}}
+public ValriVik.Api.Cluster.Igroup.InitiatorGroupInfo[] InitiatorGroups {get{return initiatorGroupsField;}set{initiatorGroupsField = value;}}
 }
 }

@@ -14,19 +14,19 @@ namespace ValriVik.Api.Cluster.Lun {
 public class LunMapRemoveReportingNodes : IxraRix<LunMapRemoveReportingNodesResult> {
 public LunMapRemoveReportingNodes() {}
 
-private string kpf;
+private string igroupField;
 /// <remarks>
 /// <para>The initiator group the LUN is mapped to.</para>
 /// </remarks>
 [XmlElement("igroup")]
 [global::System.ComponentModel.Description(@"The initiator group the LUN is mapped to.")]
-public string Igroup {get{return kpf;}set{kpf = value;}}
+public string Igroup {get{return igroupField;}set{igroupField = value;}}
 
 /// <summary>
 /// Null omits the "nodes" element entirely, while an empty array still writes an empty wrapper.
 /// Each entry is written as a "filer-id" child.
 /// </summary>
-private FilerId[] kpg;
+private FilerId[] nodesField;
 /// <remarks>
 /// <para>The name of one or more nodes. When specified, remove the specific nodes and HA
 ///                     partners from the map.</para>
@@ -35,14 +35,14 @@ private FilerId[] kpg;
 [XmlArrayItem("filer-id")]
 [global::System.ComponentModel.Description(@"The name of one or more nodes. When specified, remove the specific nodes and HA
                      partners from the map.")]
-public FilerId[] Nodes {get{return kpg;}set{kpg = value;}}
+public FilerId[] Nodes {get{return nodesField;}set{nodesField = value;}}
 
-private string kph;
+private string pathField;
 /// <remarks>
 /// <para>The path of the LUN.</para>
 /// </remarks>
 [XmlElement("path")]
 [global::System.ComponentModel.Description(@"The path of the LUN.")]
-public string Path {get{return kph;}set{kph = value;}}
+public string Path {get{return pathField;}set{pathField = value;}}
 }
 }

@@ -12,20 +12,20 @@ namespace ValriVik.Api.Cluster.Lun {
 public class LunMove : IxraRix<LunMoveResult> {
 public LunMove() {}
 
-private string kpi;
+private string newPathField;
 /// <remarks>
 /// <para>New path of the LUN being moved to.</para>
 /// </remarks>
 [XmlElement("new-path")]
 [global::System.ComponentModel.Description(@"New path of the LUN being moved to.")]
-public string NewPath {get{return kpi;}set{kpi = value;}}
+public string NewPath {get{return newPathField;}set{newPathField = value;}}
 
-private string kpj;
+private string pathField;
 /// <remarks>
 /// <para>Path of the LUN to be moved.</para>
 /// </remarks>
 [XmlElement("path")]
 [global::System.ComponentModel.Description(@"Path of the LUN to be moved.")]
-public string Path {get{return kpj;}set{kpj = value;}}
+public string Path {get{return pathField;}set{pathField = value;}}
 }
 }

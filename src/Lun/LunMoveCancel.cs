@@ -12,7 +12,7 @@ public LunMoveCancel() {}
 /// <summary>
 /// The job UUID, together with the lun index, picks which LUN move to cancel.
 /// </summary>
-private Uuid kpk;
+private Uuid jobUuidField;
 /// <remarks>
 /// <para>Specifies the universally unique ID (UUID) of the job that started this move
 ///                     operation.</para>
@@ -20,13 +20,13 @@ private Uuid kpk;
 [XmlElement("job-uuid")]
 [global::System.ComponentModel.Description(@"Specifies the universally unique ID (UUID) of the job that started this move
                      operation.")]
-public Uuid JobUuid {get{return kpk;}set{kpk = value;}}
+public Uuid JobUuid {get{return jobUuidField;}set{jobUuidField = value;}}
 
 /// <summary>
 /// This string is the serialized form of the index. LunIndex parses it on every read, so assigning
 /// this string directly also changes LunIndex.
 /// </summary>
-private string kpl;
+private string lunIndexField;
 /// <remarks>
 /// <para>Specifies an additional unique element identifying one LUN among many that could
 ///                     be possibly moved as part of a job. LUN index is an identifier ordered by the
@@ -38,7 +38,7 @@ private string kpl;
                      be possibly moved as part of a job. LUN index is an identifier ordered by the
                      LUN path arrays provided during create. For LUN move operations that involve
                      only one LUN, the lun-index value of zero is always correct.")]
-public string LunIndexAsString {get{return kpl;}set{kpl = value;}}
+public string LunIndexAsString {get{return lunIndexField;}set{lunIndexField = value;}}
 
 /// <summary>
 /// Typed view over LunIndexAsString that is never serialized itself. Setting it to null clears the

@@ -18,7 +18,7 @@ public LunMoveGetIter() {}
 /// Null asks for all attributes. A set LunMoveInfo template limits the reply to the fields
 /// populated in it.
 /// </summary>
-private Nested<LunMoveInfo> kpm;
+private Nested<LunMoveInfo> desiredAttributesField;
 /// <remarks>
 /// <para>Specify the attributes that should be returned. If not present, all attributes
 ///                     for which information is available will be returned. If present, only the
@@ -29,19 +29,19 @@ private Nested<LunMoveInfo> kpm;
 [global::System.ComponentModel.Description(@"Specify the attributes that should be returned. If not present, all attributes
                      for which information is available will be returned. If present, only the
                      desired attributes for which information is available will be returned.")]
-public Nested<LunMoveInfo> DesiredAttributes {get{return kpm;}set{kpm = value;}}
+public Nested<LunMoveInfo> DesiredAttributes {get{return desiredAttributesField;}set{desiredAttributesField = value;}}
 
 /// <summary>
 /// Kept as a string so that an absent value stays absent and the server applies its own default.
 /// Setting MaxRecords rewrites this string.
 /// </summary>
-private string kpn;
+private string maxRecordsField;
 /// <remarks>
 /// <para>The maximum number of records to return in this call. Default: 20</para>
 /// </remarks>
 [XmlElement("max-records")]
 [global::System.ComponentModel.Description(@"The maximum number of records to return in this call. Default: 20")]
-public string MaxRecordsAsString {get{return kpn;}set{kpn = value;}}
+public string MaxRecordsAsString {get{return maxRecordsField;}set{maxRecordsField = value;}}
 
 /// <summary>
 /// Not serialized. Reading parses MaxRecordsAsString each time, and assigning null clears the limit
@@ -68,7 +68,7 @@ public bool MaxRecordsSpecified {get{return MaxRecords != null;}}
 /// The populated fields of the LunMoveInfo template act as the match criteria. Results are still
 /// capped by max-records, so large matches span several calls.
 /// </summary>
-private Nested<LunMoveInfo> kpo;
+private Nested<LunMoveInfo> queryField;
 /// <remarks>
 /// <para>A query that specifies which objects to return. A query could be specified on
 ///                     any number of attributes in the LUN move job detail object. All LUN move job
@@ -79,12 +79,12 @@ private Nested<LunMoveInfo> kpo;
 [global::System.ComponentModel.Description(@"A query that specifies which objects to return. A query could be specified on
                      any number of attributes in the LUN move job detail object. All LUN move job
                      detail objects matching this query up to 'max-records' will be returned.")]
-public Nested<LunMoveInfo> Query {get{return kpo;}set{kpo = value;}}
+public Nested<LunMoveInfo> Query {get{return queryField;}set{queryField = value;}}
 
 /// <summary>
 /// Leave null on the first call. Afterwards copy in the previous NextTag unchanged.
 /// </summary>
-private string kpp;
+private string tagField;
 /// <remarks>
 /// <para>Specify the tag from the last call. It is usually not specified for the first
 ///                     call. For subsequent calls, copy values from the 'next-tag' obtained from the
@@ -94,6 +94,6 @@ private string kpp;
 [global::System.ComponentModel.Description(@"Specify the tag from the last call. It is usually not specified for the first
                      call. For subsequent calls, copy values from the 'next-tag' obtained from the
                      previous call.")]
-public string Tag {get{return kpp;}set{kpp = value;}}
+public string Tag {get{return tagField;}set{tagField = value;}}
 }
 }

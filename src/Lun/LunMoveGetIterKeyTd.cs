@@ -13,28 +13,28 @@ namespace ValriVik.Api.Cluster.Lun {
 public class LunMoveGetIterKeyTd {
 public LunMoveGetIterKeyTd() {}
 
-private string kpt;
+private string key0Field;
 /// <remarks>
 /// <para>Field dest_node</para>
 /// </remarks>
 [XmlElement("key-0")]
 [global::System.ComponentModel.Description(@"Field dest_node")]
-public string Key0 {get{return kpt;}set{kpt = value;}}
+public string Key0 {get{return key0Field;}set{key0Field = value;}}
 
-private string kpu;
+private string key1Field;
 /// <remarks>
 /// <para>Field job_uuid</para>
 /// </remarks>
 [XmlElement("key-1")]
 [global::System.ComponentModel.Description(@"Field job_uuid")]
-public string Key1 {get{return kpu;}set{kpu = value;}}
+public string Key1 {get{return key1Field;}set{key1Field = value;}}
 
-private string kpv;
+private string key2Field;
 /// <remarks>
 /// <para>Field lun_index</para>
 /// </remarks>
 [XmlElement("key-2")]
 [global::System.ComponentModel.Description(@"Field lun_index")]
-public string Key2 {get{return kpv;}set{kpv = value;}}
+public string Key2 {get{return key2Field;}set{key2Field = value;}}
 }
 }

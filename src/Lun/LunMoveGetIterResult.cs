@@ -16,19 +16,19 @@ public LunMoveGetIterResult() {}
 /// Null when the reply has no "attributes-list", for example when nothing matched. Check before
 /// iterating.
 /// </summary>
-private LunMoveInfo[] kpq;
+private LunMoveInfo[] attributesListField;
 /// <remarks>
 /// <para>The list of attributes of LUN move job detail objects.</para>
 /// </remarks>
 [XmlArray("attributes-list")]
 [XmlArrayItem("lun-move-info")]
 [global::System.ComponentModel.Description(@"The list of attributes of LUN move job detail objects.")]
-public LunMoveInfo[] AttributesList {get{return kpq;}set{kpq = value;}}
+public LunMoveInfo[] AttributesList {get{return attributesListField;}set{attributesListField = value;}}
 
 /// <summary>
 /// Null marks the last page. Any non-null value must be passed back as Tag to fetch the rest.
 /// </summary>
-private string kpr;
+private string nextTagField;
 /// <remarks>
 /// <para>Tag for the next call. Not present when there are no more LUN move job detail
 ///                     objects to return.</para>
@@ -36,18 +36,18 @@ private string kpr;
 [XmlElement("next-tag")]
 [global::System.ComponentModel.Description(@"Tag for the next call. Not present when there are no more LUN move job detail
                      objects to return.")]
-public string NextTag {get{return kpr;}set{kpr = value;}}
+public string NextTag {get{return nextTagField;}set{nextTagField = value;}}
 
 /// <summary>
 /// A value type, so a missing element reads as 0. Compare it with the list length rather than
 /// assuming they match.
 /// </summary>
-private long kps;
+private long numRecordsField;
 /// <remarks>
 /// <para>The number of records returned in this call.</para>
 /// </remarks>
 [XmlElement("num-records")]
 [global::System.ComponentModel.Description(@"The number of records returned in this call.")]
-public long NumRecords {get{return kps;}set{kps = value;}}
+public long NumRecords {get{return numRecordsField;}set{numRecordsField = value;}}
 }
 }

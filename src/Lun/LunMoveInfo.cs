@@ -18,7 +18,7 @@ public LunMoveInfo() {}
 /// Marked non-creatable and non-modifiable, so it is meaningful only in replies. Setting it is
 /// useful only when the object is a query template.
 /// </summary>
-private TimeInterval kpw;
+private TimeInterval cutoverTimeField;
 /// <remarks>
 /// <para>Specifies time, in seconds, between the start of\" the LUN move job and when
 ///                     the new LUN was ready for I/O. Attributes: non-creatable, non-modifiable</para>
@@ -26,13 +26,13 @@ private TimeInterval kpw;
 [XmlElement("cutover-time")]
 [global::System.ComponentModel.Description(@"Specifies time, in seconds, between the start of\"" the LUN move job and when
                      the new LUN was ready for I/O. Attributes: non-creatable, non-modifiable")]
-public TimeInterval CutoverTime {get{return kpw;}set{kpw = value;}}
+public TimeInterval CutoverTime {get{return cutoverTimeField;}set{cutoverTimeField = value;}}
 
 /// <summary>
 /// Reported by the server in /vol/ path form. Do not expect it to be accepted when creating or
 /// modifying a move.
 /// </summary>
-private string kpx;
+private string destinationPathField;
 /// <remarks>
 /// <para>Specifies the full path to the new LUN, of the form
 ///                     /vol/<volume>/[<qtree>]/<lun>. Example: /vol/dest_vol/dest_lun. Attributes:
@@ -42,9 +42,9 @@ private string kpx;
 [global::System.ComponentModel.Description(@"Specifies the full path to the new LUN, of the form
                      /vol/<volume>/[<qtree>]/<lun>. Example: /vol/dest_vol/dest_lun. Attributes:
                      non-creatable, non-modifiable")]
-public string DestinationPath {get{return kpx;}set{kpx = value;}}
+public string DestinationPath {get{return destinationPathField;}set{destinationPathField = value;}}
 
-private TimeInterval kpy;
+private TimeInterval elapsedTimeField;
 /// <remarks>
 /// <para>Specifies elapsed time, in seconds, since the start of the LUN move job.
 ///                     Attributes: non-creatable, non-modifiable</para>
@@ -52,13 +52,13 @@ private TimeInterval kpy;
 [XmlElement("elapsed-time")]
 [global::System.ComponentModel.Description(@"Specifies elapsed time, in seconds, since the start of the LUN move job.
                      Attributes: non-creatable, non-modifiable")]
-public TimeInterval ElapsedTime {get{return kpy;}set{kpy = value;}}
+public TimeInterval ElapsedTime {get{return elapsedTimeField;}set{elapsedTimeField = value;}}
 
 /// <summary>
 /// A string, so that "not reported" (null) stays distinct from false. IsDestinationReady gives the
 /// parsed value.
 /// </summary>
-private string kpz;
+private string isDestinationReadyField;
 /// <remarks>
 /// <para>Indicates if the destination ready to be mapped (in case of a regular LUN) or
 ///                     bound (in case of a VVOL): true if the lun is ready, false if the lun is not
@@ -68,7 +68,7 @@ private string kpz;
 [global::System.ComponentModel.Description(@"Indicates if the destination ready to be mapped (in case of a regular LUN) or
                      bound (in case of a VVOL): true if the lun is ready, false if the lun is not
                      ready. Attributes: non-creatable, non-modifiable")]
-public string IsDestinationReadyAsString {get{return kpz;}set{kpz = value;}}
+public string IsDestinationReadyAsString {get{return isDestinationReadyField;}set{isDestinationReadyField = value;}}
 
 /// <summary>
 /// Parses IsDestinationReadyAsString on each read. Assigning null removes the element instead of
@@ -99,7 +99,7 @@ public bool IsDestinationReadySpecified {get{return IsDestinationReady != null;}
 /// Holds the raw text of the flag. Null means the server did not report it, which is not the same
 /// as false.
 /// </summary>
-private string kqa;
+private string isPromotedLateField;
 /// <remarks>
 /// <para>Specifies if the destination LUN has been promoted late. Attributes:
 ///                     non-creatable, non-modifiable</para>
@@ -107,7 +107,7 @@ private string kqa;
 [XmlElement("is-promoted-late")]
 [global::System.ComponentModel.Description(@"Specifies if the destination LUN has been promoted late. Attributes:
                      non-creatable, non-modifiable")]
-public string IsPromotedLateAsString {get{return kqa;}set{kqa = value;}}
+public string IsPromotedLateAsString {get{return isPromotedLateField;}set{isPromotedLateField = value;}}
 
 /// <summary>
 /// Parsed on each access. Assigning null clears the underlying string.
@@ -134,7 +134,7 @@ public bool IsPromotedLateSpecified {get{return IsPromotedLate != null;}}
 /// <summary>
 /// The meaning is inverted: true means the volume is not yet ready for snapshot creation.
 /// </summary>
-private string kqb;
+private string isSnapshotFencedField;
 /// <remarks>
 /// <para>Indicates if the volume containing the new LUN is ready for snapshot creation:
 ///                     true if the volume containing the new LUN is not ready for snapshot creation,
@@ -146,7 +146,7 @@ private string kqb;
                      true if the volume containing the new LUN is not ready for snapshot creation,
                      false if the volume is ready for snapshot creation. Attributes: non-creatable,
                      non-modifiable")]
-public string IsSnapshotFencedAsString {get{return kqb;}set{kqb = value;}}
+public string IsSnapshotFencedAsString {get{return isSnapshotFencedField;}set{isSnapshotFencedField = value;}}
 
 /// <summary>
 /// Keep the inverted meaning in mind when branching on this value: true means snapshots must wait.
@@ -177,7 +177,7 @@ public bool IsSnapshotFencedSpecified {get{return IsSnapshotFenced != null;}}
 /// <summary>
 /// A typed status. The values listed in the description are the wire strings it maps to.
 /// </summary>
-private SfodScannerStatus kqc;
+private SfodScannerStatus jobStatusField;
 /// <remarks>
 /// <para>Specifies the current status of the LUN move job. Attributes: non-creatable,
 ///                     non-modifiable Possible values: <ul> <li> "preparing" - Preparing, <li>
@@ -193,13 +193,13 @@ private SfodScannerStatus kqc;
                      ""destroying"" - Destroying, <li> ""paused_admin"" - Paused by Admin, <li>
                      ""paused_error"" - Paused by Error, <li> ""complete"" - Complete, <li>
                      ""destroyed"" - Destroyed </ul>")]
-public SfodScannerStatus JobStatus {get{return kqc;}set{kqc = value;}}
+public SfodScannerStatus JobStatus {get{return jobStatusField;}set{jobStatusField = value;}}
 
 /// <summary>
 /// Together with lun-index, this forms the record key, as the "key" attribute marks. A job alone
 /// can cover several LUNs.
 /// </summary>
-private Uuid kqd;
+private Uuid jobUuidField;
 /// <remarks>
 /// <para>Specifies the universal unique ID (UUID) of the job that started this move
 ///                     operation. Attributes: key, non-creatable, non-modifiable</para>
@@ -207,13 +207,13 @@ private Uuid kqd;
 [XmlElement("job-uuid")]
 [global::System.ComponentModel.Description(@"Specifies the universal unique ID (UUID) of the job that started this move
                      operation. Attributes: key, non-creatable, non-modifiable")]
-public Uuid JobUuid {get{return kqd;}set{kqd = value;}}
+public Uuid JobUuid {get{return jobUuidField;}set{jobUuidField = value;}}
 
 /// <summary>
 /// The most recent error only, so it may still be set after the job has recovered. Read it together
 /// with JobStatus.
 /// </summary>
-private string kqe;
+private string lastFailureReasonField;
 /// <remarks>
 /// <para>Specifies the most recent error message from the LUN move job. Attributes:
 ///                     non-creatable, non-modifiable</para>
@@ -221,12 +221,12 @@ private string kqe;
 [XmlElement("last-failure-reason")]
 [global::System.ComponentModel.Description(@"Specifies the most recent error message from the LUN move job. Attributes:
                      non-creatable, non-modifiable")]
-public string LastFailureReason {get{return kqe;}set{kqe = value;}}
+public string LastFailureReason {get{return lastFailureReasonField;}set{lastFailureReasonField = value;}}
 
 /// <summary>
 /// Raw key text. LunIndex parses it, and a LUN move involving a single LUN uses index 0.
 /// </summary>
-private string kqf;
+private string lunIndexField;
 /// <remarks>
 /// <para>Specifies ann additional unique element identifying one LUN among many that
 ///                     could be possibly move as part of a job. LUN index is an identifier ordered by
@@ -238,7 +238,7 @@ private string kqf;
                      could be possibly move as part of a job. LUN index is an identifier ordered by
                      the LUN path arrays provided during create. Attributes: key, non-creatable,
                      non-modifiable")]
-public string LunIndexAsString {get{return kqf;}set{kqf = value;}}
+public string LunIndexAsString {get{return lunIndexField;}set{lunIndexField = value;}}
 
 /// <summary>
 /// Parsed from LunIndexAsString on each read. Assigning null clears the key, so it is left out of a
@@ -270,7 +270,7 @@ public bool LunIndexSpecified {get{return LunIndex != null;}}
 /// <summary>
 /// The limit is in bytes per second. It is reported by the server and marked non-modifiable.
 /// </summary>
-private Size kqg;
+private Size maxThroughputField;
 /// <remarks>
 /// <para>Specifies the rate limit for the data transfer, in bytes per second. Attributes:
 ///                     non-creatable, non-modifiable</para>
@@ -278,12 +278,12 @@ private Size kqg;
 [XmlElement("max-throughput")]
 [global::System.ComponentModel.Description(@"Specifies the rate limit for the data transfer, in bytes per second. Attributes:
                      non-creatable, non-modifiable")]
-public Size MaxThroughput {get{return kqg;}set{kqg = value;}}
+public Size MaxThroughput {get{return maxThroughputField;}set{maxThroughputField = value;}}
 
 /// <summary>
 /// Kept as text so that a missing percentage stays null instead of reading as 0.
 /// </summary>
-private string kqh;
+private string progressPercentField;
 /// <remarks>
 /// <para>Specifies the amount of data, as a percentage of total data, that has been moved
 ///                     over to the new LUN. Attributes: non-creatable, non-modifiable</para>
@@ -291,7 +291,7 @@ private string kqh;
 [XmlElement("progress-percent")]
 [global::System.ComponentModel.Description(@"Specifies the amount of data, as a percentage of total data, that has been moved
                      over to the new LUN. Attributes: non-creatable, non-modifiable")]
-public string ProgressPercentAsString {get{return kqh;}set{kqh = value;}}
+public string ProgressPercentAsString {get{return progressPercentField;}set{progressPercentField = value;}}
 
 /// <summary>
 /// Parsed on each read. For example, 512 bytes moved out of 2048 total would be reported as 25
@@ -320,7 +320,7 @@ public bool ProgressPercentSpecified {get{return ProgressPercent != null;}}
 /// Bytes moved so far. Compared against ScannerTotal, this gives progress at a finer grain than the
 /// whole-number percentage.
 /// </summary>
-private Size kqi;
+private Size scannerProgressField;
 /// <remarks>
 /// <para>Specifies the amount of data, in bytes, that has been moved over to the new LUN.
 ///                     Attributes: non-creatable, non-modifiable</para>
@@ -328,13 +328,13 @@ private Size kqi;
 [XmlElement("scanner-progress")]
 [global::System.ComponentModel.Description(@"Specifies the amount of data, in bytes, that has been moved over to the new LUN.
                      Attributes: non-creatable, non-modifiable")]
-public Size ScannerProgress {get{return kqi;}set{kqi = value;}}
+public Size ScannerProgress {get{return scannerProgressField;}set{scannerProgressField = value;}}
 
 /// <summary>
 /// The total bytes the move will copy. Together with ScannerProgress, it gives the fraction that
 /// remains.
 /// </summary>
-private Size kqj;
+private Size scannerTotalField;
 /// <remarks>
 /// <para>Specifies the total amount of data, in bytes, that will be moved over to the new
 ///                     LUN. Attributes: non-creatable, non-modifiable</para>
@@ -342,13 +342,13 @@ private Size kqj;
 [XmlElement("scanner-total")]
 [global::System.ComponentModel.Description(@"Specifies the total amount of data, in bytes, that will be moved over to the new
                      LUN. Attributes: non-creatable, non-modifiable")]
-public Size ScannerTotal {get{return kqj;}set{kqj = value;}}
+public Size ScannerTotal {get{return scannerTotalField;}set{scannerTotalField = value;}}
 
 /// <summary>
 /// Unlike the destination form, the qtree segment here is written inside the brackets with its
 /// slash. Both describe an optional qtree.
 /// </summary>
-private string kqk;
+private string sourcePathField;
 /// <remarks>
 /// <para>Specifies the full path to the LUN to be moved, of the form
 ///                     /vol/<volume>[/<qtree>]/<lun>. Example: /vol/src_vol/src_lun. Attributes:
@@ -358,12 +358,12 @@ private string kqk;
 [global::System.ComponentModel.Description(@"Specifies the full path to the LUN to be moved, of the form
                      /vol/<volume>[/<qtree>]/<lun>. Example: /vol/src_vol/src_lun. Attributes:
                      non-creatable, non-modifiable")]
-public string SourcePath {get{return kqk;}set{kqk = value;}}
+public string SourcePath {get{return sourcePathField;}set{sourcePathField = value;}}
 
 /// <summary>
 /// Both the source and the destination volume sit in this one Vserver.
 /// </summary>
-private string kql;
+private string vserverField;
 /// <remarks>
 /// <para>Specifies the name of the Vserver containing the source and destination volumes.
 ///                     Attributes: non-creatable, non-modifiable</para>
@@ -371,6 +371,6 @@ private string kql;
 [XmlElement("vserver")]
 [global::System.ComponentModel.Description(@"Specifies the name of the Vserver containing the source and destination volumes.
                      Attributes: non-creatable, non-modifiable")]
-public string Vserver {get{return kql;}set{kql = value;}}
+public string Vserver {get{return vserverField;}set{vserverField = value;}}
 }
 }

@@ -17,7 +17,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// Field node of object NetNdpDefaultRouterInfo
         /// </summary>
-        private string mrs;
+        private string key0Field;
         /// <summary>
         /// Key fields are positional. key-0 holds node, key-1 ipspace, key-2 port and key-3
         /// router_addr, so this order has to stay in step with the key order on the cluster side.
@@ -28,65 +28,65 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mrs;
+                return this.key0Field;
             }
             set
             {
-                this.mrs = value;
+                this.key0Field = value;
             }
         }
 
         /// <summary>
         /// Field ipspace of object NetNdpDefaultRouterInfo
         /// </summary>
-        private string mrt;
+        private string key1Field;
         [XmlElement("key-1")]
         [Description("Field ipspace")]
         public string Key1
         {
             get
             {
-                return this.mrt;
+                return this.key1Field;
             }
             set
             {
-                this.mrt = value;
+                this.key1Field = value;
             }
         }
 
         /// <summary>
         /// Field port of object NetNdpDefaultRouterInfo
         /// </summary>
-        private string mru;
+        private string key2Field;
         [XmlElement("key-2")]
         [Description("Field port")]
         public string Key2
         {
             get
             {
-                return this.mru;
+                return this.key2Field;
             }
             set
             {
-                this.mru = value;
+                this.key2Field = value;
             }
         }
 
         /// <summary>
         /// Field router_addr of object NetNdpDefaultRouterInfo
         /// </summary>
-        private string mrv;
+        private string key3Field;
         [XmlElement("key-3")]
         [Description("Field router_addr")]
         public string Key3
         {
             get
             {
-                return this.mrv;
+                return this.key3Field;
             }
             set
             {
-                this.mrv = value;
+                this.key3Field = value;
             }
         }
     }
@@ -103,7 +103,7 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the expire time of the default router entry.
         /// Attributes: non-creatable, non-modifiable
         /// </summary>
-        private NdpExpireTime mrw;
+        private NdpExpireTime expireTimeField;
         /// <summary>
         /// Read-only on the cluster; values set here are not applied on create or modify.
         /// </summary>
@@ -113,11 +113,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mrw;
+                return this.expireTimeField;
             }
             set
             {
-                this.mrw = value;
+                this.expireTimeField = value;
             }
         }
 
@@ -131,18 +131,18 @@ namespace ValriVik.Api.Cluster.Net
         /// <li> "other_dhcpv6"              - Other Configuration from DHCPv6
         /// </ul>
         /// </summary>
-        private NdpRaFlag mrx;
+        private NdpRaFlag flagField;
         [XmlElement("flag")]
         [Description("Specify the flag of the default router. Attributes: non-creatable,\r\n                     non-modifiable Possible values: <ul> <li> \"none\" - None, <li>\r\n                     \"managed_address_dhcpv6\" - Managed Address from DHCPv6, <li> \"other_dhcpv6\"\r\n                     - Other Configuration from DHCPv6 </ul>")]
         public NdpRaFlag Flag
         {
             get
             {
-                return this.mrx;
+                return this.flagField;
             }
             set
             {
-                this.mrx = value;
+                this.flagField = value;
             }
         }
 
@@ -150,18 +150,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the name of the Ipspace.
         /// Attributes: key, non-creatable, non-modifiable
         /// </summary>
-        private string mry;
+        private string ipspaceField;
         [XmlElement("ipspace")]
         [Description("Specify the name of the Ipspace. Attributes: key, non-creatable, non-modifiable")]
         public string Ipspace
         {
             get
             {
-                return this.mry;
+                return this.ipspaceField;
             }
             set
             {
-                this.mry = value;
+                this.ipspaceField = value;
             }
         }
 
@@ -169,18 +169,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the name of the node.
         /// Attributes: key, non-creatable, non-modifiable
         /// </summary>
-        private NodeName mrz;
+        private NodeName nodeField;
         [XmlElement("node")]
         [Description("Specify the name of the node. Attributes: key, non-creatable, non-modifiable")]
         public NodeName Node
         {
             get
             {
-                return this.mrz;
+                return this.nodeField;
             }
             set
             {
-                this.mrz = value;
+                this.nodeField = value;
             }
         }
 
@@ -188,18 +188,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the physical interface.
         /// Attributes: key, non-creatable, non-modifiable
         /// </summary>
-        private LifBindable msa;
+        private LifBindable portField;
         [XmlElement("port")]
         [Description("Specify the physical interface. Attributes: key, non-creatable, non-modifiable")]
         public LifBindable Port
         {
             get
             {
-                return this.msa;
+                return this.portField;
             }
             set
             {
-                this.msa = value;
+                this.portField = value;
             }
         }
 
@@ -207,18 +207,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the default router IPv6 address.
         /// Attributes: key, non-creatable, non-modifiable
         /// </summary>
-        private IpAddress msb;
+        private IpAddress routerAddrField;
         [XmlElement("router-addr")]
         [Description("Specify the default router IPv6 address. Attributes: key, non-creatable,\r\n                     non-modifiable")]
         public IpAddress RouterAddr
         {
             get
             {
-                return this.msb;
+                return this.routerAddrField;
             }
             set
             {
-                this.msb = value;
+                this.routerAddrField = value;
             }
         }
     }
@@ -233,7 +233,7 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the expire time of the neighbor cache entry.
         /// Attributes: non-creatable, non-modifiable
         /// </summary>
-        private NdpExpireTime msc;
+        private NdpExpireTime expireTimeField;
         /// <summary>
         /// Read-only on the cluster; values set here are not applied on create or modify.
         /// </summary>
@@ -243,11 +243,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msc;
+                return this.expireTimeField;
             }
             set
             {
-                this.msc = value;
+                this.expireTimeField = value;
             }
         }
 
@@ -255,7 +255,7 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify whether the neighbor is a router.
         /// Attributes: non-creatable, non-modifiable
         /// </summary>
-        private string msd;
+        private string isRouterField;
         /// <summary>
         /// Kept as a string so that an absent element and an explicit false stay distinct; use
         /// IsRouter for the typed value.
@@ -266,11 +266,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msd;
+                return this.isRouterField;
             }
             set
             {
-                this.msd = value;
+                this.isRouterField = value;
             }
         }
 
@@ -312,18 +312,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the MAC address of the neighbor.
         /// Attributes: required-for-create, non-modifiable
         /// </summary>
-        private MacAddress mse;
+        private MacAddress macAddressField;
         [XmlElement("mac-address")]
         [Description("Specify the MAC address of the neighbor. Attributes: required-for-create,\r\n                     non-modifiable")]
         public MacAddress MacAddress
         {
             get
             {
-                return this.mse;
+                return this.macAddressField;
             }
             set
             {
-                this.mse = value;
+                this.macAddressField = value;
             }
         }
 
@@ -331,18 +331,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the neighbor IPv6 address. Example: fd20:13::1
         /// Attributes: key, required-for-create, non-modifiable
         /// </summary>
-        private IpAddress msf;
+        private IpAddress neighborField;
         [XmlElement("neighbor")]
         [Description("Specify the neighbor IPv6 address. Example: fd20:13::1 Attributes: key,\r\n                     required-for-create, non-modifiable")]
         public IpAddress Neighbor
         {
             get
             {
-                return this.msf;
+                return this.neighborField;
             }
             set
             {
-                this.msf = value;
+                this.neighborField = value;
             }
         }
 
@@ -350,18 +350,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the name of the node.
         /// Attributes: key, required-for-create, non-modifiable
         /// </summary>
-        private NodeName msg;
+        private NodeName nodeField;
         [XmlElement("node")]
         [Description("Specify the name of the node. Attributes: key, required-for-create,\r\n                     non-modifiable")]
         public NodeName Node
         {
             get
             {
-                return this.msg;
+                return this.nodeField;
             }
             set
             {
-                this.msg = value;
+                this.nodeField = value;
             }
         }
 
@@ -369,18 +369,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the physical port.
         /// Attributes: key, required-for-create, non-modifiable
         /// </summary>
-        private LifBindable msh;
+        private LifBindable portField;
         [XmlElement("port")]
         [Description("Specify the physical port. Attributes: key, required-for-create, non-modifiable")]
         public LifBindable Port
         {
             get
             {
-                return this.msh;
+                return this.portField;
             }
             set
             {
-                this.msh = value;
+                this.portField = value;
             }
         }
 
@@ -388,7 +388,7 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify how many times the neighbor MAC are requested for.
         /// Attributes: non-creatable, non-modifiable
         /// </summary>
-        private string msi;
+        private string probeCountField;
         /// <summary>
         /// Kept as a string so that an absent probe-count can be told apart from zero; use
         /// ProbeCount for the typed value.
@@ -399,11 +399,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msi;
+                return this.probeCountField;
             }
             set
             {
-                this.msi = value;
+                this.probeCountField = value;
             }
         }
 
@@ -453,18 +453,18 @@ namespace ValriVik.Api.Cluster.Net
         /// <li> "unknown"       - Unknown State
         /// </ul>
         /// </summary>
-        private NdState msj;
+        private NdState stateField;
         [XmlElement("state")]
         [Description("Specify the state of the neighbor cache entry. Attributes: non-creatable,\r\n                     non-modifiable Possible values: <ul> <li> \"nostate\" - No State, <li>\r\n                     \"incomplete\" - Incomplete, <li> \"reachable\" - Reachable, <li> \"stale\" -\r\n                     Stale, <li> \"delay\" - Delay, <li> \"probe\" - Probe, <li> \"unknown\" -\r\n                     Unknown State </ul>")]
         public NdState State
         {
             get
             {
-                return this.msj;
+                return this.stateField;
             }
             set
             {
-                this.msj = value;
+                this.stateField = value;
             }
         }
 
@@ -472,7 +472,7 @@ namespace ValriVik.Api.Cluster.Net
         /// Subnet Group
         /// Attributes: key, required-for-create, non-modifiable
         /// </summary>
-        private IpAndMask msk;
+        private IpAndMask subnetGroupField;
         /// <summary>
         /// This field is part of the key and is required on create, so it has to be set alongside
         /// Node, Port and Neighbor.
@@ -483,11 +483,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msk;
+                return this.subnetGroupField;
             }
             set
             {
-                this.msk = value;
+                this.subnetGroupField = value;
             }
         }
 
@@ -495,18 +495,18 @@ namespace ValriVik.Api.Cluster.Net
         /// Specify the name of the Vserver.
         /// Attributes: key, non-creatable, non-modifiable
         /// </summary>
-        private VifOwnerName msl;
+        private VifOwnerName vserverField;
         [XmlElement("vserver")]
         [Description("Specify the name of the Vserver. Attributes: key, non-creatable, non-modifiable")]
         public VifOwnerName Vserver
         {
             get
             {
-                return this.msl;
+                return this.vserverField;
             }
             set
             {
-                this.msl = value;
+                this.vserverField = value;
             }
         }
     }
@@ -520,7 +520,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// Specifies the neighbor's MAC Address.
         /// </summary>
-        private MacAddress msm;
+        private MacAddress macAddressField;
         /// <summary>
         /// This field and NeighborAddress identify the neighbor being created; neither can be
         /// changed after creation.
@@ -531,29 +531,29 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msm;
+                return this.macAddressField;
             }
             set
             {
-                this.msm = value;
+                this.macAddressField = value;
             }
         }
 
         /// <summary>
         /// Specifies the neighbor's IPv6 Address.
         /// </summary>
-        private IpAddress msn;
+        private IpAddress neighborAddressField;
         [XmlElement("neighbor-address")]
         [Description("Specifies the neighbor's IPv6 Address.")]
         public IpAddress NeighborAddress
         {
             get
             {
-                return this.msn;
+                return this.neighborAddressField;
             }
             set
             {
-                this.msn = value;
+                this.neighborAddressField = value;
             }
         }
 
@@ -561,7 +561,7 @@ namespace ValriVik.Api.Cluster.Net
         /// If set to true, returns the network NDP neighbor on successful
         /// creation. Default: false
         /// </summary>
-        private string mso;
+        private string returnRecordField;
         /// <summary>
         /// Kept as a string so that an unset flag is omitted rather than sent as false; use
         /// ReturnRecord for the typed value.
@@ -572,11 +572,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mso;
+                return this.returnRecordField;
             }
             set
             {
-                this.mso = value;
+                this.returnRecordField = value;
             }
         }
         /// <summary>
@@ -622,7 +622,7 @@ namespace ValriVik.Api.Cluster.Net
         /// The network NDP neighbor created (keys or the entire object if
         /// requested)
         /// </summary>
-        private Nested<NdpNeighborInfo> msp;
+        private Nested<NdpNeighborInfo> resultField;
         /// <summary>
         /// Contains only the keys unless ReturnRecord was true on the request, in which case it
         /// contains the whole record.
@@ -634,11 +634,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msp;
+                return this.resultField;
             }
             set
             {
-                this.msp = value;
+                this.resultField = value;
             }
         }
     }
@@ -652,7 +652,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// Specifies the neighbor's IPv6 Address.
         /// </summary>
-        private IpAddress msq;
+        private IpAddress neighborAddressField;
         /// <summary>
         /// The neighbor to delete is selected by IPv6 address only.
         /// </summary>
@@ -662,11 +662,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msq;
+                return this.neighborAddressField;
             }
             set
             {
-                this.msq = value;
+                this.neighborAddressField = value;
             }
         }
     }
@@ -691,7 +691,7 @@ namespace ValriVik.Api.Cluster.Net
         /// returned. If present, only the desired attributes
         /// for which information is available will be returned.
         /// </summary>
-        private Nested<NdpNeighborInfo> msr;
+        private Nested<NdpNeighborInfo> desiredAttributesField;
         /// <summary>
         /// Used as a template: fields that are set on the nested record select which attributes
         /// come back.
@@ -703,29 +703,29 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msr;
+                return this.desiredAttributesField;
             }
             set
             {
-                this.msr = value;
+                this.desiredAttributesField = value;
             }
         }
 
         /// <summary>
         /// Specifies the neighbor's IPv6 Address.
         /// </summary>
-        private IpAddress mss;
+        private IpAddress neighborAddressField;
         [XmlElement("neighbor-address")]
         [Description("Specifies the neighbor's IPv6 Address.")]
         public IpAddress NeighborAddress
         {
             get
             {
-                return this.mss;
+                return this.neighborAddressField;
             }
             set
             {
-                this.mss = value;
+                this.neighborAddressField = value;
             }
         }
     }
@@ -736,7 +736,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// The attributes of the network NDP neighbor.
         /// </summary>
-        private Nested<NdpNeighborInfo> mst;
+        private Nested<NdpNeighborInfo> attributesField;
         [XmlArrayItem("ndp-neighbor-info")]
         [XmlArray("attributes")]
         [Description("The attributes of the network NDP neighbor.")]
@@ -744,11 +744,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mst;
+                return this.attributesField;
             }
             set
             {
-                this.mst = value;
+                this.attributesField = value;
             }
         }
     }
@@ -765,7 +765,7 @@ namespace ValriVik.Api.Cluster.Net
         /// returned. If present, only the desired attributes
         /// for which information is available will be returned.
         /// </summary>
-        private Nested<NdpNeighborInfo> msu;
+        private Nested<NdpNeighborInfo> desiredAttributesField;
         /// <summary>
         /// Used as a template: fields that are set on the nested record select which attributes
         /// come back on every page.
@@ -777,11 +777,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msu;
+                return this.desiredAttributesField;
             }
             set
             {
-                this.msu = value;
+                this.desiredAttributesField = value;
             }
         }
 
@@ -789,7 +789,7 @@ namespace ValriVik.Api.Cluster.Net
         /// The maximum number of records to return in this call.
         /// Default: 20
         /// </summary>
-        private string msv;
+        private string maxRecordsField;
         /// <summary>
         /// Kept as a string so that the element can be omitted when unset; use MaxRecords for the
         /// typed value.
@@ -800,11 +800,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msv;
+                return this.maxRecordsField;
             }
             set
             {
-                this.msv = value;
+                this.maxRecordsField = value;
             }
         }
         /// <summary>
@@ -844,7 +844,7 @@ namespace ValriVik.Api.Cluster.Net
         /// object. All network NDP neighbor objects
         /// matching this query up to 'max-records' will be returned.
         /// </summary>
-        private Nested<NdpNeighborInfo> msw;
+        private Nested<NdpNeighborInfo> queryField;
         /// <summary>
         /// Fields set on the nested record act as match criteria, and results are capped at
         /// MaxRecords per call.
@@ -856,11 +856,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msw;
+                return this.queryField;
             }
             set
             {
-                this.msw = value;
+                this.queryField = value;
             }
         }
 
@@ -869,7 +869,7 @@ namespace ValriVik.Api.Cluster.Net
         /// for the first call. For subsequent calls, copy values from
         /// the 'next-tag' obtained from the previous call.
         /// </summary>
-        private string msx;
+        private string tagField;
         /// <summary>
         /// Paging cursor. Leave it null on the first call, then set it to NextTag from the previous
         /// result. When a result has no NextTag, there are no more records to fetch.
@@ -880,11 +880,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msx;
+                return this.tagField;
             }
             set
             {
-                this.msx = value;
+                this.tagField = value;
             }
         }
     }
@@ -895,7 +895,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// The list of attributes of network NDP neighbor objects.
         /// </summary>
-        private NdpNeighborInfo[] msy;
+        private NdpNeighborInfo[] attributesListField;
         /// <summary>
         /// Array of records for this page; it may be null when the reply carries no attributes-list
         /// element.
@@ -907,11 +907,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msy;
+                return this.attributesListField;
             }
             set
             {
-                this.msy = value;
+                this.attributesListField = value;
             }
         }
 
@@ -919,7 +919,7 @@ namespace ValriVik.Api.Cluster.Net
         /// Tag for the next call. Not present when there are no more network
         /// NDP neighbor objects to return.
         /// </summary>
-        private string msz;
+        private string nextTagField;
         /// <summary>
         /// Null once the last page has been returned. Loop on get-iter until this is null, passing
         /// it back as Tag each time.
@@ -930,18 +930,18 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.msz;
+                return this.nextTagField;
             }
             set
             {
-                this.msz = value;
+                this.nextTagField = value;
             }
         }
 
         /// <summary>
         /// The number of records returned in this call.
         /// </summary>
-        private long mta;
+        private long numRecordsField;
         /// <summary>
         /// Unlike the request fields, this is a plain long with no Specified companion, so it reads
         /// 0 when num-records is absent from the reply.
@@ -952,11 +952,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mta;
+                return this.numRecordsField;
             }
             set
             {
-                this.mta = value;
+                this.numRecordsField = value;
             }
         }
     }
@@ -971,7 +971,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// Field vserver of object NetNdpNeighborCacheInfo
         /// </summary>
-        private string mtb;
+        private string key0Field;
         /// <summary>
         /// Positional keys: key-0 holds the vserver and key-1 the neighbor address. Do not reorder
         /// them.
@@ -982,29 +982,29 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mtb;
+                return this.key0Field;
             }
             set
             {
-                this.mtb = value;
+                this.key0Field = value;
             }
         }
 
         /// <summary>
         /// Field neighbor of object NetNdpNeighborCacheInfo
         /// </summary>
-        private string mtc;
+        private string key1Field;
         [XmlElement("key-1")]
         [Description("Field neighbor")]
         public string Key1
         {
             get
             {
-                return this.mtc;
+                return this.key1Field;
             }
             set
             {
-                this.mtc = value;
+                this.key1Field = value;
             }
         }
     }
@@ -1018,7 +1018,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// Specifies the IPspace where the prefix list will be deleted.
         /// </summary>
-        private string mtd;
+        private string ipspaceField;
         /// <summary>
         /// Every prefix list entry in the named IPspace is deleted in one call; this request has no
         /// per-entry filter.
@@ -1029,11 +1029,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mtd;
+                return this.ipspaceField;
             }
             set
             {
-                this.mtd = value;
+                this.ipspaceField = value;
             }
         }
     }
@@ -1058,7 +1058,7 @@ namespace ValriVik.Api.Cluster.Net
         /// returned. If present, only the desired attributes
         /// for which information is available will be returned.
         /// </summary>
-        private Nested<NetNdpPrefixInfo> mte;
+        private Nested<NetNdpPrefixInfo> desiredAttributesField;
         [XmlArrayItem("net-ndp-prefix-info")]
         [XmlArray("desired-attributes")]
         [Description("Specify the attributes that should be returned. If not present, all attributes\r\n                     for which information is available will be returned. If present, only the\r\n                     desired attributes for which information is available will be returned.")]
@@ -1066,83 +1066,83 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mte;
+                return this.desiredAttributesField;
             }
             set
             {
-                this.mte = value;
+                this.desiredAttributesField = value;
             }
         }
 
         /// <summary>
         /// Specify the name of the Ipspace.
         /// </summary>
-        private string mtf;
+        private string ipspaceField;
         [XmlElement("ipspace")]
         [Description("Specify the name of the Ipspace.")]
         public string Ipspace
         {
             get
             {
-                return this.mtf;
+                return this.ipspaceField;
             }
             set
             {
-                this.mtf = value;
+                this.ipspaceField = value;
             }
         }
 
         /// <summary>
         /// Specify the name of the node.
         /// </summary>
-        private NodeName mtg;
+        private NodeName nodeField;
         [XmlElement("node")]
         [Description("Specify the name of the node.")]
         public NodeName Node
         {
             get
             {
-                return this.mtg;
+                return this.nodeField;
             }
             set
             {
-                this.mtg = value;
+                this.nodeField = value;
             }
         }
 
         /// <summary>
         /// Specify the physical port.
         /// </summary>
-        private LifBindable mth;
+        private LifBindable portField;
         [XmlElement("port")]
         [Description("Specify the physical port.")]
         public LifBindable Port
         {
             get
             {
-                return this.mth;
+                return this.portField;
             }
             set
             {
-                this.mth = value;
+                this.portField = value;
             }
         }
 
         /// <summary>
         /// Specify the prefix.
         /// </summary>
-        private IpAndMask mti;
+        private IpAndMask prefixField;
         [XmlElement("prefix")]
         [Description("Specify the prefix.")]
         public IpAndMask Prefix
         {
             get
             {
-                return this.mti;
+                return this.prefixField;
             }
             set
             {
-                this.mti = value;
+                this.prefixField = value;
             }
         }
     }
@@ -1153,7 +1153,7 @@ namespace ValriVik.Api.Cluster.Net
         /// <summary>
         /// The attributes of the network ndp prefix.
         /// </summary>
-        private Nested<NetNdpPrefixInfo> mtj;
+        private Nested<NetNdpPrefixInfo> attributesField;
         [XmlArrayItem("net-ndp-prefix-info")]
         [XmlArray("attributes")]
         [Description("The attributes of the network ndp prefix.")]
@@ -1161,11 +1161,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return this.mtj;
+                return this.attributesField;
             }
             set
             {
-                this.mtj = value;
+                this.attributesField = value;
             }
         }
     }

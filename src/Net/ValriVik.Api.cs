@@ -14,17 +14,17 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ipspaces-info")]
     public class NetIpspacesInfo
     {
-        private BroadcastDomainName[] mpy;
+        private BroadcastDomainName[] broadcastDomainsField;
 
-        private string mpz;
+        private string idField;
 
-        private string mqa;
+        private string ipspaceField;
 
-        private NetQualifiedPortName[] mqb;
+        private NetQualifiedPortName[] portsField;
 
-        private Uuid mqc;
+        private Uuid uuidField;
 
-        private VserverName[] mqd;
+        private VserverName[] vserversField;
         [Description("The broadcast domains that belong to the IPspace Attributes: non-creatable,\r\n                     non-modifiable")]
         [XmlArray("broadcast-domains")]
         [XmlArrayItem("broadcast-domain-name")]
@@ -32,11 +32,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mpy;
+                return broadcastDomainsField;
             }
             set
             {
-                mpy = value;
+                broadcastDomainsField = value;
             }
         }
         
@@ -51,11 +51,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mpz;
+                return idField;
             }
             set
             {
-                mpz = value;
+                idField = value;
             }
         }
         
@@ -100,11 +100,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqa;
+                return ipspaceField;
             }
             set
             {
-                mqa = value;
+                ipspaceField = value;
             }
         }
         
@@ -115,11 +115,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqb;
+                return portsField;
             }
             set
             {
-                mqb = value;
+                portsField = value;
             }
         }
 
@@ -129,11 +129,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqc;
+                return uuidField;
             }
             set
             {
-                mqc = value;
+                uuidField = value;
             }
         }
         
@@ -144,11 +144,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqd;
+                return vserversField;
             }
             set
             {
-                mqd = value;
+                vserversField = value;
             }
         }
     }
@@ -160,20 +160,20 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ipspaces-rename")]
     public class NetIpspacesRename : IxraRix<NetIpspacesRenameResult>
     {
-        private string mqe;
+        private string ipspaceField;
 
-        private string mqf;
+        private string newNameField;
         [XmlElement("ipspace")]
         [Description("Current IPspace name")]
         public string Ipspace
         {
             get
             {
-                return mqe;
+                return ipspaceField;
             }
             set
             {
-                mqe = value;
+                ipspaceField = value;
             }
         }
 
@@ -183,11 +183,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqf;
+                return newNameField;
             }
             set
             {
-                mqf = value;
+                newNameField = value;
             }
         }
     }
@@ -209,26 +209,26 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-active-neighbor-destroy")]
     public class NetNdpActiveNeighborDestroy : IxraRix<NetNdpActiveNeighborDestroyResult>
     {
-        private IpAddress mqg;
+        private IpAddress neighborField;
 
-        private NodeName mqh;
+        private NodeName nodeField;
 
-        private LifBindable mqi;
+        private LifBindable portField;
 
-        private IpAndMask mqj;
+        private IpAndMask subnetGroupField;
 
-        private VifOwnerName mqk;
+        private VifOwnerName vserverField;
         [XmlElement("neighbor")]
         [Description("Specify the neighbor IPv6 address. Example: fd20:13::1")]
         public IpAddress Neighbor
         {
             get
             {
-                return mqg;
+                return neighborField;
             }
             set
             {
-                mqg = value;
+                neighborField = value;
             }
         }
 
@@ -238,11 +238,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqh;
+                return nodeField;
             }
             set
             {
-                mqh = value;
+                nodeField = value;
             }
         }
         
@@ -252,11 +252,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqi;
+                return portField;
             }
             set
             {
-                mqi = value;
+                portField = value;
             }
         }
 
@@ -266,11 +266,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqj;
+                return subnetGroupField;
             }
             set
             {
-                mqj = value;
+                subnetGroupField = value;
             }
         }
         [XmlElement("vserver")]
@@ -279,11 +279,11 @@ namespace ValriVik.Api.Cluster.Net
         {
             get
             {
-                return mqk;
+                return vserverField;
             }
             set
             {
-                mqk = value;
+                vserverField = value;
             }
         }
     }
@@ -296,17 +296,17 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-active-neighbor-get")]
     public class NetNdpActiveNeighborGet : IxraRix<NetNdpActiveNeighborGetResult> {
         
-        private Nested<NetNdpNeighborCacheInfo> mql;
+        private Nested<NetNdpNeighborCacheInfo> desiredAttributesField;
         
-        private IpAddress mqm;
+        private IpAddress neighborField;
         
-        private NodeName mqn;
+        private NodeName nodeField;
         
-        private LifBindable mqo;
+        private LifBindable portField;
 
-        private IpAndMask mqp;
+        private IpAndMask subnetGroupField;
         
-        private VifOwnerName mqq;
+        private VifOwnerName vserverField;
 
         /// <summary>
         /// Limits the fields in the single-object result; the Neighbor, Node, Port, SubnetGroup and
@@ -317,10 +317,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the attributes that should be returned. If not present, all attributes\r\n                     for which information is available will be returned. If present, only the\r\n                     desired attributes for which information is available will be returned.")]
         public Nested<NetNdpNeighborCacheInfo> DesiredAttributes {
             get {
-                return this.mql;
+                return this.desiredAttributesField;
             }
             set {
-                this.mql = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -328,10 +328,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the neighbor IPv6 address. Example: fd20:13::1")]
         public IpAddress Neighbor {
             get {
-                return this.mqm;
+                return this.neighborField;
             }
             set {
-                this.mqm = value;
+                this.neighborField = value;
             }
         }
 
@@ -339,10 +339,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the name of the node.")]
         public NodeName Node {
             get {
-                return this.mqn;
+                return this.nodeField;
             }
             set {
-                this.mqn = value;
+                this.nodeField = value;
             }
         }
 
@@ -350,10 +350,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the physical port.")]
         public LifBindable Port {
             get {
-                return this.mqo;
+                return this.portField;
             }
             set {
-                this.mqo = value;
+                this.portField = value;
             }
         }
 
@@ -361,10 +361,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Subnet Group")]
         public IpAndMask SubnetGroup {
             get {
-                return this.mqp;
+                return this.subnetGroupField;
             }
             set {
-                this.mqp = value;
+                this.subnetGroupField = value;
             }
         }
 
@@ -372,10 +372,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the name of the Vserver.")]
         public VifOwnerName Vserver {
             get {
-                return this.mqq;
+                return this.vserverField;
             }
             set {
-                this.mqq = value;
+                this.vserverField = value;
             }
         }
     }
@@ -387,17 +387,17 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Net.NetNdpActiveNeighborGetResult")]
     public class NetNdpActiveNeighborGetResult : ApiResult {
         
-        private Nested<NetNdpNeighborCacheInfo> mqr;
+        private Nested<NetNdpNeighborCacheInfo> attributesField;
         
         [XmlArrayItem("net-ndp-neighbor-cache-info")]
         [XmlArray("attributes")]
         [Description("The attributes of the network ndp active neighbor.")]
         public Nested<NetNdpNeighborCacheInfo> Attributes {
             get {
-                return this.mqr;
+                return this.attributesField;
             }
             set {
-                this.mqr = value;
+                this.attributesField = value;
             }
         }
     }
@@ -405,13 +405,13 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-active-neighbor-get-iter")]
     public class NetNdpActiveNeighborGetIter : IxraRix<NetNdpActiveNeighborGetIterResult> {
         
-        private Nested<NetNdpNeighborCacheInfo> mqs;
+        private Nested<NetNdpNeighborCacheInfo> desiredAttributesField;
         
-        private string mqt;
+        private string maxRecordsField;
         
-        private Nested<NetNdpNeighborCacheInfo> mqu;
+        private Nested<NetNdpNeighborCacheInfo> queryField;
         
-        private string mqv;
+        private string tagField;
         
         /// <summary>
         /// Template of which fields to return, separate from Query. Leaving it null asks for every
@@ -425,10 +425,10 @@ namespace ValriVik.Api.Cluster.Net
         public Nested<NetNdpNeighborCacheInfo> DesiredAttributes
         {
             get {
-                return this.mqs;
+                return this.desiredAttributesField;
             }
             set {
-                this.mqs = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -436,10 +436,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("The maximum number of records to return in this call. Default: 20")]
         public string MaxRecordsAsString {
             get {
-                return this.mqt;
+                return this.maxRecordsField;
             }
             set {
-                this.mqt = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -476,10 +476,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("A query that specifies which objects to return. A query could be specified on\r\n                     any number of attributes in the network ndp active neighbor object. All network\r\n                     ndp active neighbor objects matching this query up to \'max-records\' will be\r\n                     returned.")]
         public Nested<NetNdpNeighborCacheInfo> Query {
             get {
-                return this.mqu;
+                return this.queryField;
             }
             set {
-                this.mqu = value;
+                this.queryField = value;
             }
         }
         
@@ -493,10 +493,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the tag from the last call. It is usually not specified for the first\r\n                     call. For subsequent calls, copy values from the \'next-tag\' obtained from the\r\n                     previous call.")]
         public string Tag {
             get {
-                return this.mqv;
+                return this.tagField;
             }
             set {
-                this.mqv = value;
+                this.tagField = value;
             }
         }
     }
@@ -508,21 +508,21 @@ namespace ValriVik.Api.Cluster.Net
         /// One page of entries; the item element name must match the one used in the request
         /// templates.
         /// </summary>
-        private NetNdpNeighborCacheInfo[] mqw;
+        private NetNdpNeighborCacheInfo[] attributesListField;
         
-        private string mqx;
+        private string nextTagField;
         
-        private long mqy;
+        private long numRecordsField;
         
         [XmlArrayItem("net-ndp-neighbor-cache-info")]
         [XmlArray("attributes-list")]
         [Description("The list of attributes of network ndp active neighbor objects.")]
         public NetNdpNeighborCacheInfo[] AttributesList {
             get {
-                return this.mqw;
+                return this.attributesListField;
             }
             set {
-                this.mqw = value;
+                this.attributesListField = value;
             }
         }
         
@@ -534,10 +534,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Tag for the next call. Not present when there are no more network ndp active\r\n                     neighbor objects to return.")]
         public string NextTag {
             get {
-                return this.mqx;
+                return this.nextTagField;
             }
             set {
-                this.mqx = value;
+                this.nextTagField = value;
             }
         }
         
@@ -549,10 +549,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("The number of records returned in this call.")]
         public long NumRecords {
             get {
-                return this.mqy;
+                return this.numRecordsField;
             }
             set {
-                this.mqy = value;
+                this.numRecordsField = value;
             }
         }
     }
@@ -565,24 +565,24 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-active-neighbor-get-iter-key-td")]
     public class NetNdpActiveNeighborGetIterKeyTd {
         
-        private string mqz;
+        private string key0Field;
         
-        private string mra;
+        private string key1Field;
         
-        private string mrb;
+        private string key2Field;
         
-        private string mrc;
+        private string key3Field;
         
-        private string mrd;
+        private string key4Field;
         
         [XmlElement("key-0")]
         [Description("Field node")]
         public string Key0 {
             get {
-                return this.mqz;
+                return this.key0Field;
             }
             set {
-                this.mqz = value;
+                this.key0Field = value;
             }
         }
         
@@ -590,10 +590,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Field vserver")]
         public string Key1 {
             get {
-                return this.mra;
+                return this.key1Field;
             }
             set {
-                this.mra = value;
+                this.key1Field = value;
             }
         }
         
@@ -601,10 +601,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Field subnet_group")]
         public string Key2 {
             get {
-                return this.mrb;
+                return this.key2Field;
             }
             set {
-                this.mrb = value;
+                this.key2Field = value;
             }
         }
 
@@ -612,10 +612,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Field neighbor")]
         public string Key3 {
             get {
-                return this.mrc;
+                return this.key3Field;
             }
             set {
-                this.mrc = value;
+                this.key3Field = value;
             }
         }
         
@@ -623,10 +623,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Field port")]
         public string Key4 {
             get {
-                return this.mrd;
+                return this.key4Field;
             }
             set {
-                this.mrd = value;
+                this.key4Field = value;
             }
         }
     }
@@ -637,16 +637,16 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-default-router-delete-all")]
     public class NetNdpDefaultRouterDeleteAll : IxraRix<NetNdpDefaultRouterDeleteAllResult> {
         
-        private string mre;
+        private string ipspaceField;
         
         [XmlElement("ipspace")]
         [Description("Speicifies the IPspace where the default router list will be deleted.")]
         public string Ipspace {
             get {
-                return this.mre;
+                return this.ipspaceField;
             }
             set {
-                this.mre = value;
+                this.ipspaceField = value;
             }
         }
     }
@@ -659,15 +659,15 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-default-router-get")]
     public class NetNdpDefaultRouterGet : IxraRix<NetNdpDefaultRouterGetResult> {
         
-        private Nested<NetNdpDefaultRouterInfo> mrf;
+        private Nested<NetNdpDefaultRouterInfo> desiredAttributesField;
         
-        private string mrg;
+        private string ipspaceField;
         
-        private NodeName mrh;
+        private NodeName nodeField;
         
-        private LifBindable mri;
+        private LifBindable portField;
         
-        private IpAddress mrj;
+        private IpAddress routerAddrField;
         
         /// <summary>
         /// Limits which router attributes come back; the entry itself is chosen by Ipspace, Node,
@@ -678,10 +678,10 @@ namespace ValriVik.Api.Cluster.Net
         [XmlArrayItem("net-ndp-default-router-info")]
         public Nested<NetNdpDefaultRouterInfo> DesiredAttributes {
             get {
-                return this.mrf;
+                return this.desiredAttributesField;
             }
             set {
-                this.mrf = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -689,10 +689,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the name of the Ipspace.")]
         public string Ipspace {
             get {
-                return this.mrg;
+                return this.ipspaceField;
             }
             set {
-                this.mrg = value;
+                this.ipspaceField = value;
             }
         }
         
@@ -700,10 +700,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the name of the node.")]
         public NodeName Node {
             get {
-                return this.mrh;
+                return this.nodeField;
             }
             set {
-                this.mrh = value;
+                this.nodeField = value;
             }
         }
         
@@ -711,10 +711,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the physical interface.")]
         public LifBindable Port {
             get {
-                return this.mri;
+                return this.portField;
             }
             set {
-                this.mri = value;
+                this.portField = value;
             }
         }
         
@@ -722,10 +722,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the default router IPv6 address.")]
         public IpAddress RouterAddr {
             get {
-                return this.mrj;
+                return this.routerAddrField;
             }
             set {
-                this.mrj = value;
+                this.routerAddrField = value;
             }
         }
     }
@@ -733,17 +733,17 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Net.NetNdpDefaultRouterGetResult")]
     public class NetNdpDefaultRouterGetResult : ApiResult {
         
-        private Nested<NetNdpDefaultRouterInfo> mrk;
+        private Nested<NetNdpDefaultRouterInfo> attributesField;
         
         [XmlArrayItem("net-ndp-default-router-info")]
         [XmlArray("attributes")]
         [Description("The attributes of the network ndp default-router.")]
         public Nested<NetNdpDefaultRouterInfo> Attributes {
             get {
-                return this.mrk;
+                return this.attributesField;
             }
             set {
-                this.mrk = value;
+                this.attributesField = value;
             }
         }
     }
@@ -751,13 +751,13 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("net-ndp-default-router-get-iter")]
     public class NetNdpDefaultRouterGetIter : IxraRix<NetNdpDefaultRouterGetIterResult> {
         
-        private Nested<NetNdpDefaultRouterInfo> mrl;
+        private Nested<NetNdpDefaultRouterInfo> desiredAttributesField;
         
-        private string mrm;
+        private string maxRecordsField;
         
-        private Nested<NetNdpDefaultRouterInfo> mrn;
+        private Nested<NetNdpDefaultRouterInfo> queryField;
         
-        private string mro;
+        private string tagField;
         
         /// <summary>
         /// Same selection-template rule as in the neighbor iterator, applied to
@@ -769,10 +769,10 @@ namespace ValriVik.Api.Cluster.Net
             "rmation is available will be returned.")]
         public Nested<NetNdpDefaultRouterInfo> DesiredAttributes {
             get {
-                return this.mrl;
+                return this.desiredAttributesField;
             }
             set {
-                this.mrl = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -780,10 +780,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("The maximum number of records to return in this call. Default: 20")]
         public string MaxRecordsAsString {
             get {
-                return this.mrm;
+                return this.maxRecordsField;
             }
             set {
-                this.mrm = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -815,10 +815,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("A query that specifies which objects to return. A query could be specified on\r\n                     any number of attributes in the network ndp default-router object. All network\r\n                     ndp default-router objects matching this query up to \'max-records\' will be\r\n                     returned.")]
         public Nested<NetNdpDefaultRouterInfo> Query {
             get {
-                return this.mrn;
+                return this.queryField;
             }
             set {
-                this.mrn = value;
+                this.queryField = value;
             }
         }
         
@@ -830,10 +830,10 @@ namespace ValriVik.Api.Cluster.Net
         [Description("Specify the tag from the last call. It is usually not specified for the first\r\n                     call. For subsequent calls, copy values from the \'next-tag\' obtained from the\r\n                     previous call.")]
         public string Tag {
             get {
-                return this.mro;
+                return this.tagField;
             }
             set {
-                this.mro = value;
+                this.tagField = value;
             }
         }
     }
@@ -841,11 +841,11 @@ namespace ValriVik.Api.Cluster.Net
     [XmlRootAttribute("results", Namespace="ValriVik.Api.Cluster.Net.NetNdpDefaultRouterGetIterResult")]
     public class NetNdpDefaultRouterGetIterResult : ApiResult {
         
-        private NetNdpDefaultRouterInfo[] mrp;
+        private NetNdpDefaultRouterInfo[] attributesListField;
         
-        private string mrq;
+        private string nextTagField;
         
-        private long mrr;
+        private long numRecordsField;
         
         [XmlArrayItem("net-ndp-default-router-info")]
         [XmlArray("attributes-list")]
@@ -853,10 +853,10 @@ namespace ValriVik.Api.Cluster.Net
         public NetNdpDefaultRouterInfo[] AttributesList
         {
             get {
-                return this.mrp;
+                return this.attributesListField;
             }
             set {
-                this.mrp = value;
+                this.attributesListField = value;
             }
         }
                 
@@ -869,10 +869,10 @@ namespace ValriVik.Api.Cluster.Net
         public string NextTag
         {
             get {
-                return this.mrq;
+                return this.nextTagField;
             }
             set {
-                this.mrq = value;
+                this.nextTagField = value;
             }
         }
         
@@ -885,10 +885,10 @@ namespace ValriVik.Api.Cluster.Net
         public long NumRecords
         {
             get {
-                return this.mrr;
+                return this.numRecordsField;
             }
             set {
-                this.mrr = value;
+                this.numRecordsField = value;
             }
         }
     }

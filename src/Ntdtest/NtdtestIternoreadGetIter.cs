@@ -27,12 +27,12 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// Set through DesiredAttributes; a null value leaves the desired-attributes element out of
         /// the request.
         /// </summary>
-        private Nested<NtdtestIternoreadInfo> pwz;
+        private Nested<NtdtestIternoreadInfo> desiredAttributesField;
         /// <summary>
         /// Holds the raw max-records text, so any number the caller never set stays null and is not
         /// written out.
         /// </summary>
-        private string pxa;
+        private string maxRecordsField;
 
         /// <summary>
         /// <p>Specify the attributes that should be returned. If not present, all attributes
@@ -44,10 +44,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public Nested<NtdtestIternoreadInfo> DesiredAttributes {
             get {
                 // A null list means the desired-attributes element is left out of the request.
-                return this.pwz;
+                return this.desiredAttributesField;
             }
             set {
-                this.pwz = value;
+                this.desiredAttributesField = value;
             }
         }
 
@@ -59,10 +59,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // The text form is what XmlSerializer reads and writes; MaxRecords only converts
                 // it.
-                return this.pxa;
+                return this.maxRecordsField;
             }
             set {
-                this.pxa = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -104,16 +104,16 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public Nested<NtdtestIternoreadInfo> Query {
             get {
                 // A null query leaves the query element out of the request.
-                return this.pxb;
+                return this.queryField;
             }
             set {
-                this.pxb = value;
+                this.queryField = value;
             }
         }
         /// <summary>
         /// Holds the query list; declared apart from the other fields but serialized the same way.
         /// </summary>
-        private Nested<NtdtestIternoreadInfo> pxb;
+        private Nested<NtdtestIternoreadInfo> queryField;
 
         /// <summary>
         /// <p>Specify the tag from the last call. It is usually not specified for the first
@@ -125,13 +125,13 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // Leave this null on the first call and set it from the previous NextTag to
                 // continue a paged walk.
-                return this.pxc;
+                return this.tagField;
             }
             set {
-                this.pxc = value;
+                this.tagField = value;
             }
         }
-        private string pxc;
+        private string tagField;
     }
 
     /// <summary>
@@ -143,9 +143,9 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Filled from attributes-list; it stays null when the reply has no such element.
         /// </summary>
-        private NtdtestIternoreadInfo[] pxd;
-        private string pxe;
-        private long pxf;
+        private NtdtestIternoreadInfo[] attributesListField;
+        private string nextTagField;
+        private long numRecordsField;
 
         /// <summary>
         /// <p>The list of attributes of show noread objects.</p></summary>
@@ -154,10 +154,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         [Description("The list of attributes of show noread objects.")]
         public NtdtestIternoreadInfo[] AttributesList {
             get {
-                return this.pxd;
+                return this.attributesListField;
             }
             set {
-                this.pxd = value;
+                this.attributesListField = value;
             }
         }
 
@@ -170,10 +170,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // A null next tag means the iteration is finished; a non-null one goes into Tag
                 // for the next call.
-                return this.pxe;
+                return this.nextTagField;
             }
             set {
-                this.pxe = value;
+                this.nextTagField = value;
             }
         }
 
@@ -184,10 +184,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public long NumRecords {
             get {
                 // A plain long, so it reads as zero when the reply leaves num-records out.
-                return this.pxf;
+                return this.numRecordsField;
             }
             set {
-                this.pxf = value;
+                this.numRecordsField = value;
             }
         }
     }

@@ -31,15 +31,15 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// Set through DesiredAttributes; a null value leaves the desired-attributes element out of
         /// the request.
         /// </summary>
-        private Nested<NtdtestIternoreadInfo> pxg;
+        private Nested<NtdtestIternoreadInfo> desiredAttributesField;
         /// <summary>
         /// Holds the raw is-verbose text, so an unset flag stays null instead of becoming false.
         /// </summary>
-        private string pxh;
+        private string isVerboseField;
         /// <summary>
         /// Holds the raw max-records text; this API documents its own default for it.
         /// </summary>
-        private string pxi;
+        private string maxRecordsField;
 
         /// <summary>
         /// <p>Specify the attributes that should be returned. If not present, all attributes
@@ -50,10 +50,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         [XmlArrayItem("ntdtest-iternoread-info")]
         public Nested<NtdtestIternoreadInfo> DesiredAttributes {
             get {
-                return this.pxg;
+                return this.desiredAttributesField;
             }
             set {
-                this.pxg = value;
+                this.desiredAttributesField = value;
             }
         }
 
@@ -65,10 +65,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // The text form is what XmlSerializer reads and writes; IsVerbose only converts
                 // it.
-                return this.pxh;
+                return this.isVerboseField;
             }
             set {
-                this.pxh = value;
+                this.isVerboseField = value;
             }
         }
 
@@ -107,10 +107,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string MaxRecordsAsString {
             get {
                 // This raw text is what goes into the max-records element.
-                return this.pxi;
+                return this.maxRecordsField;
             }
             set {
-                this.pxi = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -151,16 +151,16 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public Nested<NtdtestIternoreadInfo> Query {
             get {
                 // A null query leaves the query element out of the request.
-                return this.pxj;
+                return this.queryField;
             }
             set {
-                this.pxj = value;
+                this.queryField = value;
             }
         }
         /// <summary>
         /// Holds the query list; declared apart from the other fields but serialized the same way.
         /// </summary>
-        private Nested<NtdtestIternoreadInfo> pxj;
+        private Nested<NtdtestIternoreadInfo> queryField;
 
         /// <summary>
         /// <p>Specify the tag from the last call. It is usually not specified for the first
@@ -172,16 +172,16 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // The tag should come from the NextTag of an earlier call to this same API, since
                 // the two iteration APIs use different key layouts.
-                return this.pxk;
+                return this.tagField;
             }
             set {
-                this.pxk = value;
+                this.tagField = value;
             }
         }
         /// <summary>
         /// Holds the tag; it stays null on a first call.
         /// </summary>
-        private string pxk;
+        private string tagField;
     }
 
     /// <summary>
@@ -193,13 +193,13 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Filled from attributes-list; it stays null when the reply has no such element.
         /// </summary>
-        private NtdtestIternoreadInfo[] pxl;
+        private NtdtestIternoreadInfo[] attributesListField;
         /// <summary>
         /// A plain bool with no Specified companion, so a missing is-field5 reads as false.
         /// </summary>
-        private bool pxm;
-        private string pxn;
-        private long pxo;
+        private bool isField5Field;
+        private string nextTagField;
+        private long numRecordsField;
 
         /// <summary>
         /// <p>The list of attributes of show noread objects.</p></summary>
@@ -209,10 +209,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public NtdtestIternoreadInfo[] AttributesList {
             get {
                 // May be null or shorter than max-records even when more records remain.
-                return this.pxl;
+                return this.attributesListField;
             }
             set {
-                this.pxl = value;
+                this.attributesListField = value;
             }
         }
 
@@ -223,10 +223,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public bool IsField5 {
             get {
                 // False can mean either that the value was false or that the element was absent.
-                return this.pxm;
+                return this.isField5Field;
             }
             set {
-                this.pxm = value;
+                this.isField5Field = value;
             }
         }
 
@@ -238,10 +238,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string NextTag {
             get {
                 // A null next tag means the iteration is finished.
-                return this.pxn;
+                return this.nextTagField;
             }
             set {
-                this.pxn = value;
+                this.nextTagField = value;
             }
         }
 
@@ -252,10 +252,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public long NumRecords {
             get {
                 // A plain long, so it reads as zero when the reply leaves num-records out.
-                return this.pxo;
+                return this.numRecordsField;
             }
             set {
-                this.pxo = value;
+                this.numRecordsField = value;
             }
         }
     }

@@ -12,11 +12,11 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Holds key-0; in this implicitly ordered layout the key positions carry meaning.
         /// </summary>
-        private string pxp;
+        private string key0Field;
         /// <summary>
         /// Holds key-1, the second key position.
         /// </summary>
-        private string pxq;
+        private string key1Field;
 
         /// <summary>
         /// <p>Field field1</p></summary>
@@ -25,10 +25,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Key0 {
             get {
                 // Left null when the element is absent.
-                return this.pxp;
+                return this.key0Field;
             }
             set {
-                this.pxp = value;
+                this.key0Field = value;
             }
         }
 
@@ -39,10 +39,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Key1 {
             get {
                 // Left null when the element is absent.
-                return this.pxq;
+                return this.key1Field;
             }
             set {
-                this.pxq = value;
+                this.key1Field = value;
             }
         }
     }

@@ -12,11 +12,11 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Holds key-0 of the unordered key layout used by the non-alt iteration.
         /// </summary>
-        private string pxr;
+        private string key0Field;
         /// <summary>
         /// Holds key-1 of the unordered layout.
         /// </summary>
-        private string pxs;
+        private string key1Field;
 
         /// <summary>
         /// <p>Field field1</p></summary>
@@ -25,10 +25,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Key0 {
             get {
                 // Left null when the element is absent.
-                return this.pxr;
+                return this.key0Field;
             }
             set {
-                this.pxr = value;
+                this.key0Field = value;
             }
         }
 
@@ -39,10 +39,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Key1 {
             get {
                 // Left null when the element is absent.
-                return this.pxs;
+                return this.key1Field;
             }
             set {
-                this.pxs = value;
+                this.key1Field = value;
             }
         }
     }

@@ -10,15 +10,15 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Field 2 is a key and cannot be modified; it identifies the record in queries.
         /// </summary>
-        private string pxt;
+        private string field2Field;
         /// <summary>
         /// Holds raw field-3 text so that "not set" stays different from false.
         /// </summary>
-        private string pxu;
+        private string field3Field;
         /// <summary>
         /// Field 4 is required on create but can be modified.
         /// </summary>
-        private string pxv;
+        private string field4Field;
 
         /// <summary>
         /// <p>Dummy/Generic Field 2 accepts any string Attributes: key, required-for-create,
@@ -29,10 +29,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // In a query or desired-attributes template, a null value leaves field-2 out of
                 // the XML.
-                return this.pxt;
+                return this.field2Field;
             }
             set {
-                this.pxt = value;
+                this.field2Field = value;
             }
         }
 
@@ -44,10 +44,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Field3AsString {
             get {
                 // The text form is what XmlSerializer writes; Field3 only converts it.
-                return this.pxu;
+                return this.field3Field;
             }
             set {
-                this.pxu = value;
+                this.field3Field = value;
             }
         }
 
@@ -88,10 +88,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Field4 {
             get {
                 // A null value leaves field-4 out of the XML.
-                return this.pxv;
+                return this.field4Field;
             }
             set {
-                this.pxv = value;
+                this.field4Field = value;
             }
         }
     }

@@ -20,7 +20,7 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Holds the whole list from one call, with no paging tag.
         /// </summary>
-        private NtdtestIternoreadInfo[] pxw;
+        private NtdtestIternoreadInfo[] attributesListField;
 
         /// <summary>
         /// <p>The list of attributes of show noread objects.</p></summary>
@@ -30,10 +30,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public NtdtestIternoreadInfo[] AttributesList {
             get {
                 // Stays null when the reply has no attributes-list element.
-                return this.pxw;
+                return this.attributesListField;
             }
             set {
-                this.pxw = value;
+                this.attributesListField = value;
             }
         }
     }

@@ -10,15 +10,15 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// Field 2 is the key of the record that is modified.
         /// </summary>
-        private string pxx;
+        private string field2Field;
         /// <summary>
         /// Holds raw field-3 text so that an unset value is left out rather than sent as false.
         /// </summary>
-        private string pxy;
+        private string field3Field;
         /// <summary>
         /// Holds field-4; a null value leaves it out, so the field is not changed.
         /// </summary>
-        private string pxz;
+        private string field4Field;
 
         /// <summary>
         /// <p>Dummy/Generic Field 2 accepts any string</p></summary>
@@ -27,10 +27,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Field2 {
             get {
                 // Should name the record; it is not itself changed.
-                return this.pxx;
+                return this.field2Field;
             }
             set {
-                this.pxx = value;
+                this.field2Field = value;
             }
         }
 
@@ -41,10 +41,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Field3AsString {
             get {
                 // The text form is what XmlSerializer writes.
-                return this.pxy;
+                return this.field3Field;
             }
             set {
-                this.pxy = value;
+                this.field3Field = value;
             }
         }
 
@@ -82,10 +82,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string Field4 {
             get {
                 // A null value leaves field-4 out of the request.
-                return this.pxz;
+                return this.field4Field;
             }
             set {
-                this.pxz = value;
+                this.field4Field = value;
             }
         }
     }

@@ -12,35 +12,35 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         /// <summary>
         /// The new values; only modifiable fields belong here.
         /// </summary>
-        private Nested<NtdtestIternoreadInfo> pya;
+        private Nested<NtdtestIternoreadInfo> attributesField;
         /// <summary>
         /// Holds raw continue-on-failure text; null means the server default applies.
         /// </summary>
-        private string pyb;
+        private string continueOnFailureField;
         /// <summary>
         /// Holds raw max-failure-count text; it only matters when continue-on-failure is true.
         /// </summary>
-        private string pyc;
+        private string maxFailureCountField;
         /// <summary>
         /// Holds raw max-records text, which caps how many objects are modified in one call.
         /// </summary>
-        private string pyd;
+        private string maxRecordsField;
         /// <summary>
         /// Holds the query, or the full key set, that selects the targets.
         /// </summary>
-        private Nested<NtdtestIternoreadInfo> pye;
+        private Nested<NtdtestIternoreadInfo> queryField;
         /// <summary>
         /// Holds raw return-failure-list text; null means the server default applies.
         /// </summary>
-        private string pyf;
+        private string returnFailureListField;
         /// <summary>
         /// Holds raw return-success-list text; null means the server default applies.
         /// </summary>
-        private string pyg;
+        private string returnSuccessListField;
         /// <summary>
         /// Holds the tag that resumes a batched modify from an earlier call's next tag.
         /// </summary>
-        private string pyh;
+        private string tagField;
 
         /// <summary>
         /// <p>Specify at least one modifiable element. Do not specify any other element.</p></summary>
@@ -51,10 +51,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // A null value leaves the attributes element out, which sends no modifiable
                 // fields.
-                return this.pya;
+                return this.attributesField;
             }
             set {
-                this.pya = value;
+                this.attributesField = value;
             }
         }
 
@@ -68,10 +68,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string ContinueOnFailureAsString {
             get {
                 // The text form is what XmlSerializer writes.
-                return this.pyb;
+                return this.continueOnFailureField;
             }
             set {
-                this.pyb = value;
+                this.continueOnFailureField = value;
             }
         }
 
@@ -122,10 +122,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string MaxFailureCountAsString {
             get {
                 // This raw text is what goes into the max-failure-count element.
-                return this.pyc;
+                return this.maxFailureCountField;
             }
             set {
-                this.pyc = value;
+                this.maxFailureCountField = value;
             }
         }
         
@@ -178,10 +178,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string MaxRecordsAsString {
             get {
                 // This raw text is what goes into the max-records element.
-                return this.pyd;
+                return this.maxRecordsField;
             }
             set {
-                this.pyd = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -222,10 +222,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public Nested<NtdtestIternoreadInfo> Query {
             get {
                 // A null query leaves the query element out of the request.
-                return this.pye;
+                return this.queryField;
             }
             set {
-                this.pye = value;
+                this.queryField = value;
             }
         }
         /// <summary>
@@ -237,10 +237,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string ReturnFailureListAsString {
             get {
                 // The text form is what XmlSerializer writes.
-                return this.pyf;
+                return this.returnFailureListField;
             }
             set {
-                this.pyf = value;
+                this.returnFailureListField = value;
             }
         }
         
@@ -284,10 +284,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
         public string ReturnSuccessListAsString {
             get {
                 // The text form is what XmlSerializer writes.
-                return this.pyg;
+                return this.returnSuccessListField;
             }
             set {
-                this.pyg = value;
+                this.returnSuccessListField = value;
             }
         }
         
@@ -332,10 +332,10 @@ namespace ValriVik.Api.Cluster.Ntdtest {
             get {
                 // Leave this null on the first call and set it from the previous next tag
                 // afterwards.
-                return this.pyh;
+                return this.tagField;
             }
             set {
-                this.pyh = value;
+                this.tagField = value;
             }
         }
     }

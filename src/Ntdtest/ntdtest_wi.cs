@@ -7,13 +7,13 @@ namespace ValriVik.Api.Cluster.Ntdtest
 	[XmlRoot("default-modify-iter-inout-info")]
 	public class DefaultModifyIterInoutInfo {
 
-		private string oge;
+		private string errorCodeField;
 
 		[Description("Error code, if the modify operation caused an error.")]
 		[XmlElement("error-code")]
 		public string ErrorCodeAsString {
-			get { return oge; }
-			set { oge = value; }
+			get { return errorCodeField; }
+			set { errorCodeField = value; }
 		}
 
 		[XmlIgnore]
@@ -35,160 +35,160 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public bool ErrorCodeSpecified { get { return this.ErrorCode != null; } }
 		
-		private string ogf;
+		private string errorMessageField;
 
 		[XmlElement("error-message")]
 		[Description("Error description, if the modify operation caused an error.")]
 		public string ErrorMessage {
-			get { return ogf; }
-			set { ogf = value; }
+			get { return errorMessageField; }
+			set { errorMessageField = value; }
 		}
 		
 		/// <summary>
 		/// The key type is NtdtestMultipleOut, not a type named after the inout object, so changing
 		/// either class changes what this element carries.
 		/// </summary>
-		private NtdtestMultipleOut ogg;
+		private NtdtestMultipleOut ntdtestMultipleWithInoutKeyField;
 
 		[XmlElement("ntdtest-multiple-with-inout-key")]
 		[Description("The keys for the ntdtest-multiple-with-inout object to which the modify\r\n" + 
 		   "                     operation applies.")]
 		public NtdtestMultipleOut NtdtestMultipleWithInoutKey {
-			get { return ogg; }
-			set { ogg = value; }
+			get { return ntdtestMultipleWithInoutKeyField; }
+			set { ntdtestMultipleWithInoutKeyField = value; }
 		}
 	}
 
 	[XmlRoot("default-modify-iter-inout-key-td")]
 	public class DefaultModifyIterInoutKeyTd {
 
-		private string ogh;
+		private string key0Field;
 
 		[Description("Field sfield1")]
 		[XmlElement("key-0")]
 		public string Key0 {
-			get { return ogh; }
-			set { ogh = value; }
+			get { return key0Field; }
+			set { key0Field = value; }
 		}
 		
-		private string ogi;
+		private string key1Field;
 
 		[Description("Field sfield2")]
 		[XmlElement("key-1")]
 		public string Key1 {
-			get { return ogi; }
-			set { ogi = value; }
+			get { return key1Field; }
+			set { key1Field = value; }
 		}
 		
-		private string ogj;
+		private string key2Field;
 
 		[XmlElement("key-2")]
 		[Description("Field sfield3")]
 		public string Key2 {
-			get { return ogj; }
-			set { ogj = value; }
+			get { return key2Field; }
+			set { key2Field = value; }
 		}
 	}
 
 	[XmlRoot("default-modify-iter-key-td")]
 	public class DefaultModifyIterKeyTd {
 
-		private string ogk;
+		private string key0Field;
 
 		[Description("Field sfield1")]
 		[XmlElement("key-0")]
 		public string Key0 {
-			get { return ogk; }
-			set { ogk = value; }
+			get { return key0Field; }
+			set { key0Field = value; }
 		}
 		
-		private string ogl;
+		private string key1Field;
 
 		[XmlElement("key-1")]
 		[Description("Field sfield2")]
 		public string Key1 {
-			get { return ogl; }
-			set { ogl = value; }
+			get { return key1Field; }
+			set { key1Field = value; }
 		}
 		
-		private string ogm;
+		private string key2Field;
 
 		[Description("Field sfield3")]
 		[XmlElement("key-2")]
 		public string Key2 {
-			get { return ogm; }
-			set { ogm = value; }
+			get { return key2Field; }
+			set { key2Field = value; }
 		}
 	}
 
 	[XmlRoot("dummy-addquery")]
 	public class DummyAddquery {
 
-		private string ogn;
+		private string zfield1Field;
 
 		[XmlElement("zfield1")]
 		[Description("Generic/Dummy Field 1 Attributes: key, required-for-create, non-modifiable")]
 		public string Zfield1 {
-			get { return ogn; }
-			set { ogn = value; }
+			get { return zfield1Field; }
+			set { zfield1Field = value; }
 		}
 		
-		private string ogo;
+		private string zfield2Field;
 
 		[XmlElement("zfield2")]
 		[Description("Generic/Dummy Field 2 Attributes: key, required-for-create, non-modifiable")]
 		public string Zfield2 {
-			get { return ogo; }
-			set { ogo = value; }
+			get { return zfield2Field; }
+			set { zfield2Field = value; }
 		}
 		
-		private string ogp;
+		private string zfield3Field;
 
 		[XmlElement("zfield3")]
 		[Description("Generic/Dummy Field 3 Attributes: required-for-create, non-modifiable")]
 		public string Zfield3 {
-			get { return ogp; }
-			set { ogp = value; }
+			get { return zfield3Field; }
+			set { zfield3Field = value; }
 		}
 		
-		private string ogq;
+		private string zfield4Field;
 
 		[XmlElement("zfield4")]
 		[Description("Generic/Dummy Field 4 Attributes: required-for-create, non-modifiable")]
 		public string Zfield4 {
-			get { return ogq; }
-			set { ogq = value; }
+			get { return zfield4Field; }
+			set { zfield4Field = value; }
 		}
 		
-		private string ogr;
+		private string zfield5Field;
 
 		[Description("Generic/Dummy Field 5 Attributes: required-for-create, modifiable")]
 		[XmlElement("zfield5")]
 		public string Zfield5 {
-			get { return ogr; }
-			set { ogr = value; }
+			get { return zfield5Field; }
+			set { zfield5Field = value; }
 		}
 		
-		private NodeName ogs;
+		private NodeName zfield6Field;
 
 		[XmlElement("zfield6")]
 		[Description("Generic/Dummy Field 6 Attributes: required-for-create, modifiable")]
 		public NodeName Zfield6 {
-			get { return ogs; }
-			set { ogs = value; }
+			get { return zfield6Field; }
+			set { zfield6Field = value; }
 		}
 	}
 
 	[XmlRoot("dummy-addquery-alt-get")]
 	public class DummyAddqueryAltGet : IxraRix<DummyAddqueryAltGetResult> {
 
-		private NodeName ogt;
+		private NodeName zfield6Field;
 
 		[XmlElement("zfield6")]
 		[Description("Generic/Dummy Field 6")]
 		public NodeName Zfield6 {
-			get { return ogt; }
-			set { ogt = value; }
+			get { return zfield6Field; }
+			set { zfield6Field = value; }
 		}
 	}
 
@@ -200,7 +200,7 @@ namespace ValriVik.Api.Cluster.Ntdtest
 	[XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Ntdtest.DummyAddqueryAltGetResult")]
 	public class DummyAddqueryAltGetResult : ApiResult {
 
-		private TestAddqueryInfo[] ogu;
+		private TestAddqueryInfo[] testTypedef1Field;
 
 		/// <summary>
 		/// The element name and the item name are different. The values arrive as
@@ -211,22 +211,22 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[XmlArrayItem("test-addquery-info")]
 		[Description("Test input typedef 1")]
 		public TestAddqueryInfo[] TestTypedef1 {
-			get { return ogu; }
-			set { ogu = value; }
+			get { return testTypedef1Field; }
+			set { testTypedef1Field = value; }
 		}
 	}
 
 	[XmlRoot("dummy-addquery-create")]
 	public class DummyAddqueryCreate : IxraRix<DummyAddqueryCreateResult> {
 
-		private string ogv;
+		private string returnRecordField;
 
 		[Description("If set to true, returns the dummy-addquery on successful creation. Default:\r\n" + 
 		   "                     false")]
 		[XmlElement("return-record")]
 		public string ReturnRecordAsString {
-			get { return ogv; }
-			set { ogv = value; }
+			get { return returnRecordField; }
+			set { returnRecordField = value; }
 		}
 
 		/// <summary>
@@ -249,65 +249,65 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public bool ReturnRecordSpecified { get { return this.ReturnRecord != null; } }
 		
-		private string ogw;
+		private string zfield1Field;
 
 		[XmlElement("zfield1")]
 		[Description("Generic/Dummy Field 1")]
 		public string Zfield1 {
-			get { return ogw; }
-			set { ogw = value; }
+			get { return zfield1Field; }
+			set { zfield1Field = value; }
 		}
 		
-		private string ogx;
+		private string zfield2Field;
 
 		[XmlElement("zfield2")]
 		[Description("Generic/Dummy Field 2")]
 		public string Zfield2 {
-			get { return ogx; }
-			set { ogx = value; }
+			get { return zfield2Field; }
+			set { zfield2Field = value; }
 		}
 		
-		private string ogy;
+		private string zfield3Field;
 
 		[XmlElement("zfield3")]
 		[Description("Generic/Dummy Field 3")]
 		public string Zfield3 {
-			get { return ogy; }
-			set { ogy = value; }
+			get { return zfield3Field; }
+			set { zfield3Field = value; }
 		}
 		
-		private string ogz;
+		private string zfield4Field;
 
 		[XmlElement("zfield4")]
 		[Description("Generic/Dummy Field 4")]
 		public string Zfield4 {
-			get { return ogz; }
-			set { ogz = value; }
+			get { return zfield4Field; }
+			set { zfield4Field = value; }
 		}
 		
-		private string oha;
+		private string zfield5Field;
 
 		[XmlElement("zfield5")]
 		[Description("Generic/Dummy Field 5")]
 		public string Zfield5 {
-			get { return oha; }
-			set { oha = value; }
+			get { return zfield5Field; }
+			set { zfield5Field = value; }
 		}
 		
-		private NodeName ohb;
+		private NodeName zfield6Field;
 
 		[XmlElement("zfield6")]
 		[Description("Generic/Dummy Field 6")]
 		public NodeName Zfield6 {
-			get { return ohb; }
-			set { ohb = value; }
+			get { return zfield6Field; }
+			set { zfield6Field = value; }
 		}
 	}
 
 	[XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Ntdtest.DummyAddqueryCreateResult")]
 	public class DummyAddqueryCreateResult : ApiResult {
 
-		private Nested<DummyAddquery> ohc;
+		private Nested<DummyAddquery> resultField;
 
 		/// <summary>
 		/// Result is typed as Nested of DummyAddquery, but it is mapped as an array of
@@ -318,8 +318,8 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[XmlArrayItem("dummy-addquery")]
 		[Description("The dummy-addquery created (keys or the entire object if requested)")]
 		public Nested<DummyAddquery> Result {
-			get { return ohc; }
-			set { ohc = value; }
+			get { return resultField; }
+			set { resultField = value; }
 		}
 	}
 
@@ -330,7 +330,7 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		/// Like Query, this is a template object wrapped in its own element, not a list of records.
 		/// Which fields are filled in determines which attributes come back.
 		/// </summary>
-		private Nested<DummyAddquery> ohd;
+		private Nested<DummyAddquery> desiredAttributesField;
 
 		[XmlArray("desired-attributes")]
 		[XmlArrayItem("dummy-addquery")]
@@ -338,17 +338,17 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		   "                     for which information is available will be returned. If present, only the\r\n" + 
 		   "                     desired attributes for which information is available will be returned.")]
 		public Nested<DummyAddquery> DesiredAttributes {
-			get { return ohd; }
-			set { ohd = value; }
+			get { return desiredAttributesField; }
+			set { desiredAttributesField = value; }
 		}
 		
-		private string ohe;
+		private string maxRecordsField;
 
 		[XmlElement("max-records")]
 		[Description("The maximum number of records to return in this call. Default: 20")]
 		public string MaxRecordsAsString {
-			get { return ohe; }
-			set { ohe = value; }
+			get { return maxRecordsField; }
+			set { maxRecordsField = value; }
 		}
 
 		/// <summary>
@@ -369,7 +369,7 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public bool MaxRecordsSpecified { get { return this.MaxRecords != null; } }
 		
-		private Nested<DummyAddquery> ohf;
+		private Nested<DummyAddquery> queryField;
 
 		[XmlArray("query")]
 		[XmlArrayItem("dummy-addquery")]
@@ -377,11 +377,11 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		   "                     any number of attributes in the dummy-addquery object. All dummy-addquery\r\n" + 
 		   "                     objects matching this query up to 'max-records' will be returned.")]
 		public Nested<DummyAddquery> Query {
-			get { return ohf; }
-			set { ohf = value; }
+			get { return queryField; }
+			set { queryField = value; }
 		}
 		
-		private string ohg;
+		private string tagField;
 
 		/// <summary>
 		/// Paging works like this: leave Tag empty on the first call, then pass each reply's
@@ -392,107 +392,107 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		   "                     call. For subsequent calls, copy values from the 'next-tag' obtained from the\r\n" + 
 		   "                     previous call.")]
 		public string Tag {
-			get { return ohg; }
-			set { ohg = value; }
+			get { return tagField; }
+			set { tagField = value; }
 		}
 	}
 
 	[XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Ntdtest.DummyAddqueryGetIterResult")]
 	public class DummyAddqueryGetIterResult : ApiResult {
 
-		private DummyAddquery[] ohh;
+		private DummyAddquery[] attributesListField;
 
 		[XmlArray("attributes-list")]
 		[XmlArrayItem("dummy-addquery")]
 		[Description("The list of attributes of dummy-addquery objects.")]
 		public DummyAddquery[] AttributesList {
-			get { return ohh; }
-			set { ohh = value; }
+			get { return attributesListField; }
+			set { attributesListField = value; }
 		}
 		
-		private string ohi;
+		private string nextTagField;
 
 		[XmlElement("next-tag")]
 		[Description("Tag for the next call. Not present when there are no more dummy-addquery objects\r\n" + 
 		   "                     to return.")]
 		public string NextTag {
-			get { return ohi; }
-			set { ohi = value; }
+			get { return nextTagField; }
+			set { nextTagField = value; }
 		}
 		
 		/// <summary>
 		/// NumRecords is a plain long with no Specified companion, so a reply without num-records
 		/// leaves it at 0.
 		/// </summary>
-		private long ohj;
+		private long numRecordsField;
 
 		[XmlElement("num-records")]
 		[Description("The number of records returned in this call.")]
 		public long NumRecords {
-			get { return ohj; }
-			set { ohj = value; }
+			get { return numRecordsField; }
+			set { numRecordsField = value; }
 		}
 	}
 
 	[XmlRoot("dummy-addquery-get-iter-key-td")]
 	public class DummyAddqueryGetIterKeyTd {
 
-		private string ohk;
+		private string key0Field;
 
 		[Description("Field sfield1")]
 		[XmlElement("key-0")]
 		public string Key0 {
-			get { return ohk; }
-			set { ohk = value; }
+			get { return key0Field; }
+			set { key0Field = value; }
 		}
 		
-		private string ohl;
+		private string key1Field;
 
 		[XmlElement("key-1")]
 		[Description("Field sfield2")]
 		public string Key1 {
-			get { return ohl; }
-			set { ohl = value; }
+			get { return key1Field; }
+			set { key1Field = value; }
 		}
 	}
 
 	[XmlRoot("dummy-addquery-modify")]
 	public class DummyAddqueryModify : IxraRix<DummyAddqueryModifyResult> {
 
-		private string ohm;
+		private string zfield1Field;
 
 		[XmlElement("zfield1")]
 		[Description("Generic/Dummy Field 1")]
 		public string Zfield1 {
-			get { return ohm; }
-			set { ohm = value; }
+			get { return zfield1Field; }
+			set { zfield1Field = value; }
 		}
 		
-		private string ohn;
+		private string zfield2Field;
 
 		[XmlElement("zfield2")]
 		[Description("Generic/Dummy Field 2")]
 		public string Zfield2 {
-			get { return ohn; }
-			set { ohn = value; }
+			get { return zfield2Field; }
+			set { zfield2Field = value; }
 		}
 		
-		private string oho;
+		private string zfield5Field;
 
 		[XmlElement("zfield5")]
 		[Description("Generic/Dummy Field 5")]
 		public string Zfield5 {
-			get { return oho; }
-			set { oho = value; }
+			get { return zfield5Field; }
+			set { zfield5Field = value; }
 		}
 		
-		private NodeName ohp;
+		private NodeName zfield6Field;
 
 		[XmlElement("zfield6")]
 		[Description("Generic/Dummy Field 6")]
 		public NodeName Zfield6 {
-			get { return ohp; }
-			set { ohp = value; }
+			get { return zfield6Field; }
+			set { zfield6Field = value; }
 		}
 	}
 
@@ -503,58 +503,58 @@ namespace ValriVik.Api.Cluster.Ntdtest
 	[XmlRoot("dummy-async-volume-create")]
 	public class DummyAsyncVolumeCreate : IxraRix<DummyAsyncVolumeCreateResult> {
 
-		private string ohq;
+		private string aggrField;
 
 		[XmlElement("aggr")]
 		[Description("Aggregate")]
 		public string Aggr {
-			get { return ohq; }
-			set { ohq = value; }
+			get { return aggrField; }
+			set { aggrField = value; }
 		}
 		
 		/// <summary>
 		/// Size is a non-nullable long with no Specified flag, so it is always written, and it is
 		/// written as 0 when unset.
 		/// </summary>
-		private long ohr;
+		private long sizeField;
 
 		[XmlElement("size")]
 		[Description("Size")]
 		public long Size {
-			get { return ohr; }
-			set { ohr = value; }
+			get { return sizeField; }
+			set { sizeField = value; }
 		}
 		
-		private string ohs;
+		private string volumeField;
 
 		[Description("volume name")]
 		[XmlElement("volume")]
 		public string Volume {
-			get { return ohs; }
-			set { ohs = value; }
+			get { return volumeField; }
+			set { volumeField = value; }
 		}
 	}
 
 	[XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Ntdtest.DummyAsyncVolumeCreateResult")]
 	public class DummyAsyncVolumeCreateResult : ApiResult {
 
-		private Nested<DummyCreateAsyncInfo> oht;
+		private Nested<DummyCreateAsyncInfo> resultField;
 
 		[XmlArray("result")]
 		[XmlArrayItem("dummy-create-async-info")]
 		[Description("The dummy-create-async created (keys or the entire object if requested)")]
 		public Nested<DummyCreateAsyncInfo> Result {
-			get { return oht; }
-			set { oht = value; }
+			get { return resultField; }
+			set { resultField = value; }
 		}
 		
-		private string ohu;
+		private string resultErrorCodeField;
 
 		[XmlElement("result-error-code")]
 		[Description("Error code, if the operation caused an error.")]
 		public string ResultErrorCodeAsString {
-			get { return ohu; }
-			set { ohu = value; }
+			get { return resultErrorCodeField; }
+			set { resultErrorCodeField = value; }
 		}
 
 		/// <summary>
@@ -571,22 +571,22 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public bool ResultErrorCodeSpecified { get { return this.ResultErrorCode != null; } }
 		
-		private string ohv;
+		private string resultErrorMessageField;
 
 		[XmlElement("result-error-message")]
 		[Description("Error description, if the operation caused an error.")]
 		public string ResultErrorMessage {
-			get { return ohv; }
-			set { ohv = value; }
+			get { return resultErrorMessageField; }
+			set { resultErrorMessageField = value; }
 		}
 		
-		private string ohw;
+		private string resultJobidField;
 
 		[XmlElement("result-jobid")]
 		[Description("The ID of the job that was spawned to create this dummy-create-async.")]
 		public string ResultJobidAsString {
-			get { return ohw; }
-			set { ohw = value; }
+			get { return resultJobidField; }
+			set { resultJobidField = value; }
 		}
 
 		/// <summary>
@@ -607,7 +607,7 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public bool ResultJobidSpecified { get { return this.ResultJobid != null; } }
 		
-		private string ohx;
+		private string resultStatusField;
 
 		/// <summary>
 		/// ResultStatus stays a raw string with the values "succeeded", "in_progress" and "failed".
@@ -618,42 +618,42 @@ namespace ValriVik.Api.Cluster.Ntdtest
 		   "                     successfully, \"in_progress\" if creation is in progress, \"failed\" if creation\r\n" + 
 		   "                     failed.")]
 		public string ResultStatus {
-			get { return ohx; }
-			set { ohx = value; }
+			get { return resultStatusField; }
+			set { resultStatusField = value; }
 		}
 	}
 
 	[XmlRoot("dummy-async-volume-create-args")]
 	public class DummyAsyncVolumeCreateArgs : IxraRix<DummyAsyncVolumeCreateArgsResult> {
 
-		private string ohy;
+		private string aggrField;
 
 		[Description("Aggregate")]
 		[XmlElement("aggr")]
 		public string Aggr {
-			get { return ohy; }
-			set { ohy = value; }
+			get { return aggrField; }
+			set { aggrField = value; }
 		}
 		
 		/// <summary>
 		/// As in DummyAsyncVolumeCreate, Size is always written, and it is written as 0 when unset.
 		/// </summary>
-		private long ohz;
+		private long sizeField;
 
 		[XmlElement("size")]
 		[Description("Size")]
 		public long Size {
-			get { return ohz; }
-			set { ohz = value; }
+			get { return sizeField; }
+			set { sizeField = value; }
 		}
 		
-		private string oia;
+		private string volumeField;
 
 		[Description("volume name")]
 		[XmlElement("volume")]
 		public string Volume {
-			get { return oia; }
-			set { oia = value; }
+			get { return volumeField; }
+			set { volumeField = value; }
 		}
 	}
 }

@@ -41,29 +41,29 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// Backs CertificateAuthority; a null value leaves the certificate-authority element out of
         /// the request, since the XML serializer skips null strings.
         /// </summary>
-        private string sau;
+        private string certificateAuthorityField;
 
         /// <summary>
         /// Backs CommonName and is sent as the common-name element.
         /// </summary>
-        private string sav;
+        private string commonNameField;
 
         /// <summary>
         /// Backs SerialNumber and is sent as the serial-number element; it stays a string so the
         /// value goes out exactly as given.
         /// </summary>
-        private string saw;
+        private string serialNumberField;
 
         /// <summary>
         /// Backs Type; the value is sent as written, so it must match one of the listed type names,
         /// such as 'server' or 'root_ca'.
         /// </summary>
-        private string sax;
+        private string typeField;
 
         /// <summary>
         /// Backs Vserver and is sent as the vserver element.
         /// </summary>
-        private string say;
+        private string vserverField;
 
         #region Properties
 
@@ -78,12 +78,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Plain pass-through with no checks, so an empty string is sent as an empty
                 // element rather than left out.
-                return sau;
+                return certificateAuthorityField;
             }
 
             set
             {
-                sau = value;
+                certificateAuthorityField = value;
             }
         }
 
@@ -99,12 +99,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sav;
+                return commonNameField;
             }
 
             set
             {
-                sav = value;
+                commonNameField = value;
             }
         }
 
@@ -117,12 +117,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return saw;
+                return serialNumberField;
             }
 
             set
             {
-                saw = value;
+                serialNumberField = value;
             }
         }
 
@@ -146,12 +146,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sax;
+                return typeField;
             }
 
             set
             {
-                sax = value;
+                typeField = value;
             }
         }
 
@@ -164,12 +164,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return say;
+                return vserverField;
             }
 
             set
             {
-                say = value;
+                vserverField = value;
             }
         }
 

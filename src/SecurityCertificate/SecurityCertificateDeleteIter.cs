@@ -64,23 +64,23 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// Holds the wire text of continue-on-failure; ContinueOnFailure converts it to and from
         /// bool?.
         /// </summary>
-        private string saz;
+        private string continueOnFailureField;
 
-        private string sba;
+        private string maxFailureCountField;
 
-        private string sbb;
+        private string maxRecordsField;
 
         /// <summary>
         /// Both the query and the keys of a single certificate travel as certificate-info items
         /// inside the query element.
         /// </summary>
-        private Nested<CertificateInfo> sbc;
+        private Nested<CertificateInfo> queryField;
 
-        private string sbd;
+        private string returnFailureListField;
 
-        private string sbe;
+        private string returnSuccessListField;
 
-        private string sbf;
+        private string tagField;
 
         #region Properties
 
@@ -102,12 +102,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             // stored here.
             get
             {
-                return saz;
+                return continueOnFailureField;
             }
 
             set
             {
-                saz = value;
+                continueOnFailureField = value;
             }
         }
 
@@ -181,12 +181,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Holds max-failure-count as text. The server reads it only when
                 // continue-on-failure is true.
-                return sba;
+                return maxFailureCountField;
             }
 
             set
             {
-                sba = value;
+                maxFailureCountField = value;
             }
         }
 
@@ -254,12 +254,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Holds max-records as text; when it is left out, the server deletes at most 20
                 // per call.
-                return sbb;
+                return maxRecordsField;
             }
 
             set
             {
-                sbb = value;
+                maxRecordsField = value;
             }
         }
 
@@ -316,12 +316,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // To delete one certificate, every key field must be set here; a partial set acts
                 // as a query that can match many certificates.
-                return sbc;
+                return queryField;
             }
 
             set
             {
-                sbc = value;
+                queryField = value;
             }
         }
 
@@ -341,12 +341,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Holds return-failure-list as text. The server default is true, so this only
                 // needs setting to turn the list off.
-                return sbd;
+                return returnFailureListField;
             }
 
             set
             {
-                sbd = value;
+                returnFailureListField = value;
             }
         }
 
@@ -401,12 +401,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             get
             {
                 // Holds return-success-list as text, with a server default of true.
-                return sbe;
+                return returnSuccessListField;
             }
 
             set
             {
-                sbe = value;
+                returnSuccessListField = value;
             }
         }
 
@@ -462,12 +462,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Leave this null on the first call and copy NextTag from the previous result on
                 // later calls; the delete continues from where that tag points.
-                return sbf;
+                return tagField;
             }
 
             set
             {
-                sbf = value;
+                tagField = value;
             }
         }
 

@@ -16,11 +16,11 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// <summary>
         /// Holds error-code as text; ErrorCode parses it to long?.
         /// </summary>
-        private string sbl;
+        private string errorCodeField;
 
-        private string sbm;
+        private string errorMessageField;
 
-        private CertificateInfo sbn;
+        private CertificateInfo securityCertificateKeyField;
 
         #region Properties
 
@@ -33,12 +33,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbl;
+                return errorCodeField;
             }
 
             set
             {
-                sbl = value;
+                errorCodeField = value;
             }
         }
 
@@ -85,12 +85,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             get
             {
                 // Set only when the deletion failed.
-                return sbm;
+                return errorMessageField;
             }
 
             set
             {
-                sbm = value;
+                errorMessageField = value;
             }
         }
 
@@ -104,12 +104,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             get
             {
                 // Carries only the key fields of the certificate, as stated for the lists.
-                return sbn;
+                return securityCertificateKeyField;
             }
 
             set
             {
-                sbn = value;
+                securityCertificateKeyField = value;
             }
         }
         #endregion

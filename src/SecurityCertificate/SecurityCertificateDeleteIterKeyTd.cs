@@ -15,15 +15,15 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// <summary>
         /// key-0 holds the vserver field.
         /// </summary>
-        private string sbo;
+        private string key0Field;
 
-        private string sbp;
+        private string key1Field;
 
-        private string sbq;
+        private string key2Field;
 
-        private string sbr;
+        private string key3Field;
 
-        private string sbs;
+        private string key4Field;
 
         #region Properties
 
@@ -36,12 +36,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbo;
+                return key0Field;
             }
 
             set
             {
-                sbo = value;
+                key0Field = value;
             }
         }
 
@@ -54,12 +54,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbp;
+                return key1Field;
             }
 
             set
             {
-                sbp = value;
+                key1Field = value;
             }
         }
 
@@ -72,12 +72,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbq;
+                return key2Field;
             }
 
             set
             {
-                sbq = value;
+                key2Field = value;
             }
         }
 
@@ -90,12 +90,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbr;
+                return key3Field;
             }
 
             set
             {
-                sbr = value;
+                key3Field = value;
             }
         }
 
@@ -108,12 +108,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbs;
+                return key4Field;
             }
 
             set
             {
-                sbs = value;
+                key4Field = value;
             }
         }
 

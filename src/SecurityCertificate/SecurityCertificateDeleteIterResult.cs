@@ -16,25 +16,25 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// <summary>
         /// Stays null when return-failure-list was false, so check for null before enumerating it.
         /// </summary>
-        private SecurityCertificateDeleteIterInfo[] sbg;
+        private SecurityCertificateDeleteIterInfo[] failureListField;
 
         /// <summary>
         /// Null when no matching certificates remain. Loop while this is non-null, passing it back
         /// as Tag.
         /// </summary>
-        private string sbh;
+        private string nextTagField;
 
         /// <summary>
         /// Holds num-failed as text; NumFailed parses it to long?.
         /// </summary>
-        private string sbi;
+        private string numFailedField;
 
         /// <summary>
         /// Holds num-succeeded as text; NumSucceeded parses it to long?.
         /// </summary>
-        private string sbj;
+        private string numSucceededField;
 
-        private SecurityCertificateDeleteIterInfo[] sbk;
+        private SecurityCertificateDeleteIterInfo[] successListField;
 
         #region Properties
 
@@ -53,12 +53,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbg;
+                return failureListField;
             }
 
             set
             {
-                sbg = value;
+                failureListField = value;
             }
         }
 
@@ -74,12 +74,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbh;
+                return nextTagField;
             }
 
             set
             {
-                sbh = value;
+                nextTagField = value;
             }
         }
 
@@ -95,12 +95,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbi;
+                return numFailedField;
             }
 
             set
             {
-                sbi = value;
+                numFailedField = value;
             }
         }
 
@@ -152,12 +152,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbj;
+                return numSucceededField;
             }
 
             set
             {
-                sbj = value;
+                numSucceededField = value;
             }
         }
 
@@ -211,12 +211,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Stays null when return-success-list was false. The success and failure lists
                 // hold keys only, not full certificate details.
-                return sbk;
+                return successListField;
             }
 
             set
             {
-                sbk = value;
+                successListField = value;
             }
         }
         #endregion

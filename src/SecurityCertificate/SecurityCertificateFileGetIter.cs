@@ -38,17 +38,17 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// <summary>
         /// Used as an attribute mask: only the fields set on this item are returned.
         /// </summary>
-        private Nested<CertificateFileInfo> sbt;
+        private Nested<CertificateFileInfo> desiredAttributesField;
 
-        private string sbu;
+        private string maxRecordsField;
 
         /// <summary>
         /// Filter on any certificate-file attribute; all matches up to MaxRecords are returned for
         /// each call.
         /// </summary>
-        private Nested<CertificateFileInfo> sbv;
+        private Nested<CertificateFileInfo> queryField;
 
-        private string sbw;
+        private string tagField;
 
         #region Properties
 
@@ -69,12 +69,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             // has.
             get
             {
-                return sbt;
+                return desiredAttributesField;
             }
 
             set
             {
-                sbt = value;
+                desiredAttributesField = value;
             }
         }
 
@@ -89,12 +89,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Holds max-records as text; when it is left out, the server returns at most 20
                 // records per call.
-                return sbu;
+                return maxRecordsField;
             }
 
             set
             {
-                sbu = value;
+                maxRecordsField = value;
             }
         }
 
@@ -147,12 +147,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbv;
+                return queryField;
             }
 
             set
             {
-                sbv = value;
+                queryField = value;
             }
         }
 
@@ -172,12 +172,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             {
                 // Null on the first call. On later calls, pass NextTag from the previous result
                 // until that result has no NextTag.
-                return sbw;
+                return tagField;
             }
 
             set
             {
-                sbw = value;
+                tagField = value;
             }
         }
 

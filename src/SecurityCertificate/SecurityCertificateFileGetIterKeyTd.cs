@@ -15,19 +15,19 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// <summary>
         /// key-0 holds the node field.
         /// </summary>
-        private string sca;
+        private string key0Field;
 
-        private string scb;
+        private string key1Field;
 
-        private string scc;
+        private string key2Field;
 
-        private string scd;
+        private string key3Field;
 
-        private string sce;
+        private string key4Field;
 
-        private string scf;
+        private string key5Field;
 
-        private string scg;
+        private string key6Field;
 
         #region Properties
 
@@ -40,12 +40,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sca;
+                return key0Field;
             }
 
             set
             {
-                sca = value;
+                key0Field = value;
             }
         }
 
@@ -58,12 +58,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return scb;
+                return key1Field;
             }
 
             set
             {
-                scb = value;
+                key1Field = value;
             }
         }
 
@@ -76,12 +76,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return scc;
+                return key2Field;
             }
 
             set
             {
-                scc = value;
+                key2Field = value;
             }
         }
 
@@ -94,12 +94,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return scd;
+                return key3Field;
             }
 
             set
             {
-                scd = value;
+                key3Field = value;
             }
         }
 
@@ -112,12 +112,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sce;
+                return key4Field;
             }
 
             set
             {
-                sce = value;
+                key4Field = value;
             }
         }
 
@@ -130,12 +130,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return scf;
+                return key5Field;
             }
 
             set
             {
-                scf = value;
+                key5Field = value;
             }
         }
 
@@ -148,12 +148,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return scg;
+                return key6Field;
             }
 
             set
             {
-                scg = value;
+                key6Field = value;
             }
         }
 

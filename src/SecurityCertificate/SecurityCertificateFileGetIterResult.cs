@@ -14,14 +14,14 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         /// <summary>
         /// May be null when the call returned no records.
         /// </summary>
-        private CertificateFileInfo[] sbx;
+        private CertificateFileInfo[] attributesListField;
 
-        private string sby;
+        private string nextTagField;
 
         /// <summary>
         /// A plain long, not nullable, so a missing num-records element reads as 0.
         /// </summary>
-        private long sbz;
+        private long numRecordsField;
 
         #region Properties
 
@@ -35,12 +35,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbx;
+                return attributesListField;
             }
 
             set
             {
-                sbx = value;
+                attributesListField = value;
             }
         }
 
@@ -57,12 +57,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
             get
             {
                 // Null marks the last page.
-                return sby;
+                return nextTagField;
             }
 
             set
             {
-                sby = value;
+                nextTagField = value;
             }
         }
 
@@ -75,12 +75,12 @@ namespace ValriVik.Api.Cluster.SecurityCertificate
         {
             get
             {
-                return sbz;
+                return numRecordsField;
             }
 
             set
             {
-                sbz = value;
+                numRecordsField = value;
             }
         }
         #endregion

@@ -13,120 +13,120 @@ namespace ValriVik.Api.Cluster.Ses {
 		/// Each array field mapped with XmlArray stays null when its wrapper element is missing. It
 		/// holds an empty array when the wrapper is present with no items.
 		/// </summary>
-		private AlternateControlPathInfo[] taq;
+		private AlternateControlPathInfo[] alternateControlPathInformationField;
 
 		/// <summary>
 		/// At most one vendor-specific block is expected to apply to a given shelf, so the others
 		/// remain null.
 		/// </summary>
-		private AriodataSpecificInfo tar;
+		private AriodataSpecificInfo ariodataSpecificInfoField;
 
 		/// <summary>
 		/// This is a single comma-separated string, not an array, ordered from high to low with
 		/// spaces after the commas. To get numbers, split on ',' and trim each part. For example,
 		/// "13, 10, 4, 1" yields 13, 10, 4, 1.
 		/// </summary>
-		private string tas;
+		private string attachedShelfBayErrorListField;
 
 		/// <summary>
 		/// This uses the same format as the error list. Every bay in the error list is also
 		/// expected in this one, since both describe installed devices.
 		/// </summary>
-		private string tat;
+		private string attachedShelfBayListField;
 
 		/// <summary>
 		/// This is absent, and so null, on hardware without connector support. Null here does not
 		/// mean zero connectors.
 		/// </summary>
-		private ConnectorInfo[] tau;
+		private ConnectorInfo[] connectorInformationField;
 
 		/// <summary>
 		/// This and the other long and bool fields have no Specified companion, so they are always
 		/// written. A reply that omits the element leaves 0 or false, which reads the same as a
 		/// reported zero.
 		/// </summary>
-		private long tav;
+		private long controlWritesAttemptedField;
 
 		/// <summary>
 		/// This is read together with ControlWritesAttempted to get a failure rate. For example,
 		/// 200 attempted with 5 failed gives 5 / 200 = 2.5%. Guard against attempted being 0 before
 		/// dividing.
 		/// </summary>
-		private long taw;
+		private long controlWritesFailedField;
 
 		/// <summary>
 		/// This is a free-form string, so new values from the service pass through unchanged.
 		/// Compare against the listed values without assuming the set is closed.
 		/// </summary>
-		private string tax;
+		private string controllerDevicePathField;
 
 		/// <summary>
 		/// This is only meaningful when ControllerDevicePath is "local_access". Otherwise, expect
 		/// it to be null or to carry no port.
 		/// </summary>
-		private string tay;
+		private string controllerDevicePathPortField;
 
-		private CoolingElementInfo[] taz;
+		private CoolingElementInfo[] coolingElementListField;
 
-		private CurrentSensorInfo[] tba;
+		private CurrentSensorInfo[] currentSensorListField;
 
 		/// <summary>
 		/// Per the description, this is only filled for ESH and SAS shelves. Other shelf types
 		/// leave it null.
 		/// </summary>
-		private EnclosureInfo tbb;
+		private EnclosureInfo enclosureInformationField;
 
-		private EsElectronicsInfo[] tbc;
+		private EsElectronicsInfo[] esElectronicsListField;
 
-		private EurologicSpecificInfo tbd;
+		private EurologicSpecificInfo eurologicSpecificInfoField;
 
-		private bool tbe;
+		private bool isShelfMonitorEnabledField;
 
 		/// <summary>
 		/// This only adds detail when PowerControlStatus reports a problem.
 		/// </summary>
-		private string tbf;
+		private string powerControlFailureStateField;
 
 		/// <summary>
 		/// The listed values note that only ESH 4 shelves report this, so "not_supported" is to be
 		/// expected elsewhere.
 		/// </summary>
-		private string tbg;
+		private string powerControlStatusField;
 
-		private PowerSupplyInfo[] tbh;
+		private PowerSupplyInfo[] powerSupplyListField;
 
-		private ProcessorComplexInfo[] tbi;
+		private ProcessorComplexInfo[] processorComplexInformationField;
 
-		private SasSpecificInfo tbj;
+		private SasSpecificInfo sasSpecificInfoField;
 
-		private SesGenericInfo tbk;
+		private SesGenericInfo sesGenericInfoField;
 
 		/// <summary>
 		/// This is an int because the shelf number is whole.
 		/// </summary>
-		private int tbl;
+		private int shelfIdField;
 
-		private string tbm;
+		private string shelfStatusField;
 
-		private string tbn;
+		private string shelfTypeField;
 
 		/// <summary>
 		/// This is the denominator for the status-read failure rate. When it is 0, no reads have
 		/// happened and no rate can be computed.
 		/// </summary>
-		private long tbo;
+		private long statusReadsAttemptedField;
 
 		/// <summary>
 		/// This is at most StatusReadsAttempted when both come from the same counter pair. For
 		/// example, 1000 attempted with 10 failed gives 1%.
 		/// </summary>
-		private long tbp;
+		private long statusReadsFailedField;
 
-		private TempSensorInfo[] tbq;
+		private TempSensorInfo[] tempSensorListField;
 
-		private VoltageSensorInfo[] tbr;
+		private VoltageSensorInfo[] voltageSensorListField;
 
-		private XyratexSpecificInfo tbs;
+		private XyratexSpecificInfo xyratexSpecificInfoField;
 
 		/// <summary>
 		/// Available information on the alternate control path (ACP) to the
@@ -137,10 +137,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Available information on the alternate control path (ACP) to the shelf.")]
 		public AlternateControlPathInfo[] AlternateControlPathInformation {
 			get {
-				return this.taq;
+				return this.alternateControlPathInformationField;
 			}
 			set {
-				this.taq = value;
+				this.alternateControlPathInformationField = value;
 			}
 		}
 
@@ -151,10 +151,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Vendor specific enclosure system information for Ariodata shelves.")]
 		public AriodataSpecificInfo AriodataSpecificInfo {
 			get {
-				return this.tar;
+				return this.ariodataSpecificInfoField;
 			}
 			set {
-				this.tar = value;
+				this.ariodataSpecificInfoField = value;
 			}
 		}
 
@@ -169,10 +169,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      to low. Example: ""13, 10, 4, 1"".")]
 		public string AttachedShelfBayErrorList {
 			get {
-				return this.tas;
+				return this.attachedShelfBayErrorListField;
 			}
 			set {
-				this.tas = value;
+				this.attachedShelfBayErrorListField = value;
 			}
 		}
 
@@ -187,10 +187,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      low. Example: ""13, 11, 10, 4, 3, 2, 1"".")]
 		public string AttachedShelfBayList {
 			get {
-				return this.tat;
+				return this.attachedShelfBayListField;
 			}
 			set {
-				this.tat = value;
+				this.attachedShelfBayListField = value;
 			}
 		}
 
@@ -205,10 +205,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      not be present if the feature is not supported in the hardware.")]
 		public ConnectorInfo[] ConnectorInformation {
 			get {
-				return this.tau;
+				return this.connectorInformationField;
 			}
 			set {
-				this.tau = value;
+				this.connectorInformationField = value;
 			}
 		}
 
@@ -219,10 +219,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Number of times attempted to write shelf controls.")]
 		public long ControlWritesAttempted {
 			get {
-				return this.tav;
+				return this.controlWritesAttemptedField;
 			}
 			set {
-				this.tav = value;
+				this.controlWritesAttemptedField = value;
 			}
 		}
 
@@ -233,10 +233,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Number of times failed to write shelf controls.")]
 		public long ControlWritesFailed {
 			get {
-				return this.taw;
+				return this.controlWritesFailedField;
 			}
 			set {
-				this.taw = value;
+				this.controlWritesFailedField = value;
 			}
 		}
 
@@ -249,10 +249,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""local_access"", ""unknown"", ""not_available"".")]
 		public string ControllerDevicePath {
 			get {
-				return this.tax;
+				return this.controllerDevicePathField;
 			}
 			set {
-				this.tax = value;
+				this.controllerDevicePathField = value;
 			}
 		}
 
@@ -266,10 +266,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      access port number.")]
 		public string ControllerDevicePathPort {
 			get {
-				return this.tay;
+				return this.controllerDevicePathPortField;
 			}
 			set {
-				this.tay = value;
+				this.controllerDevicePathPortField = value;
 			}
 		}
 
@@ -281,10 +281,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Information on installed cooling elements in the shelf.")]
 		public CoolingElementInfo[] CoolingElementList {
 			get {
-				return this.taz;
+				return this.coolingElementListField;
 			}
 			set {
-				this.taz = value;
+				this.coolingElementListField = value;
 			}
 		}
 
@@ -296,10 +296,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Information on current sensors in the shelf.")]
 		public CurrentSensorInfo[] CurrentSensorList {
 			get {
-				return this.tba;
+				return this.currentSensorListField;
 			}
 			set {
-				this.tba = value;
+				this.currentSensorListField = value;
 			}
 		}
 
@@ -313,10 +313,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      and SAS shelves only.")]
 		public EnclosureInfo EnclosureInformation {
 			get {
-				return this.tbb;
+				return this.enclosureInformationField;
 			}
 			set {
-				this.tbb = value;
+				this.enclosureInformationField = value;
 			}
 		}
 
@@ -328,10 +328,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Information on the installed enclosure services electronics.")]
 		public EsElectronicsInfo[] EsElectronicsList {
 			get {
-				return this.tbc;
+				return this.esElectronicsListField;
 			}
 			set {
-				this.tbc = value;
+				this.esElectronicsListField = value;
 			}
 		}
 
@@ -342,10 +342,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Vendor specific enclosure system information for Eurologic shelves.")]
 		public EurologicSpecificInfo EurologicSpecificInfo {
 			get {
-				return this.tbd;
+				return this.eurologicSpecificInfoField;
 			}
 			set {
-				this.tbd = value;
+				this.eurologicSpecificInfoField = value;
 			}
 		}
 
@@ -356,10 +356,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Indicates whether monitoring is enabled on this shelf.")]
 		public bool IsShelfMonitorEnabled {
 			get {
-				return this.tbe;
+				return this.isShelfMonitorEnabledField;
 			}
 			set {
-				this.tbe = value;
+				this.isShelfMonitorEnabledField = value;
 			}
 		}
 
@@ -379,10 +379,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""power_control_function_not_available"", ""backplane_cpld_fault_detected"".")]
 		public string PowerControlFailureState {
 			get {
-				return this.tbf;
+				return this.powerControlFailureStateField;
 			}
 			set {
-				this.tbf = value;
+				this.powerControlFailureStateField = value;
 			}
 		}
 
@@ -399,10 +399,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""not_supported"", ""critical"", ""non_critical"", ""unknown"".")]
 		public string PowerControlStatus {
 			get {
-				return this.tbg;
+				return this.powerControlStatusField;
 			}
 			set {
-				this.tbg = value;
+				this.powerControlStatusField = value;
 			}
 		}
 
@@ -414,10 +414,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Information on installed power supplies in the shelf.")]
 		public PowerSupplyInfo[] PowerSupplyList {
 			get {
-				return this.tbh;
+				return this.powerSupplyListField;
 			}
 			set {
-				this.tbh = value;
+				this.powerSupplyListField = value;
 			}
 		}
 
@@ -429,10 +429,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Available information on the processor complex modules (PCMs) in the shelf.")]
 		public ProcessorComplexInfo[] ProcessorComplexInformation {
 			get {
-				return this.tbi;
+				return this.processorComplexInformationField;
 			}
 			set {
-				this.tbi = value;
+				this.processorComplexInformationField = value;
 			}
 		}
 
@@ -443,10 +443,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Vendor specific enclosure system information for SAS shelves.")]
 		public SasSpecificInfo SasSpecificInfo {
 			get {
-				return this.tbj;
+				return this.sasSpecificInfoField;
 			}
 			set {
-				this.tbj = value;
+				this.sasSpecificInfoField = value;
 			}
 		}
 
@@ -457,10 +457,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Generic SES (scsi enclosure services) information.")]
 		public SesGenericInfo SesGenericInfo {
 			get {
-				return this.tbk;
+				return this.sesGenericInfoField;
 			}
 			set {
-				this.tbk = value;
+				this.sesGenericInfoField = value;
 			}
 		}
 
@@ -471,10 +471,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Shelf number.")]
 		public int ShelfId {
 			get {
-				return this.tbl;
+				return this.shelfIdField;
 			}
 			set {
-				this.tbl = value;
+				this.shelfIdField = value;
 			}
 		}
 
@@ -487,10 +487,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""non_critical"", ""informational"", ""normal"".")]
 		public string ShelfStatus {
 			get {
-				return this.tbm;
+				return this.shelfStatusField;
 			}
 			set {
-				this.tbm = value;
+				this.shelfStatusField = value;
 			}
 		}
 
@@ -506,10 +506,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""esas"", ""sas_fc"", ""iom3"", ""at_fcx"", ""at_fcx2"", ""iom6"", ""iom6e"".")]
 		public string ShelfType {
 			get {
-				return this.tbn;
+				return this.shelfTypeField;
 			}
 			set {
-				this.tbn = value;
+				this.shelfTypeField = value;
 			}
 		}
 
@@ -520,10 +520,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Number of times attempted to read shelf status.")]
 		public long StatusReadsAttempted {
 			get {
-				return this.tbo;
+				return this.statusReadsAttemptedField;
 			}
 			set {
-				this.tbo = value;
+				this.statusReadsAttemptedField = value;
 			}
 		}
 
@@ -534,10 +534,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Number of times failed to read shelf status.")]
 		public long StatusReadsFailed {
 			get {
-				return this.tbp;
+				return this.statusReadsFailedField;
 			}
 			set {
-				this.tbp = value;
+				this.statusReadsFailedField = value;
 			}
 		}
 
@@ -549,10 +549,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Information on installed temperature sensors in the shelf.")]
 		public TempSensorInfo[] TempSensorList {
 			get {
-				return this.tbq;
+				return this.tempSensorListField;
 			}
 			set {
-				this.tbq = value;
+				this.tempSensorListField = value;
 			}
 		}
 
@@ -564,10 +564,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Information on voltage sensors in the shelf.")]
 		public VoltageSensorInfo[] VoltageSensorList {
 			get {
-				return this.tbr;
+				return this.voltageSensorListField;
 			}
 			set {
-				this.tbr = value;
+				this.voltageSensorListField = value;
 			}
 		}
 
@@ -578,10 +578,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Vendor specific enclosure system information for Xyratex shelves.")]
 		public XyratexSpecificInfo XyratexSpecificInfo {
 			get {
-				return this.tbs;
+				return this.xyratexSpecificInfoField;
 			}
 			set {
-				this.tbs = value;
+				this.xyratexSpecificInfoField = value;
 			}
 		}
 	}
@@ -594,7 +594,7 @@ namespace ValriVik.Api.Cluster.Ses {
 		/// The range [0..2^24-1] tops out at 16777215, which fits in an int. The id is only unique
 		/// together with a channel name, so a key on this value alone can collide across channels.
 		/// </summary>
-		private int tbt;
+		private int shelfIdField;
 
 		/// <summary>
 		/// The shelf id itself.
@@ -609,10 +609,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      identify a shelf on a system. Range : [0..2^24-1]")]
 		public int ShelfId {
 			get {
-				return this.tbt;
+				return this.shelfIdField;
 			}
 			set {
-				this.tbt = value;
+				this.shelfIdField = value;
 			}
 		}
 	}
@@ -625,84 +625,84 @@ namespace ValriVik.Api.Cluster.Ses {
 		/// A value of "PARTNER" marks the partner node. For such entries, the firmware revisions
 		/// and bay info are absent and so null.
 		/// </summary>
-		private string tbu;
+		private string channelNameField;
 
 		/// <summary>
 		/// This is null whenever ChannelName is "PARTNER".
 		/// </summary>
-		private string tbv;
+		private string firmwareRevAField;
 
 		/// <summary>
 		/// This is null whenever ChannelName is "PARTNER".
 		/// </summary>
-		private string tbw;
+		private string firmwareRevBField;
 
 		/// <summary>
 		/// Expected values are "a" or "b", in lowercase.
 		/// </summary>
-		private string tbx;
+		private string moduleField;
 
 		/// <summary>
 		/// Some listed states contain spaces, such as "transport error", so do not tokenize on
 		/// whitespace.
 		/// </summary>
-		private string tby;
+		private string moduleStateField;
 
 		/// <summary>
 		/// This only has a value when the request went through the Admin Vserver LIF.
 		/// </summary>
-		private string tbz;
+		private string nodeNameField;
 
 		/// <summary>
 		/// This is only filled for direct-attached shelves with SAS modules, and is null otherwise.
 		/// </summary>
-		private PhyExpanderInfo[] tca;
+		private PhyExpanderInfo[] phyExpanderListField;
 
 		/// <summary>
 		/// This is only filled for shelves with ESH modules, so at most one of the two port lists
 		/// is normally present.
 		/// </summary>
-		private PortHubInfo[] tcb;
+		private PortHubInfo[] portHubListField;
 
 		/// <summary>
 		/// This is a single object, not an array, and it is null for "PARTNER" entries.
 		/// </summary>
-		private ShelfBayInfo tcc;
+		private ShelfBayInfo shelfBayInfoField;
 
 		/// <summary>
 		/// This is unique on the node only together with the channel.
 		/// </summary>
-		private int tcd;
+		private int shelfIdField;
 
 		/// <summary>
 		/// The name combines channel and shelf number, as in "0c.shelf1", so it can also serve as a
 		/// display key.
 		/// </summary>
-		private string tce;
+		private string shelfNameField;
 
 		/// <summary>
 		/// Several listed states contain spaces, such as "no status" and "init required". Match
 		/// whole strings.
 		/// </summary>
-		private string tcf;
+		private string shelfStateField;
 
 		/// <summary>
 		/// The example "at-fcx" uses a hyphen, while ShelfEnvironShelfInfo.ShelfType lists
 		/// "at_fcx". Do not compare the two fields directly.
 		/// </summary>
-		private string tcg;
+		private string shelfTypeField;
 
 		/// <summary>
 		/// This holds colon-separated hex octets, as in 50:05:0c:c0:02:10:64:26. Treat it as an
 		/// opaque string key.
 		/// </summary>
-		private string tch;
+		private string shelfUidField;
 
 		/// <summary>
 		/// Expected values are "on", "off" and "n/a". The "n/a" value is a literal string, not
 		/// null.
 		/// </summary>
-		private string tci;
+		private string terminationSwitchField;
 
 		/// <summary>
 		/// The channel/port-number the shelf (hub) is attached to.
@@ -715,10 +715,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""0c"" or ""PARTNER"".")]
 		public string ChannelName {
 			get {
-				return this.tbu;
+				return this.channelNameField;
 			}
 			set {
-				this.tbu = value;
+				this.channelNameField = value;
 			}
 		}
 
@@ -732,10 +732,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      this field will not be present.")]
 		public string FirmwareRevA {
 			get {
-				return this.tbv;
+				return this.firmwareRevAField;
 			}
 			set {
-				this.tbv = value;
+				this.firmwareRevAField = value;
 			}
 		}
 
@@ -749,10 +749,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      this field will not be present.")]
 		public string FirmwareRevB {
 			get {
-				return this.tbw;
+				return this.firmwareRevBField;
 			}
 			set {
-				this.tbw = value;
+				this.firmwareRevBField = value;
 			}
 		}
 
@@ -764,10 +764,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"The shelf module attachment. Possible values are: ""a"", ""b"".")]
 		public string Module {
 			get {
-				return this.tbx;
+				return this.moduleField;
 			}
 			set {
-				this.tbx = value;
+				this.moduleField = value;
 			}
 		}
 
@@ -782,10 +782,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""critical"", ""unreachable"", ""unknown"".")]
 		public string ModuleState {
 			get {
-				return this.tby;
+				return this.moduleStateField;
 			}
 			set {
-				this.tby = value;
+				this.moduleStateField = value;
 			}
 		}
 
@@ -798,10 +798,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      which case it is the storage system name.")]
 		public string NodeName {
 			get {
-				return this.tbz;
+				return this.nodeNameField;
 			}
 			set {
-				this.tbz = value;
+				this.nodeNameField = value;
 			}
 		}
 
@@ -817,10 +817,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      modules only.")]
 		public PhyExpanderInfo[] PhyExpanderList {
 			get {
-				return this.tca;
+				return this.phyExpanderListField;
 			}
 			set {
-				this.tca = value;
+				this.phyExpanderListField = value;
 			}
 		}
 
@@ -834,10 +834,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      applies to shelves with ESH modules only.")]
 		public PortHubInfo[] PortHubList {
 			get {
-				return this.tcb;
+				return this.portHubListField;
 			}
 			set {
-				this.tcb = value;
+				this.portHubListField = value;
 			}
 		}
 
@@ -851,10 +851,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""PARTNER"" this field will not be present.")]
 		public ShelfBayInfo ShelfBayInfo {
 			get {
-				return this.tcc;
+				return this.shelfBayInfoField;
 			}
 			set {
-				this.tcc = value;
+				this.shelfBayInfoField = value;
 			}
 		}
 
@@ -868,10 +868,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      uniquely identify the shelf on the filer node.")]
 		public int ShelfId {
 			get {
-				return this.tcd;
+				return this.shelfIdField;
 			}
 			set {
-				this.tcd = value;
+				this.shelfIdField = value;
 			}
 		}
 
@@ -885,10 +885,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      Example: 0c.shelf1.")]
 		public string ShelfName {
 			get {
-				return this.tce;
+				return this.shelfNameField;
 			}
 			set {
-				this.tce = value;
+				this.shelfNameField = value;
 			}
 		}
 
@@ -902,10 +902,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      required"", ""online"", ""missing"", ""unknown"".")]
 		public string ShelfState {
 			get {
-				return this.tcf;
+				return this.shelfStateField;
 			}
 			set {
-				this.tcf = value;
+				this.shelfStateField = value;
 			}
 		}
 
@@ -917,10 +917,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Shelf module type. Some examples are: ""esh2"", and ""at-fcx"".")]
 		public string ShelfType {
 			get {
-				return this.tcg;
+				return this.shelfTypeField;
 			}
 			set {
-				this.tcg = value;
+				this.shelfTypeField = value;
 			}
 		}
 
@@ -934,10 +934,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      it from any other shelf manufactured. Example: 50:05:0c:c0:02:10:64:26.")]
 		public string ShelfUid {
 			get {
-				return this.tch;
+				return this.shelfUidField;
 			}
 			set {
-				this.tch = value;
+				this.shelfUidField = value;
 			}
 		}
 
@@ -950,10 +950,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      ""off"" and ""n/a"".")]
 		public string TerminationSwitch {
 			get {
-				return this.tci;
+				return this.terminationSwitchField;
 			}
 			set {
-				this.tci = value;
+				this.terminationSwitchField = value;
 			}
 		}
 	}
@@ -966,19 +966,19 @@ namespace ValriVik.Api.Cluster.Ses {
 		/// This is the channel that scopes the request. Leaving it null asks for every channel, and
 		/// in that case the shelf-id input must also stay unset.
 		/// </summary>
-		private string tcj;
+		private string channelNameField;
 
 		/// <summary>
 		/// This only takes effect through the Admin Vserver LIF. If it is left null there, matches
 		/// from the whole cluster come back.
 		/// </summary>
-		private string tck;
+		private string nodeNameField;
 
 		/// <summary>
 		/// This backs both ShelfIdAsString and the parsed ShelfId, so it is the single source for
 		/// the shelf-id element.
 		/// </summary>
-		private string tcl;
+		private string shelfIdField;
 
 		/// <summary>
 		/// The adapter number or switch name and the port number (together,
@@ -994,10 +994,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      switch:5")]
 		public string ChannelName {
 			get {
-				return this.tcj;
+				return this.channelNameField;
 			}
 			set {
-				this.tcj = value;
+				this.channelNameField = value;
 			}
 		}
 
@@ -1016,10 +1016,10 @@ namespace ValriVik.Api.Cluster.Ses {
                      name the command will be executed on.")]
 		public string NodeName {
 			get {
-				return this.tck;
+				return this.nodeNameField;
 			}
 			set {
-				this.tck = value;
+				this.nodeNameField = value;
 			}
 		}
 
@@ -1046,10 +1046,10 @@ namespace ValriVik.Api.Cluster.Ses {
 			// distinguishable from shelf 0. Per the description, a request that sets this without
 			// ChannelName is answered with an error, and nothing here checks that pairing.
 			get {
-				return this.tcl;
+				return this.shelfIdField;
 			}
 			set {
-				this.tcl = value;
+				this.shelfIdField = value;
 			}
 		}
 
@@ -1096,7 +1096,7 @@ namespace ValriVik.Api.Cluster.Ses {
 		/// This is null when the reply carries no shelf-bay-list element, so check it before
 		/// enumerating.
 		/// </summary>
-		private ShelfBayListInfo[] tcm;
+		private ShelfBayListInfo[] shelfBayListField;
 
 		/// <summary>
 		/// Each instance of shelf-list contains available bay information on a
@@ -1107,10 +1107,10 @@ namespace ValriVik.Api.Cluster.Ses {
 		[Description(@"Each instance of shelf-list contains available bay information on a shelf.")]
 		public ShelfBayListInfo[] ShelfBayList {
 			get {
-				return this.tcm;
+				return this.shelfBayListField;
 			}
 			set {
-				this.tcm = value;
+				this.shelfBayListField = value;
 			}
 		}
 	}

@@ -7,10 +7,10 @@ namespace ValriVik.Api.Cluster.Snapshot
 	[XmlRoot("snapshot-multirename-error")]
 	public class SnapshotMultirenameError
 	{
-		private string vfn;
-		private string vfo;
+		private string errorNumberField;
+		private string errorReasonField;
 
-		private string vfp;
+		private string volumeNameField;
 
 		/// <summary>
 		/// XmlSerializer reads the NameSpecified pattern to decide whether to write error-number,
@@ -36,11 +36,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfn;
+				return errorNumberField;
 			}
 			set
 			{
-				vfn = value;
+				errorNumberField = value;
 			}
 		}
 
@@ -68,11 +68,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfo;
+				return errorReasonField;
 			}
 			set
 			{
-				vfo = value;
+				errorReasonField = value;
 			}
 		}
 
@@ -82,11 +82,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfp;
+				return volumeNameField;
 			}
 			set
 			{
-				vfp = value;
+				volumeNameField = value;
 			}
 		}
 	}

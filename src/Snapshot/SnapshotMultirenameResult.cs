@@ -13,7 +13,7 @@ namespace ValriVik.Api.Cluster.Snapshot
 		/// <summary>
 		/// Stays null when the reply has no error list.
 		/// </summary>
-		private SnapshotMultirenameError[] vfm;
+		private SnapshotMultirenameError[] snapshotMultirenameErrorsField;
 
 		[XmlArray("snapshot-multirename-errors")]
 		[Description("Information of the error details for snapshot multirename operation")]
@@ -22,11 +22,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfm;
+				return snapshotMultirenameErrorsField;
 			}
 			set
 			{
-				vfm = value;
+				snapshotMultirenameErrorsField = value;
 			}
 		}
 	}

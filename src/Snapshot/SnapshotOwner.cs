@@ -10,7 +10,7 @@ namespace ValriVik.Api.Cluster.Snapshot
 	[XmlRoot("snapshot-owner")]
 	public class SnapshotOwner
 	{
-		private string vfq;
+		private string ownerField;
 
 		[Description("Name of the owner of a busy snapshot")]
 		[XmlElement("owner")]
@@ -18,11 +18,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfq;
+				return ownerField;
 			}
 			set
 			{
-				vfq = value;
+				ownerField = value;
 			}
 		}
 	}

@@ -16,17 +16,17 @@ namespace ValriVik.Api.Cluster.Snapshot
 		/// Held as decimal because the range reaches 2^64-1, beyond what long holds; for example
 		/// 4096 times 2^52 still fits.
 		/// </summary>
-		private decimal vfr;
+		private decimal byteCountField;
 
-		private string vfs;
+		private string pathField;
 
-		private string vft;
+		private string snapshotField;
 
-		private string vfu;
+		private string snapshotInstanceUuidField;
 
-		private decimal vfv;
+		private decimal startByteField;
 
-		private string vfw;
+		private string volumeField;
 
 		/// <summary>
 		/// Together with StartByte this selects a block-aligned range, so a start of 8192 with a
@@ -38,11 +38,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfr;
+				return byteCountField;
 			}
 			set
 			{
-				vfr = value;
+				byteCountField = value;
 			}
 		}
 
@@ -55,11 +55,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfs;
+				return pathField;
 			}
 			set
 			{
-				vfs = value;
+				pathField = value;
 			}
 		}
 
@@ -69,11 +69,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vft;
+				return snapshotField;
 			}
 			set
 			{
-				vft = value;
+				snapshotField = value;
 			}
 		}
 
@@ -83,11 +83,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfu;
+				return snapshotInstanceUuidField;
 			}
 			set
 			{
-				vfu = value;
+				snapshotInstanceUuidField = value;
 			}
 		}
 
@@ -100,11 +100,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfv;
+				return startByteField;
 			}
 			set
 			{
-				vfv = value;
+				startByteField = value;
 			}
 		}
 
@@ -114,11 +114,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfw;
+				return volumeField;
 			}
 			set
 			{
-				vfw = value;
+				volumeField = value;
 			}
 		}
 	}

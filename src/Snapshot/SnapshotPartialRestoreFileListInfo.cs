@@ -19,7 +19,7 @@ namespace ValriVik.Api.Cluster.Snapshot
 		/// <summary>
 		/// Decimal for the same 2^64-1 range as the restore byte fields.
 		/// </summary>
-		private decimal vfx;
+		private decimal maxByteCountField;
 
 		/// <summary>
 		/// ByteCount on a restore request should not exceed this value, so a larger range is split
@@ -31,11 +31,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfx;
+				return maxByteCountField;
 			}
 			set
 			{
-				vfx = value;
+				maxByteCountField = value;
 			}
 		}
 	}

@@ -14,15 +14,15 @@ namespace ValriVik.Api.Cluster.Snapshot
 		/// A plain int with no Specified pair, so count is always written, including a default of
 		/// 0.
 		/// </summary>
-		private int vfy;
+		private int countField;
 
-		private SnapshotPolicy vfz;
+		private SnapshotPolicy policyField;
 
-		private string vga;
+		private string prefixField;
 
-		private string vgb;
+		private string scheduleField;
 
-		private string vgc;
+		private string snapmirrorLabelField;
 
 		/// <summary>
 		/// The 255 cap applies to the sum over every schedule in the policy, not just this one.
@@ -33,11 +33,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfy;
+				return countField;
 			}
 			set
 			{
-				vfy = value;
+				countField = value;
 			}
 		}
 
@@ -47,11 +47,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vfz;
+				return policyField;
 			}
 			set
 			{
-				vfz = value;
+				policyField = value;
 			}
 		}
 
@@ -64,11 +64,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vga;
+				return prefixField;
 			}
 			set
 			{
-				vga = value;
+				prefixField = value;
 			}
 		}
 
@@ -78,11 +78,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgb;
+				return scheduleField;
 			}
 			set
 			{
-				vgb = value;
+				scheduleField = value;
 			}
 		}
 
@@ -92,11 +92,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgc;
+				return snapmirrorLabelField;
 			}
 			set
 			{
-				vgc = value;
+				snapmirrorLabelField = value;
 			}
 		}
 	}

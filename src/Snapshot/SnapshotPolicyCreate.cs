@@ -11,51 +11,51 @@ namespace ValriVik.Api.Cluster.Snapshot
 	[XmlRoot("snapshot-policy-create")]
 	public class SnapshotPolicyCreate : IxraRix<SnapshotPolicyCreateResult>
 	{
-		private string vgd;
+		private string commentField;
 
-		private int vge;
+		private int count1Field;
 
-		private string vgf;
+		private string count2Field;
 
-		private string vgg;
+		private string count3Field;
 
-		private string vgh;
+		private string count4Field;
 
-		private string vgi;
+		private string count5Field;
 
-		private bool vgj;
+		private bool enabledField;
 
-		private string vgk;
+		private string policyField;
 
-		private string vgl;
+		private string prefix1Field;
 
-		private string vgm;
+		private string prefix2Field;
 
-		private string vgn;
+		private string prefix3Field;
 
-		private string vgo;
+		private string prefix4Field;
 
-		private string vgp;
+		private string prefix5Field;
 
-		private string vgq;
+		private string schedule1Field;
 
-		private string vgr;
+		private string schedule2Field;
 
-		private string vgs;
+		private string schedule3Field;
 
-		private string vgt;
+		private string schedule4Field;
 
-		private string vgu;
+		private string schedule5Field;
 
-		private string vgv;
+		private string snapmirrorLabel1Field;
 
-		private string vgw;
+		private string snapmirrorLabel2Field;
 
-		private string vgx;
+		private string snapmirrorLabel3Field;
 
-		private string vgy;
+		private string snapmirrorLabel4Field;
 
-		private string vgz;
+		private string snapmirrorLabel5Field;
 
 		/// <summary>
 		/// Typed view over Count2AsString; a null value clears the string so count2 is left out of
@@ -179,11 +179,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgd;
+				return commentField;
 			}
 			set
 			{
-				vgd = value;
+				commentField = value;
 			}
 		}
 
@@ -196,11 +196,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vge;
+				return count1Field;
 			}
 			set
 			{
-				vge = value;
+				count1Field = value;
 			}
 		}
 
@@ -214,11 +214,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgf;
+				return count2Field;
 			}
 			set
 			{
-				vgf = value;
+				count2Field = value;
 			}
 		}
 
@@ -228,11 +228,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgg;
+				return count3Field;
 			}
 			set
 			{
-				vgg = value;
+				count3Field = value;
 			}
 		}
 
@@ -242,11 +242,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgh;
+				return count4Field;
 			}
 			set
 			{
-				vgh = value;
+				count4Field = value;
 			}
 		}
 
@@ -256,11 +256,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgi;
+				return count5Field;
 			}
 			set
 			{
-				vgi = value;
+				count5Field = value;
 			}
 		}
 
@@ -274,11 +274,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgj;
+				return enabledField;
 			}
 			set
 			{
-				vgj = value;
+				enabledField = value;
 			}
 		}
 
@@ -288,11 +288,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgk;
+				return policyField;
 			}
 			set
 			{
-				vgk = value;
+				policyField = value;
 			}
 		}
 
@@ -302,11 +302,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgl;
+				return prefix1Field;
 			}
 			set
 			{
-				vgl = value;
+				prefix1Field = value;
 			}
 		}
 
@@ -316,11 +316,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgm;
+				return prefix2Field;
 			}
 			set
 			{
-				vgm = value;
+				prefix2Field = value;
 			}
 		}
 
@@ -330,11 +330,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgn;
+				return prefix3Field;
 			}
 			set
 			{
-				vgn = value;
+				prefix3Field = value;
 			}
 		}
 
@@ -344,11 +344,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgo;
+				return prefix4Field;
 			}
 			set
 			{
-				vgo = value;
+				prefix4Field = value;
 			}
 		}
 
@@ -358,11 +358,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgp;
+				return prefix5Field;
 			}
 			set
 			{
-				vgp = value;
+				prefix5Field = value;
 			}
 		}
 
@@ -376,11 +376,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgq;
+				return schedule1Field;
 			}
 			set
 			{
-				vgq = value;
+				schedule1Field = value;
 			}
 		}
 
@@ -394,11 +394,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgr;
+				return schedule2Field;
 			}
 			set
 			{
-				vgr = value;
+				schedule2Field = value;
 			}
 		}
 
@@ -408,11 +408,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgs;
+				return schedule3Field;
 			}
 			set
 			{
-				vgs = value;
+				schedule3Field = value;
 			}
 		}
 
@@ -422,11 +422,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgt;
+				return schedule4Field;
 			}
 			set
 			{
-				vgt = value;
+				schedule4Field = value;
 			}
 		}
 
@@ -436,11 +436,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgu;
+				return schedule5Field;
 			}
 			set
 			{
-				vgu = value;
+				schedule5Field = value;
 			}
 		}
 
@@ -453,11 +453,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgv;
+				return snapmirrorLabel1Field;
 			}
 			set
 			{
-				vgv = value;
+				snapmirrorLabel1Field = value;
 			}
 		}
 
@@ -467,11 +467,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgw;
+				return snapmirrorLabel2Field;
 			}
 			set
 			{
-				vgw = value;
+				snapmirrorLabel2Field = value;
 			}
 		}
 
@@ -481,11 +481,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgx;
+				return snapmirrorLabel3Field;
 			}
 			set
 			{
-				vgx = value;
+				snapmirrorLabel3Field = value;
 			}
 		}
 
@@ -495,11 +495,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgy;
+				return snapmirrorLabel4Field;
 			}
 			set
 			{
-				vgy = value;
+				snapmirrorLabel4Field = value;
 			}
 		}
 
@@ -509,11 +509,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vgz;
+				return snapmirrorLabel5Field;
 			}
 			set
 			{
-				vgz = value;
+				snapmirrorLabel5Field = value;
 			}
 		}
 	}

@@ -10,7 +10,7 @@ namespace ValriVik.Api.Cluster.Snapshot
 	[XmlRoot("snapshot-policy-delete")]
 	public class SnapshotPolicyDelete : IxraRix<SnapshotPolicyDeleteResult>
 	{
-		private SnapshotPolicy vha;
+		private SnapshotPolicy policyField;
 
 		[XmlElement("policy")]
 		[Description("A human readable string describing the name of the snapshot scheduling policy.")]
@@ -18,11 +18,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vha;
+				return policyField;
 			}
 			set
 			{
-				vha = value;
+				policyField = value;
 			}
 		}
 	}

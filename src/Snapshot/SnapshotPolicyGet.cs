@@ -11,9 +11,9 @@ namespace ValriVik.Api.Cluster.Snapshot
 		/// Left null to ask for every available attribute; when set, it limits the reply to the
 		/// attributes listed.
 		/// </summary>
-		private Nested<SnapshotPolicyInfo> vhb;
+		private Nested<SnapshotPolicyInfo> desiredAttributesField;
 
-		private SnapshotPolicy vhc;
+		private SnapshotPolicy policyField;
 
 		[XmlArrayItem("snapshot-policy-info")]
 		[XmlArray("desired-attributes")]
@@ -22,11 +22,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vhb;
+				return desiredAttributesField;
 			}
 			set
 			{
-				vhb = value;
+				desiredAttributesField = value;
 			}
 		}
 
@@ -36,11 +36,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vhc;
+				return policyField;
 			}
 			set
 			{
-				vhc = value;
+				policyField = value;
 			}
 		}
 	}
@@ -52,7 +52,7 @@ namespace ValriVik.Api.Cluster.Snapshot
 	[XmlRoot("results", Namespace = "ValriVik.Api.Cluster.Snapshot.SnapshotPolicyGetResult")]
 	public class SnapshotPolicyGetResult : ApiResult
 	{
-		private Nested<SnapshotPolicyInfo> vhd;
+		private Nested<SnapshotPolicyInfo> attributesField;
 
 		[Description("The attributes of the snapshot.")]
 		[XmlArrayItem("snapshot-policy-info")]
@@ -61,11 +61,11 @@ namespace ValriVik.Api.Cluster.Snapshot
 		{
 			get
 			{
-				return vhd;
+				return attributesField;
 			}
 			set
 			{
-				vhd = value;
+				attributesField = value;
 			}
 		}
 	}

@@ -16,7 +16,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wsz;
+        private string nameField;
 
         /// <summary>
         /// <para>Operational status of the fan. Attributes: non-creatable, non-modifiable</para>
@@ -32,7 +32,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchFanOperStatus"/> or null
         /// </para>
         /// </summary>
-        private StorageSwitchFanOperStatus wta;
+        private StorageSwitchFanOperStatus operationalStatusField;
 
         /// <summary>
         /// <para>Speed of the fan in RPM. Attributes: non-creatable, non-modifiable</para>
@@ -40,7 +40,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: long or null
         /// </para>
         /// </summary>
-        private string wtb;
+        private string speedField;
 
         /// <summary>
         /// <para>Name of the fan. Attributes: non-creatable, non-modifiable</para>
@@ -53,9 +53,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string Name {
             // The raw fan name is stored as given; null leaves the name element out of the
             // serialized XML.
-            get { return wsz; }
+            get { return nameField; }
             set {
-                wsz = value;
+                nameField = value;
             }
         }
 
@@ -80,9 +80,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchFanOperStatus OperationalStatus {
             // This holds the enum value directly, so it is never null and always serializes, even
             // when the reply left the element out.
-            get { return wta; }
+            get { return operationalStatusField; }
             set {
-                wta = value;
+                operationalStatusField = value;
             }
         }
 
@@ -98,9 +98,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
             // The speed is kept as raw text so the XML serializer can leave it out when null.
             // Speed and SpeedSpecified read this same field, so the text is the single source of
             // truth.
-            get { return wtb; }
+            get { return speedField; }
             set {
-                wtb = value;
+                speedField = value;
             }
         }
 

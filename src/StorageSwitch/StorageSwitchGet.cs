@@ -21,7 +21,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchInfo"/>
         /// </para>
         /// </summary>
-        private Nested<StorageSwitchInfo> wtc;
+        private Nested<StorageSwitchInfo> desiredAttributesField;
 
         /// <summary>
         /// <para>Name of the switch.</para>
@@ -29,7 +29,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string
         /// </para>
         /// </summary>
-        private string wtd;
+        private string nameField;
 
         /// <summary>
         /// <para>Specify the attributes that should be returned. If not present, all attributes
@@ -48,9 +48,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public Nested<StorageSwitchInfo> DesiredAttributes {
             // A null value leaves desired-attributes out, which asks for every attribute. A
             // non-null value limits the reply to the attributes it holds.
-            get { return wtc; }
+            get { return desiredAttributesField; }
             set {
-                wtc = value;
+                desiredAttributesField = value;
             }
         }
 
@@ -64,9 +64,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [Description(@"Name of the switch.")]
         public string Name {
             // The name picks which single switch the get call reports on.
-            get { return wtd; }
+            get { return nameField; }
             set {
-                wtd = value;
+                nameField = value;
             }
         }
     }

@@ -22,7 +22,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchInfo"/>
         /// </para>
         /// </summary>
-        private Nested<StorageSwitchInfo> wtf;
+        private Nested<StorageSwitchInfo> desiredAttributesField;
 
         /// <summary>
         /// <para>The maximum number of records to return in this call. Default: 20</para>
@@ -30,7 +30,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: long or null
         /// </para>
         /// </summary>
-        private string wtg;
+        private string maxRecordsField;
 
         /// <summary>
         /// <para>A query that specifies which objects to return. A query could be specified on
@@ -41,7 +41,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchInfo"/>
         /// </para>
         /// </summary>
-        private Nested<StorageSwitchInfo> wth;
+        private Nested<StorageSwitchInfo> queryField;
 
         /// <summary>
         /// <para>Specify the tag from the last call. It is usually not specified for the first
@@ -52,7 +52,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string
         /// </para>
         /// </summary>
-        private string wti;
+        private string tagField;
 
         /// <summary>
         /// <para>Specify the attributes that should be returned. If not present, all attributes
@@ -71,9 +71,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public Nested<StorageSwitchInfo> DesiredAttributes {
             // A null value leaves desired-attributes out, so every attribute comes back for each
             // switch. The same holds for each page of the iteration.
-            get { return wtf; }
+            get { return desiredAttributesField; }
             set {
-                wtf = value;
+                desiredAttributesField = value;
             }
         }
 
@@ -88,9 +88,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string MaxRecordsAsString {
             // This raw text is what the serializer writes as max-records. Null leaves the element
             // out, and the documented default of 20 then applies.
-            get { return wtg; }
+            get { return maxRecordsField; }
             set {
-                wtg = value;
+                maxRecordsField = value;
             }
         }
 
@@ -137,9 +137,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public Nested<StorageSwitchInfo> Query {
             // The query filters which switches come back. Null means no filter, and matches are
             // still capped by max-records per call.
-            get { return wth; }
+            get { return queryField; }
             set {
-                wth = value;
+                queryField = value;
             }
         }
 
@@ -159,9 +159,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string Tag {
             // Leave this null on the first call. On each later call, copy in the NextTag from the
             // previous result to continue the same iteration.
-            get { return wti; }
+            get { return tagField; }
             set {
-                wti = value;
+                tagField = value;
             }
         }
     }

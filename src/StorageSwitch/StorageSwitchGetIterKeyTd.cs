@@ -16,7 +16,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string
         /// </para>
         /// </summary>
-        private string wtm;
+        private string key0Field;
 
         /// <summary>
         /// <para>Field switch_name</para>
@@ -28,9 +28,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [Description(@"Field switch_name")]
         public string Key0 {
             // This holds the switch name that keys one iteration entry.
-            get { return wtm; }
+            get { return key0Field; }
             set {
-                wtm = value;
+                key0Field = value;
             }
         }
     }

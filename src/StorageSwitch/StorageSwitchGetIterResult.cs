@@ -17,7 +17,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchInfo[] wtj;
+        private StorageSwitchInfo[] attributesListField;
 
         /// <summary>
         /// <para>Tag for the next call. Not present when there are no more storage-switch objects
@@ -27,7 +27,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wtk;
+        private string nextTagField;
 
         /// <summary>
         /// <para>The number of records returned in this call.</para>
@@ -35,7 +35,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: long
         /// </para>
         /// </summary>
-        private long wtl;
+        private long numRecordsField;
 
         /// <summary>
         /// <para>The list of attributes of storage-switch objects.</para>
@@ -49,9 +49,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchInfo[] AttributesList {
             // This holds one page of results. It can be null when the page has no attributes-list
             // element.
-            get { return wtj; }
+            get { return attributesListField; }
             set {
-                wtj = value;
+                attributesListField = value;
             }
         }
 
@@ -69,9 +69,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string NextTag {
             // When this is null there are no more pages. Otherwise pass it back as Tag on the next
             // StorageSwitchGetIter call.
-            get { return wtk; }
+            get { return nextTagField; }
             set {
-                wtk = value;
+                nextTagField = value;
             }
         }
 
@@ -86,9 +86,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public long NumRecords {
             // This is a plain long, so when the element is absent it reads 0. That is the same
             // value as an empty page.
-            get { return wtl; }
+            get { return numRecordsField; }
             set {
-                wtl = value;
+                numRecordsField = value;
             }
         }
     }

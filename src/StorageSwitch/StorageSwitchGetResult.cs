@@ -17,7 +17,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchInfo"/>
         /// </para>
         /// </summary>
-        private Nested<StorageSwitchInfo> wte;
+        private Nested<StorageSwitchInfo> attributesField;
 
         /// <summary>
         /// <para>The attributes of the storage-switch.</para>
@@ -31,9 +31,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public Nested<StorageSwitchInfo> Attributes {
             // The attributes come back wrapped in the same Nested container that the request uses
             // for desired-attributes. This is null when the reply has no attributes element.
-            get { return wte; }
+            get { return attributesField; }
             set {
-                wte = value;
+                attributesField = value;
             }
         }
     }

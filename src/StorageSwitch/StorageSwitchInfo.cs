@@ -17,7 +17,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: long or null
         /// </para>
         /// </summary>
-        private string wtn;
+        private string domainIdField;
 
         /// <summary>
         /// <para>Name of the fabric containing this switch. Attributes: non-creatable,
@@ -27,7 +27,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wto;
+        private string fabricNameField;
 
         /// <summary>
         /// <para>Firmware Version of the switch. Attributes: non-creatable, non-modifiable</para>
@@ -35,7 +35,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wtp;
+        private string firmwareVersionField;
 
         /// <summary>
         /// <para>IP Address of the switch. Attributes: optional-for-create, modifiable</para>
@@ -43,7 +43,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="IpAddress"/>
         /// </para>
         /// </summary>
-        private IpAddress wtq;
+        private IpAddress ipAddressField;
 
         /// <summary>
         /// <para>The switch is directly attached to the reporting cluster Attributes:
@@ -53,7 +53,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: bool or null
         /// </para>
         /// </summary>
-        private string wtr;
+        private string isLocalAttachField;
 
         /// <summary>
         /// <para>Is monitoring enabled for the switch? Attributes: non-creatable, non-modifiable</para>
@@ -61,7 +61,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: bool or null
         /// </para>
         /// </summary>
-        private string wts;
+        private string isMonitoringEnabledField;
 
         /// <summary>
         /// <para>Model of the switch. Attributes: non-creatable, non-modifiable</para>
@@ -69,7 +69,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wtt;
+        private string modelField;
 
         /// <summary>
         /// <para>Name of the switch. Attributes: key, required-for-create, non-modifiable</para>
@@ -77,7 +77,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string
         /// </para>
         /// </summary>
-        private string wtu;
+        private string nameField;
 
         /// <summary>
         /// <para>Role of switch in the fabric. Attributes: non-creatable, non-modifiable Possible
@@ -91,7 +91,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchRole"/> or null
         /// </para>
         /// </summary>
-        private StorageSwitchRole wtv;
+        private StorageSwitchRole roleField;
 
         /// <summary>
         /// <para>Status of the switch. Attributes: non-creatable, non-modifiable Possible values:</para>
@@ -104,7 +104,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageDeviceStatus"/> or null
         /// </para>
         /// </summary>
-        private StorageDeviceStatus wtw;
+        private StorageDeviceStatus statusField;
 
         /// <summary>
         /// <para>Information about the individual connection.</para>
@@ -112,7 +112,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchConnectivityInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchConnectivityInfo[] wtx;
+        private StorageSwitchConnectivityInfo[] storageSwitchConnectivityListField;
 
         /// <summary>
         /// <para>Information about the individual error.</para>
@@ -120,7 +120,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchErrorInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchErrorInfo[] wty;
+        private StorageSwitchErrorInfo[] storageSwitchErrorListField;
 
         /// <summary>
         /// <para>Information about individual fan.</para>
@@ -128,7 +128,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchFanInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchFanInfo[] wtz;
+        private StorageSwitchFanInfo[] storageSwitchFanListField;
 
         /// <summary>
         /// <para>Information about the individual path.</para>
@@ -136,7 +136,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchPathInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchPathInfo[] wua;
+        private StorageSwitchPathInfo[] storageSwitchPathListField;
 
         /// <summary>
         /// <para>Information about the individual port.</para>
@@ -144,7 +144,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchPortInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchPortInfo[] wub;
+        private StorageSwitchPortInfo[] storageSwitchPortListField;
 
         /// <summary>
         /// <para>Information about the port statistics.</para>
@@ -152,7 +152,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchPortStatisticsInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchPortStatisticsInfo[] wuc;
+        private StorageSwitchPortStatisticsInfo[] storageSwitchPortStatisticsListField;
 
         /// <summary>
         /// <para>Information about individual power supply unit.</para>
@@ -160,7 +160,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchPowerSupplyUnitInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchPowerSupplyUnitInfo[] wud;
+        private StorageSwitchPowerSupplyUnitInfo[] storageSwitchPowerSupplyUnitListField;
 
         /// <summary>
         /// <para>Information about the individual port sfp.</para>
@@ -168,7 +168,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchSfpInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchSfpInfo[] wue;
+        private StorageSwitchSfpInfo[] storageSwitchSfpListField;
 
         /// <summary>
         /// <para>Information about the individual temperature sensor.</para>
@@ -176,7 +176,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="TemperatureSensorInfo"/>
         /// </para>
         /// </summary>
-        private TemperatureSensorInfo[] wuf;
+        private TemperatureSensorInfo[] storageSwitchTemperatureSensorListField;
 
         /// <summary>
         /// <para>Information about the individual vsan.</para>
@@ -184,7 +184,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchVsanInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchVsanInfo[] wug;
+        private StorageSwitchVsanInfo[] storageSwitchVsanListField;
 
         /// <summary>
         /// <para>Information about the individual zones.</para>
@@ -192,7 +192,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchZoneInfo"/>
         /// </para>
         /// </summary>
-        private StorageSwitchZoneInfo[] wuh;
+        private StorageSwitchZoneInfo[] storageSwitchZoneListField;
 
         /// <summary>
         /// <para>If set, symbolic name of the switch, 'Not Set' otherwise. Attributes:
@@ -202,7 +202,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wui;
+        private string symbolicNameField;
 
         /// <summary>
         /// <para>Vendor of the switch. Attributes: non-creatable, non-modifiable Possible values:</para>
@@ -215,7 +215,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchVendor"/> or null
         /// </para>
         /// </summary>
-        private StorageSwitchVendor wuj;
+        private StorageSwitchVendor vendorField;
 
         /// <summary>
         /// <para>World Wide Name of the switch. Attributes: non-creatable, non-modifiable</para>
@@ -223,7 +223,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wuk;
+        private string wwnField;
 
         /// <summary>
         /// <para>Domain ID of the switch. Attributes: non-creatable, non-modifiable</para>
@@ -236,9 +236,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string DomainIdAsString {
             // The domain ID is kept as text so the XML serializer can leave it out when null.
             // DomainId and DomainIdSpecified both derive from this field.
-            get { return wtn; }
+            get { return domainIdField; }
             set {
-                wtn = value;
+                domainIdField = value;
             }
         }
 
@@ -281,9 +281,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
                      non-modifiable")]
         public string FabricName {
             // This is the fabric name as reported; null leaves the element out.
-            get { return wto; }
+            get { return fabricNameField; }
             set {
-                wto = value;
+                fabricNameField = value;
             }
         }
 
@@ -298,9 +298,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string FirmwareVersion {
             // The firmware version is kept as a plain string, so nothing here parses or compares
             // it.
-            get { return wtp; }
+            get { return firmwareVersionField; }
             set {
-                wtp = value;
+                firmwareVersionField = value;
             }
         }
 
@@ -315,9 +315,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public IpAddress IpAddress {
             // This is the only member documented as modifiable. Null leaves ip-address out of the
             // XML.
-            get { return wtq; }
+            get { return ipAddressField; }
             set {
-                wtq = value;
+                ipAddressField = value;
             }
         }
 
@@ -335,9 +335,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string IsLocalAttachAsString {
             // This raw text backs IsLocalAttach. Null or text that does not parse means the value
             // is unspecified.
-            get { return wtr; }
+            get { return isLocalAttachField; }
             set {
-                wtr = value;
+                isLocalAttachField = value;
             }
         }
 
@@ -380,9 +380,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string IsMonitoringEnabledAsString {
             // This raw text backs IsMonitoringEnabled and keeps an absent value distinct from
             // false.
-            get { return wts; }
+            get { return isMonitoringEnabledField; }
             set {
-                wts = value;
+                isMonitoringEnabledField = value;
             }
         }
 
@@ -421,9 +421,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [Description(@"Model of the switch. Attributes: non-creatable, non-modifiable")]
         public string Model {
             // The model is free text as reported.
-            get { return wtt; }
+            get { return modelField; }
             set {
-                wtt = value;
+                modelField = value;
             }
         }
 
@@ -438,9 +438,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string Name {
             // The name is the key attribute and is required for create. It is the value that
             // StorageSwitchGet.Name and the iteration key refer to.
-            get { return wtu; }
+            get { return nameField; }
             set {
-                wtu = value;
+                nameField = value;
             }
         }
 
@@ -463,9 +463,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchRole Role {
             // This is stored as an enum, so it is never null and always gets serialized.
             // Default(StorageSwitchRole) stands in when the reply omits the role.
-            get { return wtv; }
+            get { return roleField; }
             set {
-                wtv = value;
+                roleField = value;
             }
         }
 
@@ -487,9 +487,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageDeviceStatus Status {
             // As with Role, this enum field cannot be null, so a missing status reads as the
             // enum's default value.
-            get { return wtw; }
+            get { return statusField; }
             set {
-                wtw = value;
+                statusField = value;
             }
         }
 
@@ -505,9 +505,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchConnectivityInfo[] StorageSwitchConnectivityList {
             // Each list below is null when its element is absent, not an empty array, so check for
             // null before enumerating.
-            get { return wtx; }
+            get { return storageSwitchConnectivityListField; }
             set {
-                wtx = value;
+                storageSwitchConnectivityListField = value;
             }
         }
 
@@ -521,9 +521,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-error-list")]
         [Description(@"Information about the individual error.")]
         public StorageSwitchErrorInfo[] StorageSwitchErrorList {
-            get { return wty; }
+            get { return storageSwitchErrorListField; }
             set {
-                wty = value;
+                storageSwitchErrorListField = value;
             }
         }
 
@@ -539,9 +539,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchFanInfo[] StorageSwitchFanList {
             // The items are StorageSwitchFanInfo records. Each fan's speed and status may still be
             // unset individually.
-            get { return wtz; }
+            get { return storageSwitchFanListField; }
             set {
-                wtz = value;
+                storageSwitchFanListField = value;
             }
         }
 
@@ -557,9 +557,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchPathInfo[] StorageSwitchPathList {
             // The items are StorageSwitchPathInfo records, each linking a node adapter to a switch
             // port.
-            get { return wua; }
+            get { return storageSwitchPathListField; }
             set {
-                wua = value;
+                storageSwitchPathListField = value;
             }
         }
 
@@ -573,9 +573,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-port-list")]
         [Description(@"Information about the individual port.")]
         public StorageSwitchPortInfo[] StorageSwitchPortList {
-            get { return wub; }
+            get { return storageSwitchPortListField; }
             set {
-                wub = value;
+                storageSwitchPortListField = value;
             }
         }
 
@@ -589,9 +589,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-port-statistics-list")]
         [Description(@"Information about the port statistics.")]
         public StorageSwitchPortStatisticsInfo[] StorageSwitchPortStatisticsList {
-            get { return wuc; }
+            get { return storageSwitchPortStatisticsListField; }
             set {
-                wuc = value;
+                storageSwitchPortStatisticsListField = value;
             }
         }
 
@@ -605,9 +605,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-power-supply-unit-list")]
         [Description(@"Information about individual power supply unit.")]
         public StorageSwitchPowerSupplyUnitInfo[] StorageSwitchPowerSupplyUnitList {
-            get { return wud; }
+            get { return storageSwitchPowerSupplyUnitListField; }
             set {
-                wud = value;
+                storageSwitchPowerSupplyUnitListField = value;
             }
         }
 
@@ -621,9 +621,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-sfp-list")]
         [Description(@"Information about the individual port sfp.")]
         public StorageSwitchSfpInfo[] StorageSwitchSfpList {
-            get { return wue; }
+            get { return storageSwitchSfpListField; }
             set {
-                wue = value;
+                storageSwitchSfpListField = value;
             }
         }
 
@@ -639,9 +639,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public TemperatureSensorInfo[] StorageSwitchTemperatureSensorList {
             // The item element is temperature-sensor-info, not a storage-switch-prefixed name.
             // Renaming it would break matching against the XML.
-            get { return wuf; }
+            get { return storageSwitchTemperatureSensorListField; }
             set {
-                wuf = value;
+                storageSwitchTemperatureSensorListField = value;
             }
         }
 
@@ -655,9 +655,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-vsan-list")]
         [Description(@"Information about the individual vsan.")]
         public StorageSwitchVsanInfo[] StorageSwitchVsanList {
-            get { return wug; }
+            get { return storageSwitchVsanListField; }
             set {
-                wug = value;
+                storageSwitchVsanListField = value;
             }
         }
 
@@ -671,9 +671,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [XmlArray("storage-switch-zone-list")]
         [Description(@"Information about the individual zones.")]
         public StorageSwitchZoneInfo[] StorageSwitchZoneList {
-            get { return wuh; }
+            get { return storageSwitchZoneListField; }
             set {
-                wuh = value;
+                storageSwitchZoneListField = value;
             }
         }
 
@@ -691,9 +691,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string SymbolicName {
             // The reply sends the literal text 'Not Set' when there is no symbolic name, so a
             // non-null value does not mean a name exists.
-            get { return wui; }
+            get { return symbolicNameField; }
             set {
-                wui = value;
+                symbolicNameField = value;
             }
         }
 
@@ -714,9 +714,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchVendor Vendor {
             // This enum field is never null and always serializes, and a missing vendor reads as
             // the enum default.
-            get { return wuj; }
+            get { return vendorField; }
             set {
-                wuj = value;
+                vendorField = value;
             }
         }
 
@@ -730,9 +730,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         [Description(@"World Wide Name of the switch. Attributes: non-creatable, non-modifiable")]
         public string Wwn {
             // The World Wide Name is kept as the reported string, with no format check here.
-            get { return wuk; }
+            get { return wwnField; }
             set {
-                wuk = value;
+                wwnField = value;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wul;
+        private string adapterNameField;
 
         /// <summary>
         /// <para>Node Adapter Type List Attributes: non-creatable, non-modifiable Possible values:</para>
@@ -33,7 +33,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="StorageSwitchInitiatorType"/> or null
         /// </para>
         /// </summary>
-        private StorageSwitchInitiatorType wum;
+        private StorageSwitchInitiatorType adapterTypeField;
 
         /// <summary>
         /// <para>Name of the node to which the switch is connected. Attributes: non-creatable,
@@ -43,7 +43,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: <see cref="FilerId"/> or null
         /// </para>
         /// </summary>
-        private FilerId wun;
+        private FilerId nodeNameField;
 
         /// <summary>
         /// <para>Name of the port in the switch to which the adapter in the node is connected.
@@ -53,7 +53,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: string or null
         /// </para>
         /// </summary>
-        private string wuo;
+        private string switchPortNameField;
 
         /// <summary>
         /// <para>Speed (in Gbps) of the port in the switch to which the adapter in the node is
@@ -63,7 +63,7 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         /// XML Schema Type: long or null
         /// </para>
         /// </summary>
-        private string wup;
+        private string switchPortSpeedField;
 
         /// <summary>
         /// <para>Name of the adapter in the node that to which the switch is connected.
@@ -78,9 +78,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
                      Attributes: non-creatable, non-modifiable")]
         public string AdapterName {
             // This is the node-side adapter name for the path; null leaves it out.
-            get { return wul; }
+            get { return adapterNameField; }
             set {
-                wul = value;
+                adapterNameField = value;
             }
         }
 
@@ -103,9 +103,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public StorageSwitchInitiatorType AdapterType {
             // This enum is never null, so an absent adapter-type reads as the default
             // StorageSwitchInitiatorType.
-            get { return wum; }
+            get { return adapterTypeField; }
             set {
-                wum = value;
+                adapterTypeField = value;
             }
         }
 
@@ -122,9 +122,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
                      non-modifiable")]
         public FilerId NodeName {
             // The node is held as a FilerId, not a plain string. Null leaves node-name out.
-            get { return wun; }
+            get { return nodeNameField; }
             set {
-                wun = value;
+                nodeNameField = value;
             }
         }
 
@@ -141,9 +141,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
                      Attributes: non-creatable, non-modifiable")]
         public string SwitchPortName {
             // This is the switch-side end of the path, paired with SwitchPortSpeed.
-            get { return wuo; }
+            get { return switchPortNameField; }
             set {
-                wuo = value;
+                switchPortNameField = value;
             }
         }
 
@@ -161,9 +161,9 @@ namespace ValriVik.Api.Cluster.StorageSwitch
         public string SwitchPortSpeedAsString {
             // This is the raw text of the port speed in Gbps. SwitchPortSpeed and
             // SwitchPortSpeedSpecified both derive from it.
-            get { return wup; }
+            get { return switchPortSpeedField; }
             set {
-                wup = value;
+                switchPortSpeedField = value;
             }
         }
 

@@ -19,7 +19,7 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// it inside a "defaults" array element, as the XmlArray attribute on the property
         /// requires.
         /// </summary>
-        private Nested<TestZapiSmfMappingInfo> xmp;
+        private Nested<TestZapiSmfMappingInfo> defaultsField;
         
         /// <summary>
         /// The default attributes for the description.
@@ -29,10 +29,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The default attributes for the description.")]
         public Nested<TestZapiSmfMappingInfo> Defaults {
             get {
-                return this.xmp;
+                return this.defaultsField;
             }
             set {
-                this.xmp = value;
+                this.defaultsField = value;
             }
         }
     }

@@ -18,25 +18,25 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// Backing store for DesiredAttributes. Left null, no "desired-attributes" element is sent,
         /// and by the API's stated rule every available attribute comes back.
         /// </summary>
-        private Nested<TestZapiSmfMappingInfo> xmq;
+        private Nested<TestZapiSmfMappingInfo> desiredAttributesField;
         
         /// <summary>
         /// Holds max-records in its wire string form. The typed MaxRecords property parses and
         /// formats through this field, so the field is the single source of truth.
         /// </summary>
-        private string xmr;
+        private string maxRecordsField;
         
         /// <summary>
         /// Backing store for Query. Left null, no "query" element is written and no filter is sent
         /// with the call.
         /// </summary>
-        private Nested<TestZapiSmfMappingInfo> xms;
+        private Nested<TestZapiSmfMappingInfo> queryField;
         
         /// <summary>
         /// Paging cursor copied from the previous result's NextTag. Null on the first call, so no
         /// "tag" element is sent.
         /// </summary>
-        private string xmt;
+        private string tagField;
         
         /// <summary>
         /// Specify the attributes that should be returned. If not present, all attributes
@@ -50,10 +50,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     desired attributes for which information is available will be returned.")]
         public Nested<TestZapiSmfMappingInfo> DesiredAttributes {
             get {
-                return this.xmq;
+                return this.desiredAttributesField;
             }
             set {
-                this.xmq = value;
+                this.desiredAttributesField = value;
             }
         }
         
@@ -71,10 +71,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The maximum number of records to return in this call. Default: 20")]
         public string MaxRecordsAsString {
             get {
-                return this.xmr;
+                return this.maxRecordsField;
             }
             set {
-                this.xmr = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -123,10 +123,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     matching this query up to \'max-records\' will be returned.")]
         public Nested<TestZapiSmfMappingInfo> Query {
             get {
-                return this.xms;
+                return this.queryField;
             }
             set {
-                this.xms = value;
+                this.queryField = value;
             }
         }
         
@@ -141,10 +141,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     previous call.")]
         public string Tag {
             get {
-                return this.xmt;
+                return this.tagField;
             }
             set {
-                this.xmt = value;
+                this.tagField = value;
             }
         }
     }

@@ -19,7 +19,7 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// Serialized as element "key-0". It is a plain string with no Specified companion, so it
         /// is written only when not null.
         /// </summary>
-        private string xmx;
+        private string key0Field;
         
         /// <summary>
         /// Field field1
@@ -28,10 +28,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Field field1")]
         public string Key0 {
             get {
-                return this.xmx;
+                return this.key0Field;
             }
             set {
-                this.xmx = value;
+                this.key0Field = value;
             }
         }
     }

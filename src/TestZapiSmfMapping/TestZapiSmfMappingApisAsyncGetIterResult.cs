@@ -16,19 +16,19 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// Null when the response carries no "attributes-list" element, for example when nothing
         /// matched. Callers should check for null before enumerating.
         /// </summary>
-        private TestZapiSmfMappingInfo[] xmu;
+        private TestZapiSmfMappingInfo[] attributesListField;
         
         /// <summary>
         /// Null signals the last page. Copy a non-null value into the next request's Tag to
         /// continue iterating.
         /// </summary>
-        private string xmv;
+        private string nextTagField;
         
         /// <summary>
         /// A plain long, not nullable, so an absent "num-records" element deserializes as 0 and
         /// cannot be told apart from an explicit zero.
         /// </summary>
-        private long xmw;
+        private long numRecordsField;
         
         /// <summary>
         /// The list of attributes of description objects.
@@ -38,10 +38,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The list of attributes of description objects.")]
         public TestZapiSmfMappingInfo[] AttributesList {
             get {
-                return this.xmu;
+                return this.attributesListField;
             }
             set {
-                this.xmu = value;
+                this.attributesListField = value;
             }
         }
         
@@ -54,10 +54,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     return.")]
         public string NextTag {
             get {
-                return this.xmv;
+                return this.nextTagField;
             }
             set {
-                this.xmv = value;
+                this.nextTagField = value;
             }
         }
         
@@ -68,10 +68,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The number of records returned in this call.")]
         public long NumRecords {
             get {
-                return this.xmw;
+                return this.numRecordsField;
             }
             set {
-                this.xmw = value;
+                this.numRecordsField = value;
             }
         }
     }

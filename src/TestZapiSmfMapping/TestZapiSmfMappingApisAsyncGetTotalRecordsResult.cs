@@ -16,7 +16,7 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// Decimal rather than long, so a count element the server sends is held without narrowing.
         /// An absent element reads as 0.
         /// </summary>
-        private decimal xmy;
+        private decimal countField;
         
         /// <summary>
         /// The total number of description objects.
@@ -25,10 +25,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The total number of description objects.")]
         public decimal Count {
             get {
-                return this.xmy;
+                return this.countField;
             }
             set {
-                this.xmy = value;
+                this.countField = value;
             }
         }
     }

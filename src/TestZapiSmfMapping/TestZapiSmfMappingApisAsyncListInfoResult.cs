@@ -18,7 +18,7 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// Same shape as the get-iter result, but this response has no next-tag or count, so the
         /// whole list arrives in a single response. Null when the element is absent.
         /// </summary>
-        private TestZapiSmfMappingInfo[] xmz;
+        private TestZapiSmfMappingInfo[] attributesListField;
         
         /// <summary>
         /// The list of attributes of description objects.
@@ -28,10 +28,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The list of attributes of description objects.")]
         public TestZapiSmfMappingInfo[] AttributesList {
             get {
-                return this.xmz;
+                return this.attributesListField;
             }
             set {
-                this.xmz = value;
+                this.attributesListField = value;
             }
         }
     }

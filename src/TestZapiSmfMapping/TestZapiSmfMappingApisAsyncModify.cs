@@ -16,34 +16,34 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// <summary>
         /// Backing store for field-1. Null means the element is omitted from the request.
         /// </summary>
-        private string xna;
+        private string field1Field;
         
         /// <summary>
         /// Holds field-2 in its wire string form. The nullable bool Field2 reads and writes through
         /// this string rather than through a separate bool field.
         /// </summary>
-        private string xnb;
+        private string field2Field;
         
         /// <summary>
         /// Holds field-3 in its wire string form. Field3 parses it as an int on every access.
         /// </summary>
-        private string xnc;
+        private string field3Field;
         
         /// <summary>
         /// Backing store for field-4. Null means the element is omitted from the request.
         /// </summary>
-        private string xnd;
+        private string field4Field;
         
         /// <summary>
         /// Backing store for field-5. Null means the element is omitted from the request.
         /// </summary>
-        private string xne;
+        private string field5Field;
         
         /// <summary>
         /// Elements of another namespace's type, each serialized as an "ntdtest-info" item under
         /// "field-6". Null omits the whole array.
         /// </summary>
-        private ValriVik.Api.Cluster.Ntdtest.NtdtestInfo[] xnf;
+        private ValriVik.Api.Cluster.Ntdtest.NtdtestInfo[] field6Field;
         
         /// <summary>
         /// Dummy/Generic Field 1 accepts any string
@@ -52,10 +52,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Dummy/Generic Field 1 accepts any string")]
         public string Field1 {
             get {
-                return this.xna;
+                return this.field1Field;
             }
             set {
-                this.xna = value;
+                this.field1Field = value;
             }
         }
         
@@ -73,10 +73,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Dummy/Generic Field 2 accepts any boolean")]
         public string Field2AsString {
             get {
-                return this.xnb;
+                return this.field2Field;
             }
             set {
-                this.xnb = value;
+                this.field2Field = value;
             }
         }
         
@@ -125,10 +125,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Dummy/Generic Field 3 accepts an integer")]
         public string Field3AsString {
             get {
-                return this.xnc;
+                return this.field3Field;
             }
             set {
-                this.xnc = value;
+                this.field3Field = value;
             }
         }
         
@@ -170,10 +170,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Dummy/Generic Field 4 accepts any string")]
         public string Field4 {
             get {
-                return this.xnd;
+                return this.field4Field;
             }
             set {
-                this.xnd = value;
+                this.field4Field = value;
             }
         }
         
@@ -184,10 +184,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Dummy/Generic Field 5 accepts any string")]
         public string Field5 {
             get {
-                return this.xne;
+                return this.field5Field;
             }
             set {
-                this.xne = value;
+                this.field5Field = value;
             }
         }
         
@@ -199,10 +199,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Dummy Initiators accepts any string")]
         public ValriVik.Api.Cluster.Ntdtest.NtdtestInfo[] Field6 {
             get {
-                return this.xnf;
+                return this.field6Field;
             }
             set {
-                this.xnf = value;
+                this.field6Field = value;
             }
         }
     }

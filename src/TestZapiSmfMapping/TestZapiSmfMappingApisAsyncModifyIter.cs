@@ -17,49 +17,49 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// Holds the new values to apply. Per the API rule it must carry at least one modifiable
         /// element and nothing else, which is not checked here.
         /// </summary>
-        private Nested<TestZapiSmfMappingInfo> xng;
+        private Nested<TestZapiSmfMappingInfo> attributesField;
         
         /// <summary>
         /// Holds continue-on-failure in its wire string form. Left unset, the element is omitted
         /// and the API applies its own stated default of false.
         /// </summary>
-        private string xnh;
+        private string continueOnFailureField;
         
         /// <summary>
         /// Holds max-failure-count in its wire string form. It only takes effect when
         /// continue-on-failure is true. Left unset, there is no limit, matching the default of
         /// 2^32-1.
         /// </summary>
-        private string xni;
+        private string maxFailureCountField;
         
         /// <summary>
         /// Holds max-records in its wire string form. It caps how many objects one call modifies,
         /// 20 by the API's default. Any remaining matches continue through Tag.
         /// </summary>
-        private string xnj;
+        private string maxRecordsField;
         
         /// <summary>
         /// Selects the target objects. To modify one specific object it must name all keys,
         /// otherwise it acts as a query that may match many objects.
         /// </summary>
-        private Nested<TestZapiSmfMappingInfo> xnk;
+        private Nested<TestZapiSmfMappingInfo> queryField;
         
         /// <summary>
         /// Holds return-failure-list in its wire string form. Left unset, the server default of
         /// true applies and failed keys come back in the result.
         /// </summary>
-        private string xnl;
+        private string returnFailureListField;
         
         /// <summary>
         /// Holds return-success-list in its wire string form. Left unset, the server default of
         /// true applies.
         /// </summary>
-        private string xnm;
+        private string returnSuccessListField;
         
         /// <summary>
         /// Cursor for continuing a bulk modify. Copy it from the previous ModifyIterResult.NextTag.
         /// </summary>
-        private string xnn;
+        private string tagField;
         
         /// <summary>
         /// Specify at least one modifiable element. Do not specify any other element.
@@ -69,10 +69,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("Specify at least one modifiable element. Do not specify any other element.")]
         public Nested<TestZapiSmfMappingInfo> Attributes {
             get {
-                return this.xng;
+                return this.attributesField;
             }
             set {
-                this.xng = value;
+                this.attributesField = value;
             }
         }
         
@@ -93,10 +93,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     false, the API will return on the first failure. Default: false")]
         public string ContinueOnFailureAsString {
             get {
-                return this.xnh;
+                return this.continueOnFailureField;
             }
             set {
-                this.xnh = value;
+                this.continueOnFailureField = value;
             }
         }
         
@@ -159,10 +159,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     applicable if \'continue-on-failure\' is set to true. Default: 2^32-1")]
         public string MaxFailureCountAsString {
             get {
-                return this.xni;
+                return this.maxFailureCountField;
             }
             set {
-                this.xni = value;
+                this.maxFailureCountField = value;
             }
         }
         
@@ -218,10 +218,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         [System.ComponentModel.Description("The maximum number of objects to be modified in this call. Default: 20")]
         public string MaxRecordsAsString {
             get {
-                return this.xnj;
+                return this.maxRecordsField;
             }
             set {
-                this.xnj = value;
+                this.maxRecordsField = value;
             }
         }
         
@@ -267,10 +267,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     a query.")]
         public Nested<TestZapiSmfMappingInfo> Query {
             get {
-                return this.xnk;
+                return this.queryField;
             }
             set {
-                this.xnk = value;
+                this.queryField = value;
             }
         }
         
@@ -290,10 +290,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     description objects not modified will not be returned. Default: true")]
         public string ReturnFailureListAsString {
             get {
-                return this.xnl;
+                return this.returnFailureListField;
             }
             set {
-                this.xnl = value;
+                this.returnFailureListField = value;
             }
         }
         
@@ -348,10 +348,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     list of description objects modified will not be returned. Default: true")]
         public string ReturnSuccessListAsString {
             get {
-                return this.xnm;
+                return this.returnSuccessListField;
             }
             set {
-                this.xnm = value;
+                this.returnSuccessListField = value;
             }
         }
         
@@ -401,10 +401,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     previous call.")]
         public string Tag {
             get {
-                return this.xnn;
+                return this.tagField;
             }
             set {
-                this.xnn = value;
+                this.tagField = value;
             }
         }
     }

@@ -18,30 +18,30 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
         /// absent. Absence therefore does not mean that nothing failed; read NumFailed for the
         /// count.
         /// </summary>
-        private TestZapiSmfMappingApisAsyncModifyIterInfo[] xno;
+        private TestZapiSmfMappingApisAsyncModifyIterInfo[] failureListField;
         
         /// <summary>
         /// Null when no matching objects remain to be modified. A non-null value must be copied
         /// into the next request's Tag to continue.
         /// </summary>
-        private string xnp;
+        private string nextTagField;
         
         /// <summary>
         /// Holds num-failed in its wire string form. It stays null when the element is absent,
         /// unlike the non-nullable counts in the get-iter result.
         /// </summary>
-        private string xnq;
+        private string numFailedField;
         
         /// <summary>
         /// Holds num-succeeded in its wire string form. It stays null when the element is absent.
         /// </summary>
-        private string xnr;
+        private string numSucceededField;
         
         /// <summary>
         /// Null whenever return-success-list was false. It holds only keys, so fetch the full
         /// objects with a get-iter query if needed.
         /// </summary>
-        private TestZapiSmfMappingApisAsyncModifyIterInfo[] xns;
+        private TestZapiSmfMappingApisAsyncModifyIterInfo[] successListField;
         
         /// <summary>
         /// Information about description objects that were not modified due to some error.
@@ -55,10 +55,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     true.")]
         public TestZapiSmfMappingApisAsyncModifyIterInfo[] FailureList {
             get {
-                return this.xno;
+                return this.failureListField;
             }
             set {
-                this.xno = value;
+                this.failureListField = value;
             }
         }
         
@@ -71,10 +71,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     objects to be modified.")]
         public string NextTag {
             get {
-                return this.xnp;
+                return this.nextTagField;
             }
             set {
-                this.xnp = value;
+                this.nextTagField = value;
             }
         }
         
@@ -93,10 +93,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     to some error.")]
         public string NumFailedAsString {
             get {
-                return this.xnq;
+                return this.numFailedField;
             }
             set {
-                this.xnq = value;
+                this.numFailedField = value;
             }
         }
         
@@ -148,10 +148,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     updated or scheduled for update.")]
         public string NumSucceededAsString {
             get {
-                return this.xnr;
+                return this.numSucceededField;
             }
             set {
-                this.xnr = value;
+                this.numSucceededField = value;
             }
         }
         
@@ -200,10 +200,10 @@ namespace ValriVik.Api.Cluster.TestZapiSmfMapping {
             "\r\n                     true")]
         public TestZapiSmfMappingApisAsyncModifyIterInfo[] SuccessList {
             get {
-                return this.xns;
+                return this.successListField;
             }
             set {
-                this.xns = value;
+                this.successListField = value;
             }
         }
     }

@@ -13,13 +13,13 @@ namespace ValriVik.Api.Cluster.Volume {
         /// Backing fields hold the raw wire text; typed properties below parse and format through
         /// these strings, so the XML carries exactly what the device sent.
         /// </summary>
-        private string zdm;
+        private string resultErrorCodeField;
         
-        private string zdn;
+        private string resultErrorMessageField;
         
-        private string zdo;
+        private string resultJobidField;
         
-        private string zdp;
+        private string resultStatusField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -29,10 +29,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Error code, if the operation caused an error.")]
         public string ResultErrorCodeAsString {
             get {
-                return zdm;
+                return resultErrorCodeField;
             }
             set {
-                zdm = value;
+                resultErrorCodeField = value;
             }
         }
         
@@ -72,10 +72,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Error description, if the operation caused an error.")]
         public string ResultErrorMessage {
             get {
-                return zdn;
+                return resultErrorMessageField;
             }
             set {
-                zdn = value;
+                resultErrorMessageField = value;
             }
         }
         
@@ -87,10 +87,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Job Id, if this operation was performed via a job.")]
         public string ResultJobidAsString {
             get {
-                return zdo;
+                return resultJobidField;
             }
             set {
-                zdo = value;
+                resultJobidField = value;
             }
         }
         
@@ -130,10 +130,10 @@ namespace ValriVik.Api.Cluster.Volume {
             "\"failed\".")]
         public string ResultStatus {
             get {
-                return zdp;
+                return resultStatusField;
             }
             set {
-                zdp = value;
+                resultStatusField = value;
             }
         }
     }

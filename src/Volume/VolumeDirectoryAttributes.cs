@@ -12,11 +12,11 @@ namespace ValriVik.Api.Cluster.Volume {
         /// Each setting is kept as wire text; typed accessors convert on every read, so nothing is
         /// cached and a bad string surfaces on each get.
         /// </summary>
-        private string zdq;
+        private string i2pEnabledField;
         
-        private string zdr;
+        private string maxDirSizeField;
         
-        private string zds;
+        private string rootDirGenField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -27,10 +27,10 @@ namespace ValriVik.Api.Cluster.Volume {
             "                field is true. <p> Attributes: non-creatable, non-modifiable")]
         public string I2pEnabledAsString {
             get {
-                return zdq;
+                return i2pEnabledField;
             }
             set {
-                zdq = value;
+                i2pEnabledField = value;
             }
         }
         
@@ -79,10 +79,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      optional-for-create, modifiable")]
         public string MaxDirSizeAsString {
             get {
-                return zdr;
+                return maxDirSizeField;
             }
             set {
-                zdr = value;
+                maxDirSizeField = value;
             }
         }
         
@@ -133,10 +133,10 @@ namespace ValriVik.Api.Cluster.Volume {
         public string RootDirGen {
             // Kept as a plain string with no typed view because it is only read back, never sent.
             get {
-                return zds;
+                return rootDirGenField;
             }
             set {
-                zds = value;
+                rootDirGenField = value;
             }
         }
     }

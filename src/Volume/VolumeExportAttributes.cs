@@ -12,7 +12,7 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// Policy name as text; null leaves the element out, so the device applies its own default.
         /// </summary>
-        private string zdt;
+        private string policyField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -23,10 +23,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      policy name is 'default'. <p> Attributes: optional-for-create, modifiable")]
         public string Policy {
             get {
-                return zdt;
+                return policyField;
             }
             set {
-                zdt = value;
+                policyField = value;
             }
         }
     }

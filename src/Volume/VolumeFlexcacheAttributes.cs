@@ -12,20 +12,20 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// Cache and fill policies share the CachePolicy type but map to separate elements.
         /// </summary>
-        private CachePolicy zdu;
+        private CachePolicy cachePolicyField;
         
-        private CachePolicy zdv;
+        private CachePolicy fillPolicyField;
         
         /// <summary>
         /// Held as a Size object, not a number; null means no preallocation is requested.
         /// </summary>
-        private Size zdw;
+        private Size minReserveField;
         
         /// <summary>
         /// Origin can be set only at create time, so changing it on a modify request has no effect
         /// on the device.
         /// </summary>
-        private VolumeName zdx;
+        private VolumeName originField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -38,10 +38,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      modifiable")]
         public CachePolicy CachePolicy {
             get {
-                return zdu;
+                return cachePolicyField;
             }
             set {
-                zdu = value;
+                cachePolicyField = value;
             }
         }
         
@@ -56,10 +56,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      modifiable")]
         public CachePolicy FillPolicy {
             get {
-                return zdv;
+                return fillPolicyField;
             }
             set {
-                zdv = value;
+                fillPolicyField = value;
             }
         }
         
@@ -72,10 +72,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      FlexCache volume. <p> Attributes: optional-for-create, modifiable")]
         public Size MinReserve {
             get {
-                return zdw;
+                return minReserveField;
             }
             set {
-                zdw = value;
+                minReserveField = value;
             }
         }
         
@@ -90,10 +90,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      non-modifiable")]
         public VolumeName Origin {
             get {
-                return zdx;
+                return originField;
             }
             set {
-                zdx = value;
+                originField = value;
             }
         }
     }

@@ -17,20 +17,20 @@ namespace ValriVik.Api.Cluster.Volume {
         /// Desired attributes and query both use the footprint-info element shape; an empty desired
         /// list differs from a null one, which returns every attribute.
         /// </summary>
-        private Nested<FootprintInfo> zdy;
+        private Nested<FootprintInfo> desiredAttributesField;
         
         /// <summary>
         /// Page size as wire text. Left unset, the device returns 20 records per call.
         /// </summary>
-        private string zdz;
+        private string maxRecordsField;
         
-        private Nested<FootprintInfo> zea;
+        private Nested<FootprintInfo> queryField;
         
         /// <summary>
         /// Leave null on the first call. On later calls copy NextTag from the previous result; stop
         /// when that result has no NextTag.
         /// </summary>
-        private string zeb;
+        private string tagField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -43,10 +43,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      desired attributes for which information is available will be returned.")]
         public Nested<FootprintInfo> DesiredAttributes {
             get {
-                return zdy;
+                return desiredAttributesField;
             }
             set {
-                zdy = value;
+                desiredAttributesField = value;
             }
         }
         
@@ -58,10 +58,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("The maximum number of records to return in this call. Default: 20")]
         public string MaxRecordsAsString {
             get {
-                return zdz;
+                return maxRecordsField;
             }
             set {
-                zdz = value;
+                maxRecordsField = value;
             }
         }
         
@@ -101,10 +101,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      objects matching this query up to 'max-records' will be returned.")]
         public Nested<FootprintInfo> Query {
             get {
-                return zea;
+                return queryField;
             }
             set {
-                zea = value;
+                queryField = value;
             }
         }
         
@@ -118,10 +118,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      previous call.")]
         public string Tag {
             get {
-                return zeb;
+                return tagField;
             }
             set {
-                zeb = value;
+                tagField = value;
             }
         }
     }

@@ -11,9 +11,9 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// Key0 holds the vserver and Key1 the volume; together they identify one footprint record.
         /// </summary>
-        private string zef;
+        private string key0Field;
         
-        private string zeg;
+        private string key1Field;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -23,10 +23,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Field vserver")]
         public string Key0 {
             get {
-                return zef;
+                return key0Field;
             }
             set {
-                zef = value;
+                key0Field = value;
             }
         }
         
@@ -38,10 +38,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Field volume")]
         public string Key1 {
             get {
-                return zeg;
+                return key1Field;
             }
             set {
-                zeg = value;
+                key1Field = value;
             }
         }
     }

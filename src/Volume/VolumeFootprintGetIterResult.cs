@@ -13,17 +13,17 @@ namespace ValriVik.Api.Cluster.Volume {
         /// Null or empty when nothing matched; check NumRecords rather than relying on the array
         /// being present.
         /// </summary>
-        private FootprintInfo[] zec;
+        private FootprintInfo[] attributesListField;
         
         /// <summary>
         /// Absent on the last page. A non-null value must be passed back as Tag to fetch more.
         /// </summary>
-        private string zed;
+        private string nextTagField;
         
         /// <summary>
         /// A plain long, so a missing element reads as 0 instead of null.
         /// </summary>
-        private long zee;
+        private long numRecordsField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -34,10 +34,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("The list of attributes of volume-footprint objects.")]
         public FootprintInfo[] AttributesList {
             get {
-                return zec;
+                return attributesListField;
             }
             set {
-                zec = value;
+                attributesListField = value;
             }
         }
         
@@ -50,10 +50,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      objects to return.")]
         public string NextTag {
             get {
-                return zed;
+                return nextTagField;
             }
             set {
-                zed = value;
+                nextTagField = value;
             }
         }
         
@@ -65,10 +65,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("The number of records returned in this call.")]
         public long NumRecords {
             get {
-                return zee;
+                return numRecordsField;
             }
             set {
-                zee = value;
+                numRecordsField = value;
             }
         }
     }

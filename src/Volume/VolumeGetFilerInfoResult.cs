@@ -13,26 +13,26 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// The arrays below are null when the device omits the element, not empty.
         /// </summary>
-        private RaidtypeInfo[] zeh;
+        private RaidtypeInfo[] allowedRaidtypesField;
         
-        private string zei;
+        private string checksumTypesField;
         
         /// <summary>
         /// Checksum, RAID and disk type values come back as free text; compare them against the
         /// listed strings, such as "raid_dp" or "512".
         /// </summary>
-        private string zej;
+        private string defaultRaidtypeField;
         
-        private string zek;
+        private string diskTypesField;
         
-        private RaidgroupSizeInfo[] zel;
+        private RaidgroupSizeInfo[] raidgroupSizeField;
         
         /// <summary>
         /// A plain long, so a missing element reads as 0. Valid values run from 0 to 2^31-1.
         /// </summary>
-        private string zem;
+        private string rootVolumeField;
         
-        private long zen;
+        private long snapshotsMaxField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -43,10 +43,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("List of RAID types allowed for aggregates on this filer.")]
         public RaidtypeInfo[] AllowedRaidtypes {
             get {
-                return zeh;
+                return allowedRaidtypesField;
             }
             set {
-                zeh = value;
+                allowedRaidtypesField = value;
             }
         }
         
@@ -63,10 +63,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      if all aggregates have Advanced Zoned Checksum scheme. </ul>")]
         public string ChecksumTypes {
             get {
-                return zei;
+                return checksumTypesField;
             }
             set {
-                zei = value;
+                checksumTypesField = value;
             }
         }
         
@@ -79,10 +79,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      filer. Possible values: raid0, raid4, raid_dp.")]
         public string DefaultRaidtype {
             get {
-                return zej;
+                return defaultRaidtypeField;
             }
             set {
-                zej = value;
+                defaultRaidtypeField = value;
             }
         }
         
@@ -97,10 +97,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      520 and 4096 BPS ""none"" if no disks have 512 or 520 or 4096 BPS.")]
         public string DiskTypes {
             get {
-                return zek;
+                return diskTypesField;
             }
             set {
-                zek = value;
+                diskTypesField = value;
             }
         }
         
@@ -114,10 +114,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      filer.")]
         public RaidgroupSizeInfo[] RaidgroupSize {
             get {
-                return zel;
+                return raidgroupSizeField;
             }
             set {
-                zel = value;
+                raidgroupSizeField = value;
             }
         }
         
@@ -129,10 +129,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Current root volume on the filer.")]
         public string RootVolume {
             get {
-                return zem;
+                return rootVolumeField;
             }
             set {
-                zem = value;
+                rootVolumeField = value;
             }
         }
         
@@ -145,10 +145,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      [0..2^31-1].")]
         public long SnapshotsMax {
             get {
-                return zen;
+                return snapshotsMaxField;
             }
             set {
-                zen = value;
+                snapshotsMaxField = value;
             }
         }
     }

@@ -18,20 +18,20 @@ namespace ValriVik.Api.Cluster.Volume {
         /// Query and desired attributes use volume-attributes elements; any field set in Query acts
         /// as a filter.
         /// </summary>
-        private Nested<VolumeAttributes> zeo;
+        private Nested<VolumeAttributes> desiredAttributesField;
         
         /// <summary>
         /// Unset means the device returns 20 records per page.
         /// </summary>
-        private string zep;
+        private string maxRecordsField;
         
-        private Nested<VolumeAttributes> zeq;
+        private Nested<VolumeAttributes> queryField;
         
         /// <summary>
         /// Null on the first call; afterwards pass the previous NextTag. Reusing an old tag repeats
         /// a page.
         /// </summary>
-        private string zer;
+        private string tagField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -44,10 +44,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      desired attributes for which information is available will be returned.")]
         public Nested<VolumeAttributes> DesiredAttributes {
             get {
-                return zeo;
+                return desiredAttributesField;
             }
             set {
-                zeo = value;
+                desiredAttributesField = value;
             }
         }
         
@@ -59,10 +59,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("The maximum number of records to return in this call. Default: 20")]
         public string MaxRecordsAsString {
             get {
-                return zep;
+                return maxRecordsField;
             }
             set {
-                zep = value;
+                maxRecordsField = value;
             }
         }
         
@@ -102,10 +102,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      query up to 'max-records' will be returned.")]
         public Nested<VolumeAttributes> Query {
             get {
-                return zeq;
+                return queryField;
             }
             set {
-                zeq = value;
+                queryField = value;
             }
         }
         
@@ -119,10 +119,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      previous call.")]
         public string Tag {
             get {
-                return zer;
+                return tagField;
             }
             set {
-                zer = value;
+                tagField = value;
             }
         }
     }

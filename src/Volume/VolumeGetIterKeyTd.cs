@@ -11,9 +11,9 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// Key0 holds the vserver and Key1 the volume; both are needed to name one volume uniquely.
         /// </summary>
-        private string zev;
+        private string key0Field;
         
-        private string zew;
+        private string key1Field;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -23,10 +23,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Field vserver")]
         public string Key0 {
             get {
-                return zev;
+                return key0Field;
             }
             set {
-                zev = value;
+                key0Field = value;
             }
         }
         
@@ -38,10 +38,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Field volume")]
         public string Key1 {
             get {
-                return zew;
+                return key1Field;
             }
             set {
-                zew = value;
+                key1Field = value;
             }
         }
     }

@@ -12,17 +12,17 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// May be null on an empty page; NumRecords gives the count.
         /// </summary>
-        private VolumeAttributes[] zes;
+        private VolumeAttributes[] attributesListField;
         
         /// <summary>
         /// Null marks the final page; keep paging while it is set.
         /// </summary>
-        private string zet;
+        private string nextTagField;
         
         /// <summary>
         /// Missing element reads as 0.
         /// </summary>
-        private long zeu;
+        private long numRecordsField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -33,10 +33,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("The list of attributes of volume objects.")]
         public VolumeAttributes[] AttributesList {
             get {
-                return zes;
+                return attributesListField;
             }
             set {
-                zes = value;
+                attributesListField = value;
             }
         }
         
@@ -49,10 +49,10 @@ namespace ValriVik.Api.Cluster.Volume {
                      return.")]
         public string NextTag {
             get {
-                return zet;
+                return nextTagField;
             }
             set {
-                zet = value;
+                nextTagField = value;
             }
         }
         
@@ -64,10 +64,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("The number of records returned in this call.")]
         public long NumRecords {
             get {
-                return zeu;
+                return numRecordsField;
             }
             set {
-                zeu = value;
+                numRecordsField = value;
             }
         }
     }

@@ -15,7 +15,7 @@ namespace ValriVik.Api.Cluster.Volume {
         /// <summary>
         /// Volume name to look up; requires device version 800 or later.
         /// </summary>
-        private string zex;
+        private string volumeField;
         
         /// <summary>
         ///Original wsdl: volume.wsdl
@@ -25,10 +25,10 @@ namespace ValriVik.Api.Cluster.Volume {
         [System.ComponentModel.DescriptionAttribute("Name of the volume for which we want the language mapping.")]
         public string Volume {
             get {
-                return zex;
+                return volumeField;
             }
             set {
-                zex = value;
+                volumeField = value;
             }
         }
     }
