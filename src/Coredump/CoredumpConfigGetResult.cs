@@ -10,7 +10,7 @@ namespace ValriVik.Api.Cluster.Coredump
 	[XmlRoot("results", Namespace="ValriVik.Api.Cluster.Coredump.CoredumpConfigGetResult")]
 	public class CoredumpConfigGetResult : ApiResult
 	{
-		private Nested<CoredumpConfigInfo> _attributesList;
+		private Nested<CoredumpConfigInfo> _attributes;
 
 		/// <summary>
 		/// Access attributes
@@ -23,8 +23,8 @@ namespace ValriVik.Api.Cluster.Coredump
 		[XmlArrayItem("coredump-config-info")] 
 		public Nested<CoredumpConfigInfo> Attributes {
 			// Holds a single config wrapped as a list of one, which is the shape of the get reply.
-			get { return _attributesList; }
-			set { _attributesList = value; }
+			get { return _attributes; }
+			set { _attributes = value; }
 		}
 	}
 }

@@ -53,16 +53,16 @@ namespace ValriVik.Api.Cluster.Diagnosis {
 
         /// <summary>
         /// This is the "class-name" element of the create request. The property is backed by
-        /// claaField, which is also the field name used in DiagnosisSubscriptionsGet.
+        /// classNameField, which is also the field name used in DiagnosisSubscriptionsGet.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("class-name")]
         [System.ComponentModel.Description("Class name of changed resource.")]
         public string ClassName {
             get {
-                return this.claaField;
+                return this.classNameField;
             }
             set {
-                this.claaField = value;
+                this.classNameField = value;
             }
         }
 
@@ -383,7 +383,7 @@ namespace ValriVik.Api.Cluster.Diagnosis {
         /// These are the backing fields for the properties above. Each nullable typed property
         /// stores its value only as the string in its matching field.
         /// </summary>
-        private string claaField;
+        private string classNameField;
 
         private HmEventType fieldEventTypeField;
 
@@ -467,10 +467,10 @@ namespace ValriVik.Api.Cluster.Diagnosis {
         [System.ComponentModel.Description("Class name of changed resource.")]
         public string ClassName {
             get {
-                return this.claaField;
+                return this.classNameField;
             }
             set {
-                this.claaField = value;
+                this.classNameField = value;
             }
         }
 
@@ -565,7 +565,7 @@ namespace ValriVik.Api.Cluster.Diagnosis {
                 this.fieldSubscriptionIdField = value;
             }
         }
-        private string claaField;
+        private string classNameField;
 
         private Nested<DiagnosisSubscriptionsInfo> desiredAttributesField;
 

@@ -15,10 +15,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Disk Blocks Used Attributes: required-for-create, modifiable")]
 		public string DiskUsedAsString {
 			get {
-				return this.fht;
+				return this.diskUsedField;
 			}
 			set {
-				this.fht = value;
+				this.diskUsedField = value;
 			}
 		}
 
@@ -49,10 +49,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Files Limit Attributes: required-for-create, modifiable")]
 		public string FileLimitAsString {
 			get {
-				return this.fhu;
+				return this.fileLimitField;
 			}
 			set {
-				this.fhu = value;
+				this.fileLimitField = value;
 			}
 		}
 
@@ -78,10 +78,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Files Used Attributes: required-for-create, modifiable")]
 		public string FilesUsedAsString {
 			get {
-				return this.fhv;
+				return this.filesUsedField;
 			}
 			set {
-				this.fhv = value;
+				this.filesUsedField = value;
 			}
 		}
 
@@ -104,10 +104,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Type (ZAPI) Attributes: required-for-create, modifiable")]
 		public string QuotaType {
 			get {
-				return this.fhw;
+				return this.quotaTypeField;
 			}
 			set {
-				this.fhw = value;
+				this.quotaTypeField = value;
 			}
 		}
 
@@ -131,10 +131,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Soft File Limit Attributes: required-for-create, modifiable")]
 		public string SoftFileLimitAsString {
 			get {
-				return this.fhy;
+				return this.softFileLimitField;
 			}
 			set {
-				this.fhy = value;
+				this.softFileLimitField = value;
 			}
 		}
 
@@ -160,10 +160,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Tree Attributes: required-for-create, modifiable")]
 		public string Tree {
 			get {
-				return this.fhz;
+				return this.treeField;
 			}
 			set {
-				this.fhz = value;
+				this.treeField = value;
 			}
 		}
 
@@ -171,14 +171,14 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Name Attributes: required-for-create, modifiable")]
 		public string Volume {
 			get {
-				return this.fia;
+				return this.volumeField;
 			}
 			set {
-				this.fia = value;
+				this.volumeField = value;
 			}
 		}
-		private string fht, fhu, fhv, fhw;
+		private string diskUsedField, fileLimitField, filesUsedField, quotaTypeField;
 		private DummyQuotaUser[] quotaUsersField;
-		private string fhy, fhz, fia;
+		private string softFileLimitField, treeField, volumeField;
 	}
 }

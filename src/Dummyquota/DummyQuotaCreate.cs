@@ -26,10 +26,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Files Limit")]
 		public long FileLimit {
 			get {
-				return this.fic;
+				return this.fileLimitField;
 			}
 			set {
-				this.fic = value;
+				this.fileLimitField = value;
 			}
 		}
 
@@ -37,10 +37,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Files Used")]
 		public long FilesUsed {
 			get {
-				return this.fid;
+				return this.filesUsedField;
 			}
 			set {
-				this.fid = value;
+				this.filesUsedField = value;
 			}
 		}
 
@@ -48,10 +48,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Path Based Report")]
 		public string Path {
 			get {
-				return this.fie;
+				return this.pathField;
 			}
 			set {
-				this.fie = value;
+				this.pathField = value;
 			}
 		}
 
@@ -59,10 +59,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Type (ZAPI)")]
 		public string QuotaType {
 			get {
-				return this.fif;
+				return this.quotaTypeField;
 			}
 			set {
-				this.fif = value;
+				this.quotaTypeField = value;
 			}
 		}
 
@@ -75,10 +75,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User IDs")]
 		public string[] QuotaUserIds {
 			get {
-				return this.fig;
+				return this.quotaUserIdsField;
 			}
 			set {
-				this.fig = value;
+				this.quotaUserIdsField = value;
 			}
 		}
 
@@ -87,10 +87,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User Names")]
 		public string[] QuotaUserNames {
 			get {
-				return this.fih;
+				return this.quotaUserNamesField;
 			}
 			set {
-				this.fih = value;
+				this.quotaUserNamesField = value;
 			}
 		}
 
@@ -99,10 +99,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User Types")]
 		public string[] QuotaUserTypes {
 			get {
-				return this.fii;
+				return this.quotaUserTypesField;
 			}
 			set {
-				this.fii = value;
+				this.quotaUserTypesField = value;
 			}
 		}
 
@@ -154,10 +154,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Tree")]
 		public string Tree {
 			get {
-				return this.fil;
+				return this.treeField;
 			}
 			set {
-				this.fil = value;
+				this.treeField = value;
 			}
 		}
 
@@ -165,10 +165,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Name")]
 		public string Volume {
 			get {
-				return this.fim;
+				return this.volumeField;
 			}
 			set {
-				this.fim = value;
+				this.volumeField = value;
 			}
 		}
 
@@ -186,12 +186,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 			}
 		}
 		private decimal diskUsedField;
-		private long fic, fid;
-		private string fie, fif;
-		private string[] fig, fih, fii;
+		private long fileLimitField, filesUsedField;
+		private string pathField, quotaTypeField;
+		private string[] quotaUserIdsField, quotaUserNamesField, quotaUserTypesField;
 		private string returnRecordField;
 		private long softFileLimitField;
-		private string fil, fim;
+		private string treeField, volumeField;
 		private long volumeIndexField;
 	}
 }

@@ -10,10 +10,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Path Based Report")]
 		public string Path {
 			get {
-				return this.fiq;
+				return this.pathField;
 			}
 			set {
-				this.fiq = value;
+				this.pathField = value;
 			}
 		}
 
@@ -21,12 +21,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Name")]
 		public string Volume {
 			get {
-				return this.fir;
+				return this.volumeField;
 			}
 			set {
-				this.fir = value;
+				this.volumeField = value;
 			}
 		}
-		private string fiq, fir;
+		private string pathField, volumeField;
 	}
 }

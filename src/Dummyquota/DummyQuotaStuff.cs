@@ -15,10 +15,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Disk Blocks Used Attributes: required-for-create, modifiable")]
 		public string DiskUsedAsString {
 			get {
-				return this.fiu;
+				return this.diskUsedField;
 			}
 			set {
-				this.fiu = value;
+				this.diskUsedField = value;
 			}
 		}
 
@@ -44,10 +44,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Files Limit Attributes: required-for-create, modifiable")]
 		public string FileLimitAsString {
 			get {
-				return this.fiv;
+				return this.fileLimitField;
 			}
 			set {
-				this.fiv = value;
+				this.fileLimitField = value;
 			}
 		}
 
@@ -70,10 +70,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Files Used Attributes: required-for-create, modifiable")]
 		public string FilesUsedAsString {
 			get {
-				return this.fiw;
+				return this.filesUsedField;
 			}
 			set {
-				this.fiw = value;
+				this.filesUsedField = value;
 			}
 		}
 
@@ -96,10 +96,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Path Based Report Attributes: required-for-create, modifiable")]
 		public string Path {
 			get {
-				return this.fix;
+				return this.pathField;
 			}
 			set {
-				this.fix = value;
+				this.pathField = value;
 			}
 		}
 
@@ -107,10 +107,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Type (ZAPI) Attributes: required-for-create, modifiable")]
 		public string QuotaType {
 			get {
-				return this.fiy;
+				return this.quotaTypeField;
 			}
 			set {
-				this.fiy = value;
+				this.quotaTypeField = value;
 			}
 		}
 
@@ -123,10 +123,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User IDs Attributes: required-for-create, modifiable")]
 		public string[] QuotaUserIds {
 			get {
-				return this.fiz;
+				return this.quotaUserIdsField;
 			}
 			set {
-				this.fiz = value;
+				this.quotaUserIdsField = value;
 			}
 		}
 
@@ -135,10 +135,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User Names Attributes: required-for-create, modifiable")]
 		public string[] QuotaUserNames {
 			get {
-				return this.fja;
+				return this.quotaUserNamesField;
 			}
 			set {
-				this.fja = value;
+				this.quotaUserNamesField = value;
 			}
 		}
 
@@ -147,10 +147,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User Types Attributes: required-for-create, modifiable")]
 		public string[] QuotaUserTypes {
 			get {
-				return this.fjb;
+				return this.quotaUserTypesField;
 			}
 			set {
-				this.fjb = value;
+				this.quotaUserTypesField = value;
 			}
 		}
 
@@ -158,10 +158,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Soft File Limit Attributes: required-for-create, modifiable")]
 		public string SoftFileLimitAsString {
 			get {
-				return this.fjc;
+				return this.softFileLimitField;
 			}
 			set {
-				this.fjc = value;
+				this.softFileLimitField = value;
 			}
 		}
 
@@ -184,10 +184,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Tree Attributes: required-for-create, modifiable")]
 		public string Tree {
 			get {
-				return this.fjd;
+				return this.treeField;
 			}
 			set {
-				this.fjd = value;
+				this.treeField = value;
 			}
 		}
 
@@ -195,10 +195,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Name Attributes: required-for-create, modifiable")]
 		public string Volume {
 			get {
-				return this.fje;
+				return this.volumeField;
 			}
 			set {
-				this.fje = value;
+				this.volumeField = value;
 			}
 		}
 
@@ -210,10 +210,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Volume Index Attributes: key, required-for-create, non-modifiable")]
 		public string VolumeIndexAsString {
 			get {
-				return this.fjf;
+				return this.volumeIndexField;
 			}
 			set {
-				this.fjf = value;
+				this.volumeIndexField = value;
 			}
 		}
 
@@ -238,8 +238,8 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 				return (VolumeIndex.HasValue);
 			}
 		}
-		private string fiu, fiv, fiw, fix, fiy;
-		private string[] fiz, fja, fjb;
-		private string fjc, fjd, fje, fjf;
+		private string diskUsedField, fileLimitField, filesUsedField, pathField, quotaTypeField;
+		private string[] quotaUserIdsField, quotaUserNamesField, quotaUserTypesField;
+		private string softFileLimitField, treeField, volumeField, volumeIndexField;
 	}
 }

@@ -10,10 +10,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User IDs Attributes: required-for-create, modifiable")]
 		public string QuotaUserId {
 			get {
-				return this.fjg;
+				return this.quotaUserIdField;
 			}
 			set {
-				this.fjg = value;
+				this.quotaUserIdField = value;
 			}
 		}
 
@@ -21,10 +21,10 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User Names Attributes: required-for-create, modifiable")]
 		public string QuotaUserName {
 			get {
-				return this.fjh;
+				return this.quotaUserNameField;
 			}
 			set {
-				this.fjh = value;
+				this.quotaUserNameField = value;
 			}
 		}
 
@@ -32,12 +32,12 @@ namespace ValriVik.Api.Cluster.Dummyquota {
 		[System.ComponentModel.DescriptionAttribute("Quota User Types Attributes: required-for-create, modifiable")]
 		public string QuotaUserType {
 			get {
-				return this.fji;
+				return this.quotaUserTypeField;
 			}
 			set {
-				this.fji = value;
+				this.quotaUserTypeField = value;
 			}
 		}
-		private string fjg, fjh, fji;
+		private string quotaUserIdField, quotaUserNameField, quotaUserTypeField;
 	}
 }

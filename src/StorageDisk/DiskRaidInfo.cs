@@ -18,13 +18,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
         [Description("Name of the node that is the active RAID controller for this disk, if any.\r\n                     Omitted if unavailable, or excluded by 'desired-attrributes'.")]
         public string ActiveNodeName {
             get {
-                return this.wav;
+                return this.activeNodeNameField;
             }
             set {
-                this.wav = value;
+                this.activeNodeNameField = value;
             }
         }
-        string wav;
+        string activeNodeNameField;
         
         /// <remarks>
         /// <para> Possible values: 
@@ -48,13 +48,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // Returned exactly as received. Comparisons against the listed values must match their
             // case, for example "aggregate", because no normalisation is done.
             get {
-                return this.waw;
+                return this.containerTypeField;
             }
             set {
-                this.waw = value;
+                this.containerTypeField = value;
             }
         }
-        string waw;
+        string containerTypeField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -66,13 +66,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // enforces that pairing, so setting this alongside another container type is not
             // rejected.
             get {
-                return this.wax;
+                return this.diskAggregateInfoField;
             }
             set {
-                this.wax = value;
+                this.diskAggregateInfoField = value;
             }
         }
-        DiskAggregateInfo wax;
+        DiskAggregateInfo diskAggregateInfoField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -83,13 +83,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // Paired with the outage container types ("broken", "maintenance", "labelmaint",
             // "unassigned"), by the reply's rules only. No check ties it to ContainerType.
             get {
-                return this.way;
+                return this.diskOutageInfoField;
             }
             set {
-                this.way = value;
+                this.diskOutageInfoField = value;
             }
         }
-        DiskOutageInfo way;
+        DiskOutageInfo diskOutageInfoField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -99,13 +99,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
         public DiskSharedInfo DiskSharedInfo {
             // Paired with ContainerType "shared", by the reply's rules only.
             get {
-                return this.waz;
+                return this.diskSharedInfoField;
             }
             set {
-                this.waz = value;
+                this.diskSharedInfoField = value;
             }
         }
-        DiskSharedInfo waz;
+        DiskSharedInfo diskSharedInfoField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -116,13 +116,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // Paired with ContainerType "spare". SparePool can still be set when this is null,
             // because SparePool names the pool the disk would join, not the one it is in.
             get {
-                return this.wba;
+                return this.diskSpareInfoField;
             }
             set {
-                this.wba = value;
+                this.diskSpareInfoField = value;
             }
         }
-        DiskSpareInfo wba;
+        DiskSpareInfo diskSpareInfoField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -132,13 +132,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
         public string DiskUid {
             // The documented maximum of 90 characters is not checked on set.
             get {
-                return this.wbb;
+                return this.diskUidField;
             }
             set {
-                this.wbb = value;
+                this.diskUidField = value;
             }
         }
-        string wbb;
+        string diskUidField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -168,13 +168,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // Compatibility between disks is decided by this value, not by the physical disk type,
             // so code that groups disks should compare this field.
             get {
-                return this.wbc;
+                return this.effectiveDiskTypeField;
             }
             set {
-                this.wbc = value;
+                this.effectiveDiskTypeField = value;
             }
         }
-        string wbc;
+        string effectiveDiskTypeField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -186,10 +186,10 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // typed EffectiveRpm property is derived from it, so edit this one when changing the
             // wire format.
             get {
-                return this.wbd;
+                return this.effectiveRpmField;
             }
             set {
-                this.wbd = value;
+                this.effectiveRpmField = value;
             }
         }
         
@@ -225,7 +225,7 @@ namespace ValriVik.Api.Cluster.StorageDisk {
                 return (this.EffectiveRpm.HasValue);
             }
         }
-        string wbd;
+        string effectiveRpmField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -234,10 +234,10 @@ namespace ValriVik.Api.Cluster.StorageDisk {
         [Description("RAID recorded disk capacity expressed in units of 4096-byte blocks. Typically\r\n                     this is the disk capacity reported by disk driver, but rounded down to the\r\n                     nearest 4096-byte block. Omitted if information is unavailable, or if excluded\r\n                     by 'desired-attributes'.")]
         public string PhysicalBlocksAsString {
             get {
-                return this.wbe;
+                return this.physicalBlocksField;
             }
             set {
-                this.wbe = value;
+                this.physicalBlocksField = value;
             }
         }
         
@@ -268,7 +268,7 @@ namespace ValriVik.Api.Cluster.StorageDisk {
                 return (this.PhysicalBlocks.HasValue);
             }
         }
-        string wbe;
+        string physicalBlocksField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -290,13 +290,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // Only meaningful relative to ContainerType. For example, "parity" applies within an
             // aggregate or volume.
             get {
-                return this.wbf;
+                return this.positionField;
             }
             set {
-                this.wbf = value;
+                this.positionField = value;
             }
         }
-        string wbf;
+        string positionField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -315,13 +315,13 @@ namespace ValriVik.Api.Cluster.StorageDisk {
             // Case matters: "Pool0" and "Pool1" are capitalised, while "spare" and "unknown" are
             // not.
             get {
-                return this.wbg;
+                return this.sparePoolField;
             }
             set {
-                this.wbg = value;
+                this.sparePoolField = value;
             }
         }
-        string wbg;
+        string sparePoolField;
         
         /// <remarks>
         /// <para> <b>Optional.</b> </para>
@@ -330,10 +330,10 @@ namespace ValriVik.Api.Cluster.StorageDisk {
         [Description("RAID recorded size of file system region on this disk, given in units of\r\n                     4096-byte blocks. Typically based upon the disk's right-size capacity, but it\r\n                     may be smaller if RAID has downsized this disk, such as due to reconstruct\r\n                     replacing a smaller with a larger disk. This is distinct from WAFL usage of file\r\n                     system space. Omitted if information is unavailable, or if excluded by\r\n                     'desired-attributes'.")]
         public string UsedBlocksAsString {
             get {
-                return this.wbh;
+                return this.usedBlocksField;
             }
             set {
-                this.wbh = value;
+                this.usedBlocksField = value;
             }
         }
         
@@ -362,7 +362,7 @@ namespace ValriVik.Api.Cluster.StorageDisk {
                 return (this.UsedBlocks.HasValue);
             }
         }
-        string wbh;
+        string usedBlocksField;
         
     }
 }

@@ -1,13 +1,13 @@
 namespace ValriVik.Api.Cluster.Vserver {
     [System.Xml.Serialization.XmlRoot("vserver-motd-modify-iter-info")]
     public class VserverMotdModifyIterInfo {
-        private string aaqh;
+        private string errorCodeField;
         /// <summary>Error code, if the operation caused an error.</summary>
         [System.Xml.Serialization.XmlElement("error-code")]
         [System.ComponentModel.Description("Error code, if the operation caused an error.")]
         public string ErrorCodeAsString {
-            get => aaqh;
-            set => aaqh = value;
+            get => errorCodeField;
+            set => errorCodeField = value;
         }
         /// <summary>Error code, if the operation caused an error.</summary>
         [System.ComponentModel.Description("Error code, if the operation caused an error.")]
@@ -28,52 +28,52 @@ namespace ValriVik.Api.Cluster.Vserver {
                 return ErrorCode.HasValue;
             }
         }
-        private string aaqi;
+        private string errorMessageField;
         /// <summary>Error description, if the operation caused an error.</summary>
         [System.ComponentModel.Description("Error description, if the operation caused an error.")]
         [System.Xml.Serialization.XmlElement("error-message")]
         public string ErrorMessage {
-            get => aaqi;
-            set => aaqi = value;
+            get => errorMessageField;
+            set => errorMessageField = value;
         }
-        private VserverMotdInfo aaqj;
+        private VserverMotdInfo vserverMotdKeyField;
         /// <summary>The keys for the vserver-motd object to which the operation applies.</summary>
         [System.Xml.Serialization.XmlElement("vserver-motd-key")]
         [System.ComponentModel.Description("The keys for the vserver-motd object to which the operation applies.")]
         public VserverMotdInfo VserverMotdKey {
-            get => aaqj;
-            set => aaqj = value;
+            get => vserverMotdKeyField;
+            set => vserverMotdKeyField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("vserver-motd-modify-iter-key-td")]
     public class VserverMotdModifyIterKeyTd {
-        private string aaqk;
+        private string key0Field;
         /// <summary>Field vserver</summary>
         [System.Xml.Serialization.XmlElement("key-0")]
         [System.ComponentModel.Description("Field vserver")]
         public string Key0 {
-            get => aaqk;
-            set => aaqk = value;
+            get => key0Field;
+            set => key0Field = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("vserver-remove-aggregates")]
     public class VserverRemoveAggregates : IxraRix<VserverRemoveAggregatesResult> {
-        private AggrName[] aaql;
+        private AggrName[] aggrListField;
         /// <summary>Specifies a list of aggregates to be removed from Vserver.</summary>
         [System.Xml.Serialization.XmlArrayItem("aggr-name")]
         [System.ComponentModel.Description("Specifies a list of aggregates to be removed from Vserver.")]
         [System.Xml.Serialization.XmlArray("aggr-list")]
         public AggrName[] AggrList {
-            get => aaql;
-            set => aaql = value;
+            get => aggrListField;
+            set => aggrListField = value;
         }
-        private string aaqm;
+        private string vserverNameField;
         /// <summary>Specifies the name of the Vserver from which aggregates are to be removed.</summary>
         [System.Xml.Serialization.XmlElement("vserver-name")]
         [System.ComponentModel.Description("Specifies the name of the Vserver from which aggregates are to be removed.")]
         public string VserverName {
-            get => aaqm;
-            set => aaqm = value;
+            get => vserverNameField;
+            set => vserverNameField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverRemoveAggregatesResult")]
@@ -81,17 +81,17 @@ namespace ValriVik.Api.Cluster.Vserver {
     }
     [System.Xml.Serialization.XmlRoot("vserver-remove-protocols")]
     public class VserverRemoveProtocols : IxraRix<VserverRemoveProtocolsResult> {
-        private Protocol[] aaqn;
+        private Protocol[] protocolsField;
         /// <summary>Is the list of protocols to be removed from the vserver specified. Possible values are: 'nfs', 'cifs',
         /// 'fcp', 'iscsi', and 'ndmp'.</summary>
         [System.Xml.Serialization.XmlArray("protocols")]
         [System.Xml.Serialization.XmlArrayItem("protocol")]
         [System.ComponentModel.Description("Is the list of protocols to be removed from the vserver specified. Possible\r\n                     values are: 'nfs', 'cifs', 'fcp', 'iscsi', and 'ndmp'.")]
         public Protocol[] Protocols {
-            get => aaqn;
-            set => aaqn = value;
+            get => protocolsField;
+            set => protocolsField = value;
         }
-        private string aaqo;
+        private string vserverNameField;
         /// <summary>Name of the Vserver. When specified as part of a vserver-create, this field represents the name of the Vserver.
         /// When part of vserver-get-iter call, this will return the list of matching Vservers. The following restrictions are
         /// applicable for the Vserver name: - Maximum number of characters supported is 47, and 41 for a Vserver with subtype
@@ -99,8 +99,8 @@ namespace ValriVik.Api.Cluster.Vserver {
         [System.Xml.Serialization.XmlElement("vserver-name")]
         [System.ComponentModel.Description("Name of the Vserver. When specified as part of a vserver-create, this field\r\n                     represents the name of the Vserver. When part of vserver-get-iter call, this\r\n                     will return the list of matching Vservers. The following restrictions are\r\n                     applicable for the Vserver name: - Maximum number of characters supported is 47,\r\n                     and 41 for a Vserver with subtype 'sync-source' - 'all' is a reserved name and\r\n                     should not be used as a Vserver name")]
         public string VserverName {
-            get => aaqo;
-            set => aaqo = value;
+            get => vserverNameField;
+            set => vserverNameField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverRemoveProtocolsResult")]
@@ -108,21 +108,21 @@ namespace ValriVik.Api.Cluster.Vserver {
     }
     [System.Xml.Serialization.XmlRoot("vserver-rename")]
     public class VserverRename : IxraRix<VserverRenameResult> {
-        private string aaqp;
+        private string newNameField;
         /// <summary>New Vserver name (Use Fully Qualified Domain Name, For example: data.example.com)</summary>
         [System.Xml.Serialization.XmlElement("new-name")]
         [System.ComponentModel.Description("New Vserver name (Use Fully Qualified Domain Name, For example:\r\n                     data.example.com)")]
         public string NewName {
-            get => aaqp;
-            set => aaqp = value;
+            get => newNameField;
+            set => newNameField = value;
         }
-        private string aaqq;
+        private string vserverNameField;
         /// <summary>Vserver</summary>
         [System.Xml.Serialization.XmlElement("vserver-name")]
         [System.ComponentModel.Description("Vserver")]
         public string VserverName {
-            get => aaqq;
-            set => aaqq = value;
+            get => vserverNameField;
+            set => vserverNameField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverRenameResult")]
@@ -130,12 +130,12 @@ namespace ValriVik.Api.Cluster.Vserver {
     }
     [System.Xml.Serialization.XmlRoot("vserver-saninit")]
     public class VserverSaninit : IxraRix<VserverSaninitResult> {
-        private string aaqr;
+        private string nodeField;
         [System.Xml.Serialization.XmlElement("node")]
         [System.ComponentModel.Description("Node")]
         public string Node {
-            get => aaqr;
-            set => aaqr = value;
+            get => nodeField;
+            set => nodeField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverSaninitResult")]
@@ -149,7 +149,7 @@ namespace ValriVik.Api.Cluster.Vserver {
     }
     [System.Xml.Serialization.XmlRoot("vserver-start")]
     public class VserverStart : IxraRix<VserverStartResult> {
-        private string aaqs;
+        private string vserverNameField;
         /// <summary>Name of the Vserver. When specified as part of a vserver-create, this field represents the name of the Vserver.
         /// When part of vserver-get-iter call, this will return the list of matching Vservers. The following restrictions are
         /// applicable for the Vserver name: - Maximum number of characters supported is 47, and 41 for a Vserver with subtype
@@ -157,8 +157,8 @@ namespace ValriVik.Api.Cluster.Vserver {
         [System.Xml.Serialization.XmlElement("vserver-name")]
         [System.ComponentModel.Description("Name of the Vserver. When specified as part of a vserver-create, this field\r\n                     represents the name of the Vserver. When part of vserver-get-iter call, this\r\n                     will return the list of matching Vservers. The following restrictions are\r\n                     applicable for the Vserver name: - Maximum number of characters supported is 47,\r\n                     and 41 for a Vserver with subtype 'sync-source' - 'all' is a reserved name and\r\n                     should not be used as a Vserver name")]
         public string VserverName {
-            get => aaqs;
-            set => aaqs = value;
+            get => vserverNameField;
+            set => vserverNameField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverStartResult")]
@@ -166,7 +166,7 @@ namespace ValriVik.Api.Cluster.Vserver {
     }
     [System.Xml.Serialization.XmlRoot("vserver-stop")]
     public class VserverStop : IxraRix<VserverStopResult> {
-        private string aaqt;
+        private string vserverNameField;
         /// <summary>Name of the Vserver. When specified as part of a vserver-create, this field represents the name of the Vserver.
         /// When part of vserver-get-iter call, this will return the list of matching Vservers. The following restrictions are
         /// applicable for the Vserver name: - Maximum number of characters supported is 47, and 41 for a Vserver with subtype
@@ -174,8 +174,8 @@ namespace ValriVik.Api.Cluster.Vserver {
         [System.Xml.Serialization.XmlElement("vserver-name")]
         [System.ComponentModel.Description("Name of the Vserver. When specified as part of a vserver-create, this field\r\n                     represents the name of the Vserver. When part of vserver-get-iter call, this\r\n                     will return the list of matching Vservers. The following restrictions are\r\n                     applicable for the Vserver name: - Maximum number of characters supported is 47,\r\n                     and 41 for a Vserver with subtype 'sync-source' - 'all' is a reserved name and\r\n                     should not be used as a Vserver name")]
         public string VserverName {
-            get => aaqt;
-            set => aaqt = value;
+            get => vserverNameField;
+            set => vserverNameField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverStopResult")]
@@ -183,13 +183,13 @@ namespace ValriVik.Api.Cluster.Vserver {
     }
     [System.Xml.Serialization.XmlRoot("vserver-unlock")]
     public class VserverUnlock : IxraRix<VserverUnlockResult> {
-        private string aaqu;
+        private string vserverNameField;
         /// <summary>Specifies the name of the Vserver to be unlocked.</summary>
         [System.Xml.Serialization.XmlElement("vserver-name")]
         [System.ComponentModel.Description("Specifies the name of the Vserver to be unlocked.")]
         public string VserverName {
-            get => aaqu;
-            set => aaqu = value;
+            get => vserverNameField;
+            set => vserverNameField = value;
         }
     }
     [System.Xml.Serialization.XmlRoot("results", Namespace="ValriVik.Api.Cluster.Vserver.VserverUnlockResult")]
