@@ -16,8 +16,8 @@ namespace ValriVik.Api.Cluster.Errdef
         /// </summary>
         public const string Description = "SnapDiff failed to parse Infinite volume metadata.";
         /// <summary>
-        /// 14482 appears in the attribute, in this constant and in both base calls. A change to the
-        /// error number has to touch all four places.
+        /// 14482 appears in the attribute and in this constant, which both base calls use. A change
+        /// to the error number has to touch both places.
         /// </summary>
         private const int _errno = 14482;
         /// <summary>
@@ -27,12 +27,11 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_IVOL_METADATA_PARSE_FAILED";
 
         /// <summary>
-        /// The number and name passed to the base here must stay equal to the ErrnoException
-        /// attribute value and to _errno and _name. Each value is written out several times, and
-        /// nothing in this class checks that the copies agree.
+        /// _errno, passed to the base here with _name, must stay equal to the ErrnoException
+        /// attribute value. Nothing in this class checks that the two agree.
         /// </summary>
         public EONTAPI_ESNAPDIFF_IVOL_METADATA_PARSE_FAILED_EXCEPTION(string reason)
-            : base(reason, 14482, "EONTAPI_ESNAPDIFF_IVOL_METADATA_PARSE_FAILED")
+            : base(reason, _errno, _name)
         {}
         /// <summary>
         /// A null result throws NullReferenceException while the base arguments are evaluated,
@@ -41,7 +40,7 @@ namespace ValriVik.Api.Cluster.Errdef
         /// base unchanged.
         /// </summary>
         public EONTAPI_ESNAPDIFF_IVOL_METADATA_PARSE_FAILED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14482, "EONTAPI_ESNAPDIFF_IVOL_METADATA_PARSE_FAILED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -60,10 +59,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_IVOL_NS_MIRROR_NOT_FOUND";
 
         public EONTAPI_ESNAPDIFF_IVOL_NS_MIRROR_NOT_FOUND_EXCEPTION(string reason)
-            : base(reason, 14480, "EONTAPI_ESNAPDIFF_IVOL_NS_MIRROR_NOT_FOUND")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESNAPDIFF_IVOL_NS_MIRROR_NOT_FOUND_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14480, "EONTAPI_ESNAPDIFF_IVOL_NS_MIRROR_NOT_FOUND")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -83,10 +82,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_IVOL_NS_MIRR_NOT_CONFIGURED";
 
         public EONTAPI_ESNAPDIFF_IVOL_NS_MIRR_NOT_CONFIGURED_EXCEPTION(string reason)
-            : base(reason, 14486, "EONTAPI_ESNAPDIFF_IVOL_NS_MIRR_NOT_CONFIGURED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESNAPDIFF_IVOL_NS_MIRR_NOT_CONFIGURED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14486, "EONTAPI_ESNAPDIFF_IVOL_NS_MIRR_NOT_CONFIGURED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -105,10 +104,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_IVOL_NS_VOL_NOT_IN_SYNC";
 
         public EONTAPI_ESNAPDIFF_IVOL_NS_VOL_NOT_IN_SYNC_EXCEPTION(string reason)
-            : base(reason, 14481, "EONTAPI_ESNAPDIFF_IVOL_NS_VOL_NOT_IN_SYNC")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESNAPDIFF_IVOL_NS_VOL_NOT_IN_SYNC_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14481, "EONTAPI_ESNAPDIFF_IVOL_NS_VOL_NOT_IN_SYNC")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -127,10 +126,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_SESSION_NOT_ACTIVE";
 
         public EONTAPI_ESNAPDIFF_SESSION_NOT_ACTIVE_EXCEPTION(string reason)
-            : base(reason, 14477, "EONTAPI_ESNAPDIFF_SESSION_NOT_ACTIVE")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESNAPDIFF_SESSION_NOT_ACTIVE_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14477, "EONTAPI_ESNAPDIFF_SESSION_NOT_ACTIVE")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -149,10 +148,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_SNAPSHOT_NOT_FOUND";
 
         public EONTAPI_ESNAPDIFF_SNAPSHOT_NOT_FOUND_EXCEPTION(string reason)
-            : base(reason, 14478, "EONTAPI_ESNAPDIFF_SNAPSHOT_NOT_FOUND")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESNAPDIFF_SNAPSHOT_NOT_FOUND_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14478, "EONTAPI_ESNAPDIFF_SNAPSHOT_NOT_FOUND")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -171,10 +170,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESNAPDIFF_TIMEOUT";
 
         public EONTAPI_ESNAPDIFF_TIMEOUT_EXCEPTION(string reason)
-            : base(reason, 14484, "EONTAPI_ESNAPDIFF_TIMEOUT")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESNAPDIFF_TIMEOUT_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 14484, "EONTAPI_ESNAPDIFF_TIMEOUT")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -193,10 +192,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESOCKTNOSUPPORT";
 
         public EONTAPI_ESOCKTNOSUPPORT_EXCEPTION(string reason)
-            : base(reason, 44, "EONTAPI_ESOCKTNOSUPPORT")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESOCKTNOSUPPORT_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 44, "EONTAPI_ESOCKTNOSUPPORT")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -214,10 +213,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESPIPE";
 
         public EONTAPI_ESPIPE_EXCEPTION(string reason)
-            : base(reason, 29, "EONTAPI_ESPIPE")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESPIPE_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 29, "EONTAPI_ESPIPE")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -236,10 +235,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESRCH";
 
         public EONTAPI_ESRCH_EXCEPTION(string reason)
-            : base(reason, 3, "EONTAPI_ESRCH")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESRCH_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 3, "EONTAPI_ESRCH")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -257,10 +256,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESTALE";
 
         public EONTAPI_ESTALE_EXCEPTION(string reason)
-            : base(reason, 70, "EONTAPI_ESTALE")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESTALE_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 70, "EONTAPI_ESTALE")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -278,10 +277,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESTHREAD";
 
         public EONTAPI_ESTHREAD_EXCEPTION(string reason)
-            : base(reason, 121, "EONTAPI_ESTHREAD")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESTHREAD_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 121, "EONTAPI_ESTHREAD")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -300,10 +299,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ESYSTEMERR";
 
         public EONTAPI_ESYSTEMERR_EXCEPTION(string reason)
-            : base(reason, 125, "EONTAPI_ESYSTEMERR")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ESYSTEMERR_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 125, "EONTAPI_ESYSTEMERR")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -323,10 +322,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ETIMEDOUT";
 
         public EONTAPI_ETIMEDOUT_EXCEPTION(string reason)
-            : base(reason, 60, "EONTAPI_ETIMEDOUT")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ETIMEDOUT_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 60, "EONTAPI_ETIMEDOUT")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -344,10 +343,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ETOOCOMPLEX";
 
         public EONTAPI_ETOOCOMPLEX_EXCEPTION(string reason)
-            : base(reason, 117, "EONTAPI_ETOOCOMPLEX")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ETOOCOMPLEX_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 117, "EONTAPI_ETOOCOMPLEX")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -366,10 +365,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ETOOMANYREFS";
 
         public EONTAPI_ETOOMANYREFS_EXCEPTION(string reason)
-            : base(reason, 59, "EONTAPI_ETOOMANYREFS")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ETOOMANYREFS_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 59, "EONTAPI_ETOOMANYREFS")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -387,10 +386,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ETRUNCATED";
 
         public EONTAPI_ETRUNCATED_EXCEPTION(string reason)
-            : base(reason, 113, "EONTAPI_ETRUNCATED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ETRUNCATED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 113, "EONTAPI_ETRUNCATED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -408,10 +407,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_ETXTBSY";
 
         public EONTAPI_ETXTBSY_EXCEPTION(string reason)
-            : base(reason, 26, "EONTAPI_ETXTBSY")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_ETXTBSY_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 26, "EONTAPI_ETXTBSY")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -430,10 +429,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EUSERS";
 
         public EONTAPI_EUSERS_EXCEPTION(string reason)
-            : base(reason, 68, "EONTAPI_EUSERS")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EUSERS_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 68, "EONTAPI_EUSERS")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -452,10 +451,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EVOLBIG";
 
         public EONTAPI_EVOLBIG_EXCEPTION(string reason)
-            : base(reason, 145, "EONTAPI_EVOLBIG")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EVOLBIG_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 145, "EONTAPI_EVOLBIG")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -473,10 +472,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EVOLNOTFLEX";
 
         public EONTAPI_EVOLNOTFLEX_EXCEPTION(string reason)
-            : base(reason, 147, "EONTAPI_EVOLNOTFLEX")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EVOLNOTFLEX_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 147, "EONTAPI_EVOLNOTFLEX")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -495,10 +494,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EVOLOPNOTSUPP";
 
         public EONTAPI_EVOLOPNOTSUPP_EXCEPTION(string reason)
-            : base(reason, 160, "EONTAPI_EVOLOPNOTSUPP")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EVOLOPNOTSUPP_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 160, "EONTAPI_EVOLOPNOTSUPP")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -517,10 +516,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EVOLPAIRED";
 
         public EONTAPI_EVOLPAIRED_EXCEPTION(string reason)
-            : base(reason, 146, "EONTAPI_EVOLPAIRED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EVOLPAIRED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 146, "EONTAPI_EVOLPAIRED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -538,10 +537,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EVOLSMALL";
 
         public EONTAPI_EVOLSMALL_EXCEPTION(string reason)
-            : base(reason, 144, "EONTAPI_EVOLSMALL")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EVOLSMALL_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 144, "EONTAPI_EVOLSMALL")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -559,10 +558,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EVOLSTALE";
 
         public EONTAPI_EVOLSTALE_EXCEPTION(string reason)
-            : base(reason, 148, "EONTAPI_EVOLSTALE")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EVOLSTALE_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 148, "EONTAPI_EVOLSTALE")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -580,10 +579,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWAFLMSGABORTED";
 
         public EONTAPI_EWAFLMSGABORTED_EXCEPTION(string reason)
-            : base(reason, 141, "EONTAPI_EWAFLMSGABORTED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWAFLMSGABORTED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 141, "EONTAPI_EWAFLMSGABORTED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -602,10 +601,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWFLUSH";
 
         public EONTAPI_EWFLUSH_EXCEPTION(string reason)
-            : base(reason, 99, "EONTAPI_EWFLUSH")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWFLUSH_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 99, "EONTAPI_EWFLUSH")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -624,10 +623,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMNOCLOCK";
 
         public EONTAPI_EWORMNOCLOCK_EXCEPTION(string reason)
-            : base(reason, 152, "EONTAPI_EWORMNOCLOCK")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMNOCLOCK_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 152, "EONTAPI_EWORMNOCLOCK")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -647,10 +646,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMPERIOD";
 
         public EONTAPI_EWORMPERIOD_EXCEPTION(string reason)
-            : base(reason, 158, "EONTAPI_EWORMPERIOD")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMPERIOD_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 158, "EONTAPI_EWORMPERIOD")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -669,10 +668,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMSNAPLOCKED";
 
         public EONTAPI_EWORMSNAPLOCKED_EXCEPTION(string reason)
-            : base(reason, 156, "EONTAPI_EWORMSNAPLOCKED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMSNAPLOCKED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 156, "EONTAPI_EWORMSNAPLOCKED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -691,10 +690,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMSNAPRENAME";
 
         public EONTAPI_EWORMSNAPRENAME_EXCEPTION(string reason)
-            : base(reason, 157, "EONTAPI_EWORMSNAPRENAME")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMSNAPRENAME_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 157, "EONTAPI_EWORMSNAPRENAME")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -713,10 +712,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMVOLNOTWORM";
 
         public EONTAPI_EWORMVOLNOTWORM_EXCEPTION(string reason)
-            : base(reason, 155, "EONTAPI_EWORMVOLNOTWORM")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMVOLNOTWORM_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 155, "EONTAPI_EWORMVOLNOTWORM")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -734,10 +733,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMVOLSLC";
 
         public EONTAPI_EWORMVOLSLC_EXCEPTION(string reason)
-            : base(reason, 154, "EONTAPI_EWORMVOLSLC")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMVOLSLC_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 154, "EONTAPI_EWORMVOLSLC")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -755,10 +754,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWORMVOLWORM";
 
         public EONTAPI_EWORMVOLWORM_EXCEPTION(string reason)
-            : base(reason, 153, "EONTAPI_EWORMVOLWORM")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWORMVOLWORM_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 153, "EONTAPI_EWORMVOLWORM")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -777,10 +776,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EWRONGSTRIPE";
 
         public EONTAPI_EWRONGSTRIPE_EXCEPTION(string reason)
-            : base(reason, 288, "EONTAPI_EWRONGSTRIPE")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EWRONGSTRIPE_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 288, "EONTAPI_EWRONGSTRIPE")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -798,10 +797,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EXDEV";
 
         public EONTAPI_EXDEV_EXCEPTION(string reason)
-            : base(reason, 18, "EONTAPI_EXDEV")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EXDEV_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 18, "EONTAPI_EXDEV")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -820,10 +819,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_EZEROLENREC";
 
         public EONTAPI_EZEROLENREC_EXCEPTION(string reason)
-            : base(reason, 138, "EONTAPI_EZEROLENREC")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_EZEROLENREC_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 138, "EONTAPI_EZEROLENREC")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -842,10 +841,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_ALREADY_TRANSITIONED";
 
         public EONTAPI_VOLTRANS_ALREADY_TRANSITIONED_EXCEPTION(string reason)
-            : base(reason, 16520, "EONTAPI_VOLTRANS_ALREADY_TRANSITIONED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_ALREADY_TRANSITIONED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 16520, "EONTAPI_VOLTRANS_ALREADY_TRANSITIONED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -864,10 +863,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_GOINGHOME";
 
         public EONTAPI_VOLTRANS_GOINGHOME_EXCEPTION(string reason)
-            : base(reason, 16510, "EONTAPI_VOLTRANS_GOINGHOME")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_GOINGHOME_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 16510, "EONTAPI_VOLTRANS_GOINGHOME")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -885,10 +884,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_JOBNOTFOUND";
 
         public EONTAPI_VOLTRANS_JOBNOTFOUND_EXCEPTION(string reason)
-            : base(reason, 15870, "EONTAPI_VOLTRANS_JOBNOTFOUND")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_JOBNOTFOUND_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 15870, "EONTAPI_VOLTRANS_JOBNOTFOUND")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -906,10 +905,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_LOG_INVALIDOFFSET";
 
         public EONTAPI_VOLTRANS_LOG_INVALIDOFFSET_EXCEPTION(string reason)
-            : base(reason, 15871, "EONTAPI_VOLTRANS_LOG_INVALIDOFFSET")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_LOG_INVALIDOFFSET_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 15871, "EONTAPI_VOLTRANS_LOG_INVALIDOFFSET")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -927,10 +926,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_LOG_REC_NOTFOUND";
 
         public EONTAPI_VOLTRANS_LOG_REC_NOTFOUND_EXCEPTION(string reason)
-            : base(reason, 15872, "EONTAPI_VOLTRANS_LOG_REC_NOTFOUND")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_LOG_REC_NOTFOUND_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 15872, "EONTAPI_VOLTRANS_LOG_REC_NOTFOUND")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -949,10 +948,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_NOT_REQUIRED";
 
         public EONTAPI_VOLTRANS_NOT_REQUIRED_EXCEPTION(string reason)
-            : base(reason, 16521, "EONTAPI_VOLTRANS_NOT_REQUIRED")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_NOT_REQUIRED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 16521, "EONTAPI_VOLTRANS_NOT_REQUIRED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -970,10 +969,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EONTAPI_VOLTRANS_VOLNOTFOUND";
 
         public EONTAPI_VOLTRANS_VOLNOTFOUND_EXCEPTION(string reason)
-            : base(reason, 16511, "EONTAPI_VOLTRANS_VOLNOTFOUND")
+            : base(reason, _errno, _name)
         {}
         public EONTAPI_VOLTRANS_VOLNOTFOUND_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 16511, "EONTAPI_VOLTRANS_VOLNOTFOUND")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -992,10 +991,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EOPERATORDENY";
 
         public EOPERATORDENY_EXCEPTION(string reason)
-            : base(reason, 13908, "EOPERATORDENY")
+            : base(reason, _errno, _name)
         {}
         public EOPERATORDENY_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 13908, "EOPERATORDENY")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -1013,10 +1012,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EOPLOCKRECALLFAILED";
 
         public EOPLOCKRECALLFAILED_EXCEPTION(string reason)
-            : base(reason, 13955, "EOPLOCKRECALLFAILED")
+            : base(reason, _errno, _name)
         {}
         public EOPLOCKRECALLFAILED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 13955, "EOPLOCKRECALLFAILED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -1035,10 +1034,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EOPLOCKS_TOO_MANY_RECALLS_PENDING";
 
         public EOPLOCKS_TOO_MANY_RECALLS_PENDING_EXCEPTION(string reason)
-            : base(reason, 15007, "EOPLOCKS_TOO_MANY_RECALLS_PENDING")
+            : base(reason, _errno, _name)
         {}
         public EOPLOCKS_TOO_MANY_RECALLS_PENDING_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 15007, "EOPLOCKS_TOO_MANY_RECALLS_PENDING")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
     /// <summary>
@@ -1057,10 +1056,10 @@ namespace ValriVik.Api.Cluster.Errdef
         private const string _name = "EOPNOTSUPPORTED";
 
         public EOPNOTSUPPORTED_EXCEPTION(string reason)
-            : base(reason, 13012, "EOPNOTSUPPORTED")
+            : base(reason, _errno, _name)
         {}
         public EOPNOTSUPPORTED_EXCEPTION(ApiResult result)
-            : base(result.FailureReason, 13012, "EOPNOTSUPPORTED")
+            : base(result.FailureReason, _errno, _name)
         {}
     }
 }

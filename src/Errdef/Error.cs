@@ -1,10 +1,9 @@
 namespace ValriVik.Api.Cluster.Errdef
 {
     /// <summary>
-    /// The number in this attribute, the _errno constant and the code passed to the base
-    /// constructor are three copies of one value. A lookup keyed on the attribute and a handler
-    /// reading the code from the base would disagree if only one were edited, so change all three
-    /// together.
+    /// The number in this attribute and the _errno constant passed to the base constructor are two
+    /// copies of one value. A lookup keyed on the attribute and a handler reading the code from the
+    /// base would disagree if only one were edited, so change both together.
     /// </summary>
     [ErrnoException(16026)]
     public class E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR_EXCEPTION : NaErrnoException
@@ -20,12 +19,12 @@ namespace ValriVik.Api.Cluster.Errdef
         /// The reason text is passed through unchanged as the message. The number and symbolic name
         /// are fixed by this class, so the caller cannot supply a mismatched code.
         /// </summary>
-        public E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR_EXCEPTION(string reason) : base(reason, 16026, "E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR") { } 
+        public E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
         /// <summary>
         /// result is dereferenced to read FailureReason before the base constructor runs. A null
         /// result therefore raises NullReferenceException instead of this exception.
         /// </summary>
-        public E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR_EXCEPTION(ApiResult result) : base(result.FailureReason, 16026, "E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR") { }
+        public E_OP_UNSUPPORTED_NO_SPACE_ON_DESTINATION_AGGR_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     /// <summary>
     /// Error codes in this file are not in numeric order. Classes are listed by symbolic name, so a
@@ -36,16 +35,15 @@ namespace ValriVik.Api.Cluster.Errdef
     {
         public const string Description = @"A package delete is in progress.";
         /// <summary>
-        /// Must equal the attribute value above and the code passed to base below.
+        /// Must equal the attribute value above; it is passed to base below.
         /// </summary>
         private const int _errno = 18416;
         /// <summary>
-        /// Must equal the name string passed to base below. Callers matching on the symbolic name
-        /// see the base value, not this constant.
+        /// The symbolic name passed to base below.
         /// </summary>
         private const string _name = "E_PACKAGE_DELETE_IN_PROGRESS";
-        public E_PACKAGE_DELETE_IN_PROGRESS_EXCEPTION(string reason) : base(reason, 18416, "E_PACKAGE_DELETE_IN_PROGRESS") { } 
-        public E_PACKAGE_DELETE_IN_PROGRESS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18416, "E_PACKAGE_DELETE_IN_PROGRESS") { }
+        public E_PACKAGE_DELETE_IN_PROGRESS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PACKAGE_DELETE_IN_PROGRESS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18408)]
     public class E_PACKAGE_EXISTS_EXCEPTION : NaErrnoException
@@ -53,8 +51,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"A package image with the same name already exists.";
         private const int _errno = 18408;
         private const string _name = "E_PACKAGE_EXISTS";
-        public E_PACKAGE_EXISTS_EXCEPTION(string reason) : base(reason, 18408, "E_PACKAGE_EXISTS") { } 
-        public E_PACKAGE_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18408, "E_PACKAGE_EXISTS") { }
+        public E_PACKAGE_EXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PACKAGE_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19029)]
     public class E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND_EXCEPTION : NaErrnoException
@@ -62,8 +60,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package component not found.";
         private const int _errno = 19029;
         private const string _name = "E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND";
-        public E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND_EXCEPTION(string reason) : base(reason, 19029, "E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND") { } 
-        public E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 19029, "E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND") { }
+        public E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PACKAGE_IMAGE_COMPONENT_NOT_FOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18421)]
     public class E_PACKAGE_PROCESS_ERROR_EXCEPTION : NaErrnoException
@@ -81,12 +79,12 @@ namespace ValriVik.Api.Cluster.Errdef
         /// Like every class here, this has two constructors: one takes raw reason text, the other
         /// reads the reason from a failed ApiResult. Both set the same code and name.
         /// </summary>
-        public E_PACKAGE_PROCESS_ERROR_EXCEPTION(string reason) : base(reason, 18421, "E_PACKAGE_PROCESS_ERROR") { } 
+        public E_PACKAGE_PROCESS_ERROR_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
         /// <summary>
         /// An empty FailureReason still gives a valid exception carrying code 18421; only the
         /// message is blank.
         /// </summary>
-        public E_PACKAGE_PROCESS_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, 18421, "E_PACKAGE_PROCESS_ERROR") { }
+        public E_PACKAGE_PROCESS_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19030)]
     public class E_PACKAGE_STORE_IS_EMPTY_EXCEPTION : NaErrnoException
@@ -94,8 +92,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package store is empty.";
         private const int _errno = 19030;
         private const string _name = "E_PACKAGE_STORE_IS_EMPTY";
-        public E_PACKAGE_STORE_IS_EMPTY_EXCEPTION(string reason) : base(reason, 19030, "E_PACKAGE_STORE_IS_EMPTY") { } 
-        public E_PACKAGE_STORE_IS_EMPTY_EXCEPTION(ApiResult result) : base(result.FailureReason, 19030, "E_PACKAGE_STORE_IS_EMPTY") { }
+        public E_PACKAGE_STORE_IS_EMPTY_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PACKAGE_STORE_IS_EMPTY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18452)]
     public class E_PACKAGE_SYNCH_IN_PROGRESS_EXCEPTION : NaErrnoException
@@ -103,8 +101,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"A package synchronization task is in progress";
         private const int _errno = 18452;
         private const string _name = "E_PACKAGE_SYNCH_IN_PROGRESS";
-        public E_PACKAGE_SYNCH_IN_PROGRESS_EXCEPTION(string reason) : base(reason, 18452, "E_PACKAGE_SYNCH_IN_PROGRESS") { } 
-        public E_PACKAGE_SYNCH_IN_PROGRESS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18452, "E_PACKAGE_SYNCH_IN_PROGRESS") { }
+        public E_PACKAGE_SYNCH_IN_PROGRESS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PACKAGE_SYNCH_IN_PROGRESS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18215)]
     public class E_PARTNER_HAS_NO_SFO_AGGRS_EXCEPTION : NaErrnoException
@@ -112,8 +110,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = "Partner does not contain any SFO aggregates";
         private const int _errno = 18215;
         private const string _name = "E_PARTNER_HAS_NO_SFO_AGGRS";
-        public E_PARTNER_HAS_NO_SFO_AGGRS_EXCEPTION(string reason) : base(reason, 18215, "E_PARTNER_HAS_NO_SFO_AGGRS") { } 
-        public E_PARTNER_HAS_NO_SFO_AGGRS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18215, "E_PARTNER_HAS_NO_SFO_AGGRS") { }
+        public E_PARTNER_HAS_NO_SFO_AGGRS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PARTNER_HAS_NO_SFO_AGGRS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18214)]
     public class E_PARTNER_NOT_UP_EXCEPTION : NaErrnoException
@@ -121,8 +119,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = "Partner not ready to serve data";
         private const int _errno = 18214;
         private const string _name = "E_PARTNER_NOT_UP";
-        public E_PARTNER_NOT_UP_EXCEPTION(string reason) : base(reason, 18214, "E_PARTNER_NOT_UP") { } 
-        public E_PARTNER_NOT_UP_EXCEPTION(ApiResult result) : base(result.FailureReason, 18214, "E_PARTNER_NOT_UP") { }
+        public E_PARTNER_NOT_UP_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PARTNER_NOT_UP_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18968)]
     public class E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED_EXCEPTION : NaErrnoException
@@ -139,8 +137,8 @@ namespace ValriVik.Api.Cluster.Errdef
         /// Code 18968 sits close to 18948 and 18949 below, but each maps to a separate class. A
         /// handler catching one passthrough-read case does not catch the others.
         /// </summary>
-        public E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED_EXCEPTION(string reason) : base(reason, 18968, "E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED") { } 
-        public E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18968, "E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED") { }
+        public E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PASSTHRU_READ_CAPABILITY_NOT_ENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18948)]
     public class E_PASSTHRU_READ_ENABLE_IN_POLICY_EXCEPTION : NaErrnoException
@@ -153,8 +151,8 @@ namespace ValriVik.Api.Cluster.Errdef
  either native or the type is asynchronous.";
         private const int _errno = 18948;
         private const string _name = "E_PASSTHRU_READ_ENABLE_IN_POLICY";
-        public E_PASSTHRU_READ_ENABLE_IN_POLICY_EXCEPTION(string reason) : base(reason, 18948, "E_PASSTHRU_READ_ENABLE_IN_POLICY") { } 
-        public E_PASSTHRU_READ_ENABLE_IN_POLICY_EXCEPTION(ApiResult result) : base(result.FailureReason, 18948, "E_PASSTHRU_READ_ENABLE_IN_POLICY") { }
+        public E_PASSTHRU_READ_ENABLE_IN_POLICY_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PASSTHRU_READ_ENABLE_IN_POLICY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18949)]
     public class E_PASSTHRU_READ_MODIFY_EXT_ENGINE_EXCEPTION : NaErrnoException
@@ -168,8 +166,8 @@ namespace ValriVik.Api.Cluster.Errdef
  asynchronous.";
         private const int _errno = 18949;
         private const string _name = "E_PASSTHRU_READ_MODIFY_EXT_ENGINE";
-        public E_PASSTHRU_READ_MODIFY_EXT_ENGINE_EXCEPTION(string reason) : base(reason, 18949, "E_PASSTHRU_READ_MODIFY_EXT_ENGINE") { } 
-        public E_PASSTHRU_READ_MODIFY_EXT_ENGINE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18949, "E_PASSTHRU_READ_MODIFY_EXT_ENGINE") { }
+        public E_PASSTHRU_READ_MODIFY_EXT_ENGINE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PASSTHRU_READ_MODIFY_EXT_ENGINE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18404)]
     public class E_PAUSE_NOT_POSSIBLE_EXCEPTION : NaErrnoException
@@ -177,8 +175,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Non-disruptive update is in a state where it cannot be paused.";
         private const int _errno = 18404;
         private const string _name = "E_PAUSE_NOT_POSSIBLE";
-        public E_PAUSE_NOT_POSSIBLE_EXCEPTION(string reason) : base(reason, 18404, "E_PAUSE_NOT_POSSIBLE") { } 
-        public E_PAUSE_NOT_POSSIBLE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18404, "E_PAUSE_NOT_POSSIBLE") { }
+        public E_PAUSE_NOT_POSSIBLE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PAUSE_NOT_POSSIBLE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18179)]
     public class E_PEERVSERVER_NAME_EXISTS_EXCEPTION : NaErrnoException
@@ -196,8 +194,8 @@ namespace ValriVik.Api.Cluster.Errdef
         /// Name and code given here must match the attribute above. Error mapping by code and
         /// reporting by name would otherwise point at different classes.
         /// </summary>
-        public E_PEERVSERVER_NAME_EXISTS_EXCEPTION(string reason) : base(reason, 18179, "E_PEERVSERVER_NAME_EXISTS") { } 
-        public E_PEERVSERVER_NAME_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18179, "E_PEERVSERVER_NAME_EXISTS") { }
+        public E_PEERVSERVER_NAME_EXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEERVSERVER_NAME_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18164)]
     public class E_PEERVSERVER_NOT_FOUND_EXCEPTION : NaErrnoException
@@ -205,8 +203,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Peer Vserver does not exist.";
         private const int _errno = 18164;
         private const string _name = "E_PEERVSERVER_NOT_FOUND";
-        public E_PEERVSERVER_NOT_FOUND_EXCEPTION(string reason) : base(reason, 18164, "E_PEERVSERVER_NOT_FOUND") { } 
-        public E_PEERVSERVER_NOT_FOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 18164, "E_PEERVSERVER_NOT_FOUND") { }
+        public E_PEERVSERVER_NOT_FOUND_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEERVSERVER_NOT_FOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18166)]
     public class E_PEERVSERVER_PEERING_NOT_EXISTS_EXCEPTION : NaErrnoException
@@ -214,8 +212,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Vserver peer relationship does not exist on peer cluster.";
         private const int _errno = 18166;
         private const string _name = "E_PEERVSERVER_PEERING_NOT_EXISTS";
-        public E_PEERVSERVER_PEERING_NOT_EXISTS_EXCEPTION(string reason) : base(reason, 18166, "E_PEERVSERVER_PEERING_NOT_EXISTS") { } 
-        public E_PEERVSERVER_PEERING_NOT_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18166, "E_PEERVSERVER_PEERING_NOT_EXISTS") { }
+        public E_PEERVSERVER_PEERING_NOT_EXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEERVSERVER_PEERING_NOT_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18175)]
     public class E_PEERVSERVER_SAME_LOCALVSERVER_EXCEPTION : NaErrnoException
@@ -223,8 +221,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Peer Vserver name is same as one of the local Vservers.";
         private const int _errno = 18175;
         private const string _name = "E_PEERVSERVER_SAME_LOCALVSERVER";
-        public E_PEERVSERVER_SAME_LOCALVSERVER_EXCEPTION(string reason) : base(reason, 18175, "E_PEERVSERVER_SAME_LOCALVSERVER") { } 
-        public E_PEERVSERVER_SAME_LOCALVSERVER_EXCEPTION(ApiResult result) : base(result.FailureReason, 18175, "E_PEERVSERVER_SAME_LOCALVSERVER") { }
+        public E_PEERVSERVER_SAME_LOCALVSERVER_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEERVSERVER_SAME_LOCALVSERVER_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18177)]
     public class E_PEER_RELATIONSHIP_IN_USE_EXCEPTION : NaErrnoException
@@ -232,8 +230,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Vserver peer relationship is in use.";
         private const int _errno = 18177;
         private const string _name = "E_PEER_RELATIONSHIP_IN_USE";
-        public E_PEER_RELATIONSHIP_IN_USE_EXCEPTION(string reason) : base(reason, 18177, "E_PEER_RELATIONSHIP_IN_USE") { } 
-        public E_PEER_RELATIONSHIP_IN_USE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18177, "E_PEER_RELATIONSHIP_IN_USE") { }
+        public E_PEER_RELATIONSHIP_IN_USE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEER_RELATIONSHIP_IN_USE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18170)]
     public class E_PEER_VSERVERPEERING_EXISTS_EXCEPTION : NaErrnoException
@@ -241,8 +239,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Vserver peer relationship already exists on peer cluster.";
         private const int _errno = 18170;
         private const string _name = "E_PEER_VSERVERPEERING_EXISTS";
-        public E_PEER_VSERVERPEERING_EXISTS_EXCEPTION(string reason) : base(reason, 18170, "E_PEER_VSERVERPEERING_EXISTS") { } 
-        public E_PEER_VSERVERPEERING_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18170, "E_PEER_VSERVERPEERING_EXISTS") { }
+        public E_PEER_VSERVERPEERING_EXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEER_VSERVERPEERING_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18341)]
     public class E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED_EXCEPTION : NaErrnoException
@@ -250,8 +248,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Peer Vserver should be either running or stopped.";
         private const int _errno = 18341;
         private const string _name = "E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED";
-        public E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED_EXCEPTION(string reason) : base(reason, 18341, "E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED") { } 
-        public E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18341, "E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED") { }
+        public E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PEER_VSERVER_NOT_RUNNING_OR_STOPPED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19028)]
     public class E_PKG_DELETE_TIMEOUT_EXCEPTION : NaErrnoException
@@ -263,8 +261,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package delete operation timed out";
         private const int _errno = 19028;
         private const string _name = "E_PKG_DELETE_TIMEOUT";
-        public E_PKG_DELETE_TIMEOUT_EXCEPTION(string reason) : base(reason, 19028, "E_PKG_DELETE_TIMEOUT") { } 
-        public E_PKG_DELETE_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 19028, "E_PKG_DELETE_TIMEOUT") { }
+        public E_PKG_DELETE_TIMEOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PKG_DELETE_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19023)]
     public class E_PKG_DOWNLOAD_COMPLETE_EXCEPTION : NaErrnoException
@@ -280,8 +278,8 @@ namespace ValriVik.Api.Cluster.Errdef
         /// The constructor forms are identical to the other package download classes. Only the code
         /// 19023 and the name tell them apart.
         /// </summary>
-        public E_PKG_DOWNLOAD_COMPLETE_EXCEPTION(string reason) : base(reason, 19023, "E_PKG_DOWNLOAD_COMPLETE") { } 
-        public E_PKG_DOWNLOAD_COMPLETE_EXCEPTION(ApiResult result) : base(result.FailureReason, 19023, "E_PKG_DOWNLOAD_COMPLETE") { }
+        public E_PKG_DOWNLOAD_COMPLETE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PKG_DOWNLOAD_COMPLETE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19019)]
     public class E_PKG_DOWNLOAD_FAILED_EXCEPTION : NaErrnoException
@@ -289,8 +287,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package download failed.";
         private const int _errno = 19019;
         private const string _name = "E_PKG_DOWNLOAD_FAILED";
-        public E_PKG_DOWNLOAD_FAILED_EXCEPTION(string reason) : base(reason, 19019, "E_PKG_DOWNLOAD_FAILED") { } 
-        public E_PKG_DOWNLOAD_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 19019, "E_PKG_DOWNLOAD_FAILED") { }
+        public E_PKG_DOWNLOAD_FAILED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PKG_DOWNLOAD_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19022)]
     public class E_PKG_DOWNLOAD_NOTSTARTED_EXCEPTION : NaErrnoException
@@ -302,8 +300,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package download is still not started.";
         private const int _errno = 19022;
         private const string _name = "E_PKG_DOWNLOAD_NOTSTARTED";
-        public E_PKG_DOWNLOAD_NOTSTARTED_EXCEPTION(string reason) : base(reason, 19022, "E_PKG_DOWNLOAD_NOTSTARTED") { } 
-        public E_PKG_DOWNLOAD_NOTSTARTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 19022, "E_PKG_DOWNLOAD_NOTSTARTED") { }
+        public E_PKG_DOWNLOAD_NOTSTARTED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PKG_DOWNLOAD_NOTSTARTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19020)]
     public class E_PKG_DOWNLOAD_RUNNING_EXCEPTION : NaErrnoException
@@ -311,8 +309,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package download is still running.";
         private const int _errno = 19020;
         private const string _name = "E_PKG_DOWNLOAD_RUNNING";
-        public E_PKG_DOWNLOAD_RUNNING_EXCEPTION(string reason) : base(reason, 19020, "E_PKG_DOWNLOAD_RUNNING") { } 
-        public E_PKG_DOWNLOAD_RUNNING_EXCEPTION(ApiResult result) : base(result.FailureReason, 19020, "E_PKG_DOWNLOAD_RUNNING") { }
+        public E_PKG_DOWNLOAD_RUNNING_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PKG_DOWNLOAD_RUNNING_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(19021)]
     public class E_PKG_DOWNLOAD_TIMEOUT_EXCEPTION : NaErrnoException
@@ -324,8 +322,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Package download timedout.";
         private const int _errno = 19021;
         private const string _name = "E_PKG_DOWNLOAD_TIMEOUT";
-        public E_PKG_DOWNLOAD_TIMEOUT_EXCEPTION(string reason) : base(reason, 19021, "E_PKG_DOWNLOAD_TIMEOUT") { } 
-        public E_PKG_DOWNLOAD_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 19021, "E_PKG_DOWNLOAD_TIMEOUT") { }
+        public E_PKG_DOWNLOAD_TIMEOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PKG_DOWNLOAD_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18412)]
     public class E_POLICY_DISABLED_EXCEPTION : NaErrnoException
@@ -337,8 +335,8 @@ namespace ValriVik.Api.Cluster.Errdef
  not supported.";
         private const int _errno = 18412;
         private const string _name = "E_POLICY_DISABLED";
-        public E_POLICY_DISABLED_EXCEPTION(string reason) : base(reason, 18412, "E_POLICY_DISABLED") { } 
-        public E_POLICY_DISABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18412, "E_POLICY_DISABLED") { }
+        public E_POLICY_DISABLED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_POLICY_DISABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18163)]
     public class E_PREDEFINED_ROLES_UNMUTABLE_EXCEPTION : NaErrnoException
@@ -346,8 +344,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = "Cannot modify pre-defined roles.";
         private const int _errno = 18163;
         private const string _name = "E_PREDEFINED_ROLES_UNMUTABLE";
-        public E_PREDEFINED_ROLES_UNMUTABLE_EXCEPTION(string reason) : base(reason, 18163, "E_PREDEFINED_ROLES_UNMUTABLE") { } 
-        public E_PREDEFINED_ROLES_UNMUTABLE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18163, "E_PREDEFINED_ROLES_UNMUTABLE") { }
+        public E_PREDEFINED_ROLES_UNMUTABLE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PREDEFINED_ROLES_UNMUTABLE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18432)]
     public class E_PRIMARY_STORE_UNAVAILABLE_EXCEPTION : NaErrnoException
@@ -355,8 +353,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The node on which the package is stored is unavailable.";
         private const int _errno = 18432;
         private const string _name = "E_PRIMARY_STORE_UNAVAILABLE";
-        public E_PRIMARY_STORE_UNAVAILABLE_EXCEPTION(string reason) : base(reason, 18432, "E_PRIMARY_STORE_UNAVAILABLE") { } 
-        public E_PRIMARY_STORE_UNAVAILABLE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18432, "E_PRIMARY_STORE_UNAVAILABLE") { }
+        public E_PRIMARY_STORE_UNAVAILABLE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PRIMARY_STORE_UNAVAILABLE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18706)]
     public class E_PRIV_USER_CANNOT_BE_EMPTY_EXCEPTION : NaErrnoException
@@ -364,8 +362,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Privileged user list must have at least one user";
         private const int _errno = 18706;
         private const string _name = "E_PRIV_USER_CANNOT_BE_EMPTY";
-        public E_PRIV_USER_CANNOT_BE_EMPTY_EXCEPTION(string reason) : base(reason, 18706, "E_PRIV_USER_CANNOT_BE_EMPTY") { } 
-        public E_PRIV_USER_CANNOT_BE_EMPTY_EXCEPTION(ApiResult result) : base(result.FailureReason, 18706, "E_PRIV_USER_CANNOT_BE_EMPTY") { }
+        public E_PRIV_USER_CANNOT_BE_EMPTY_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PRIV_USER_CANNOT_BE_EMPTY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(16012)]
     public class E_PROTOCOL_EXCEPTION : NaErrnoException
@@ -377,21 +375,21 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = "Resolved protocol is unknown";
         private const int _errno = 16012;
         private const string _name = "E_PROTOCOL";
-        public E_PROTOCOL_EXCEPTION(string reason) : base(reason, 16012, "E_PROTOCOL") { } 
-        public E_PROTOCOL_EXCEPTION(ApiResult result) : base(result.FailureReason, 16012, "E_PROTOCOL") { }
+        public E_PROTOCOL_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_PROTOCOL_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18431)]
     public class E_QOS_CLONE_WITH_RANGE_PROHIBITED_EXCEPTION : NaErrnoException
     {
         /// <summary>
         /// Each QoS class below follows the same pattern. Only the attribute number, the two
-        /// constants, the base arguments and Description differ from class to class.
+        /// constants and Description differ from class to class.
         /// </summary>
         public const string Description = @"QoS policy group cannot be applied to a sub clone of a file or a LUN";
         private const int _errno = 18431;
         private const string _name = "E_QOS_CLONE_WITH_RANGE_PROHIBITED";
-        public E_QOS_CLONE_WITH_RANGE_PROHIBITED_EXCEPTION(string reason) : base(reason, 18431, "E_QOS_CLONE_WITH_RANGE_PROHIBITED") { } 
-        public E_QOS_CLONE_WITH_RANGE_PROHIBITED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18431, "E_QOS_CLONE_WITH_RANGE_PROHIBITED") { }
+        public E_QOS_CLONE_WITH_RANGE_PROHIBITED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_CLONE_WITH_RANGE_PROHIBITED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18423)]
     public class E_QOS_DC_VOL_TYPE_UNSUPPORTED_EXCEPTION : NaErrnoException
@@ -399,8 +397,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The QoS policy group cannot be applied to FlexCache volumes";
         private const int _errno = 18423;
         private const string _name = "E_QOS_DC_VOL_TYPE_UNSUPPORTED";
-        public E_QOS_DC_VOL_TYPE_UNSUPPORTED_EXCEPTION(string reason) : base(reason, 18423, "E_QOS_DC_VOL_TYPE_UNSUPPORTED") { } 
-        public E_QOS_DC_VOL_TYPE_UNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18423, "E_QOS_DC_VOL_TYPE_UNSUPPORTED") { }
+        public E_QOS_DC_VOL_TYPE_UNSUPPORTED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_DC_VOL_TYPE_UNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18430)]
     public class E_QOS_FILE_ACCESS_ERROR_EXCEPTION : NaErrnoException
@@ -408,8 +406,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"File cannot be accessed";
         private const int _errno = 18430;
         private const string _name = "E_QOS_FILE_ACCESS_ERROR";
-        public E_QOS_FILE_ACCESS_ERROR_EXCEPTION(string reason) : base(reason, 18430, "E_QOS_FILE_ACCESS_ERROR") { } 
-        public E_QOS_FILE_ACCESS_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, 18430, "E_QOS_FILE_ACCESS_ERROR") { }
+        public E_QOS_FILE_ACCESS_ERROR_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_FILE_ACCESS_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18429)]
     public class E_QOS_FILE_IS_LUN_EXCEPTION : NaErrnoException
@@ -417,8 +415,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"QoS policy groups cannot be applied to a file which is used as a LUN";
         private const int _errno = 18429;
         private const string _name = "E_QOS_FILE_IS_LUN";
-        public E_QOS_FILE_IS_LUN_EXCEPTION(string reason) : base(reason, 18429, "E_QOS_FILE_IS_LUN") { } 
-        public E_QOS_FILE_IS_LUN_EXCEPTION(ApiResult result) : base(result.FailureReason, 18429, "E_QOS_FILE_IS_LUN") { }
+        public E_QOS_FILE_IS_LUN_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_FILE_IS_LUN_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18334)]
     public class E_QOS_GENERAL_OP_ERROR_EXCEPTION : NaErrnoException
@@ -426,8 +424,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The specified operation could not be performed on the QoS workload";
         private const int _errno = 18334;
         private const string _name = "E_QOS_GENERAL_OP_ERROR";
-        public E_QOS_GENERAL_OP_ERROR_EXCEPTION(string reason) : base(reason, 18334, "E_QOS_GENERAL_OP_ERROR") { } 
-        public E_QOS_GENERAL_OP_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, 18334, "E_QOS_GENERAL_OP_ERROR") { }
+        public E_QOS_GENERAL_OP_ERROR_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_GENERAL_OP_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18332)]
     public class E_QOS_INVALID_PG_NAME_EXCEPTION : NaErrnoException
@@ -435,8 +433,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The specified QoS policy group is invalid";
         private const int _errno = 18332;
         private const string _name = "E_QOS_INVALID_PG_NAME";
-        public E_QOS_INVALID_PG_NAME_EXCEPTION(string reason) : base(reason, 18332, "E_QOS_INVALID_PG_NAME") { } 
-        public E_QOS_INVALID_PG_NAME_EXCEPTION(ApiResult result) : base(result.FailureReason, 18332, "E_QOS_INVALID_PG_NAME") { }
+        public E_QOS_INVALID_PG_NAME_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_INVALID_PG_NAME_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18424)]
     public class E_QOS_LS_VOL_TYPE_UNSUPPORTED_EXCEPTION : NaErrnoException
@@ -448,8 +446,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The QoS policy group cannot be applies to Load Sharing volumes";
         private const int _errno = 18424;
         private const string _name = "E_QOS_LS_VOL_TYPE_UNSUPPORTED";
-        public E_QOS_LS_VOL_TYPE_UNSUPPORTED_EXCEPTION(string reason) : base(reason, 18424, "E_QOS_LS_VOL_TYPE_UNSUPPORTED") { } 
-        public E_QOS_LS_VOL_TYPE_UNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18424, "E_QOS_LS_VOL_TYPE_UNSUPPORTED") { }
+        public E_QOS_LS_VOL_TYPE_UNSUPPORTED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_LS_VOL_TYPE_UNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18426)]
     public class E_QOS_LUN_CREATE_MODIFY_EXCEPTION : NaErrnoException
@@ -457,8 +455,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Internal errors encountered while applying a QoS policy group to a LUN";
         private const int _errno = 18426;
         private const string _name = "E_QOS_LUN_CREATE_MODIFY";
-        public E_QOS_LUN_CREATE_MODIFY_EXCEPTION(string reason) : base(reason, 18426, "E_QOS_LUN_CREATE_MODIFY") { } 
-        public E_QOS_LUN_CREATE_MODIFY_EXCEPTION(ApiResult result) : base(result.FailureReason, 18426, "E_QOS_LUN_CREATE_MODIFY") { }
+        public E_QOS_LUN_CREATE_MODIFY_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_LUN_CREATE_MODIFY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18427)]
     public class E_QOS_LUN_PG_REMOVE_EXCEPTION : NaErrnoException
@@ -466,8 +464,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Internal errors encountered while removing a LUN from a QoS policy group";
         private const int _errno = 18427;
         private const string _name = "E_QOS_LUN_PG_REMOVE";
-        public E_QOS_LUN_PG_REMOVE_EXCEPTION(string reason) : base(reason, 18427, "E_QOS_LUN_PG_REMOVE") { } 
-        public E_QOS_LUN_PG_REMOVE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18427, "E_QOS_LUN_PG_REMOVE") { }
+        public E_QOS_LUN_PG_REMOVE_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_LUN_PG_REMOVE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18338)]
     public class E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED_EXCEPTION : NaErrnoException
@@ -475,8 +473,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The QoS policy group cannot belong to a non data Vserver";
         private const int _errno = 18338;
         private const string _name = "E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED";
-        public E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED_EXCEPTION(string reason) : base(reason, 18338, "E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED") { } 
-        public E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18338, "E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED") { }
+        public E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_NON_DATA_VSERVER_FOR_FLEX_PROHIBITED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18331)]
     public class E_QOS_NO_SUCH_PG_EXCEPTION : NaErrnoException
@@ -484,8 +482,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The specified QoS policy group does not exist";
         private const int _errno = 18331;
         private const string _name = "E_QOS_NO_SUCH_PG";
-        public E_QOS_NO_SUCH_PG_EXCEPTION(string reason) : base(reason, 18331, "E_QOS_NO_SUCH_PG") { } 
-        public E_QOS_NO_SUCH_PG_EXCEPTION(ApiResult result) : base(result.FailureReason, 18331, "E_QOS_NO_SUCH_PG") { }
+        public E_QOS_NO_SUCH_PG_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_NO_SUCH_PG_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18330)]
     public class E_QOS_OBJECT_OVERLAP_ERROR_EXCEPTION : NaErrnoException
@@ -497,8 +495,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"Data object overlap";
         private const int _errno = 18330;
         private const string _name = "E_QOS_OBJECT_OVERLAP_ERROR";
-        public E_QOS_OBJECT_OVERLAP_ERROR_EXCEPTION(string reason) : base(reason, 18330, "E_QOS_OBJECT_OVERLAP_ERROR") { } 
-        public E_QOS_OBJECT_OVERLAP_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, 18330, "E_QOS_OBJECT_OVERLAP_ERROR") { }
+        public E_QOS_OBJECT_OVERLAP_ERROR_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_OBJECT_OVERLAP_ERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18339)]
     public class E_QOS_PG_ALREADY_EXISTS_EXCEPTION : NaErrnoException
@@ -510,8 +508,8 @@ namespace ValriVik.Api.Cluster.Errdef
         public const string Description = @"The QoS policy group name by the specified name already exists";
         private const int _errno = 18339;
         private const string _name = "E_QOS_PG_ALREADY_EXISTS";
-        public E_QOS_PG_ALREADY_EXISTS_EXCEPTION(string reason) : base(reason, 18339, "E_QOS_PG_ALREADY_EXISTS") { } 
-        public E_QOS_PG_ALREADY_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 18339, "E_QOS_PG_ALREADY_EXISTS") { }
+        public E_QOS_PG_ALREADY_EXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_PG_ALREADY_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
     [ErrnoException(18337)]
     public class E_QOS_PG_DEL_ERROR_WKLOADS_EXIST_EXCEPTION : NaErrnoException
@@ -527,7 +525,7 @@ namespace ValriVik.Api.Cluster.Errdef
         /// Removing the policy group can only succeed once no workloads are left on it. Callers
         /// receiving 18337 need to move or remove those workloads before retrying.
         /// </summary>
-        public E_QOS_PG_DEL_ERROR_WKLOADS_EXIST_EXCEPTION(string reason) : base(reason, 18337, "E_QOS_PG_DEL_ERROR_WKLOADS_EXIST") { } 
-        public E_QOS_PG_DEL_ERROR_WKLOADS_EXIST_EXCEPTION(ApiResult result) : base(result.FailureReason, 18337, "E_QOS_PG_DEL_ERROR_WKLOADS_EXIST") { }
+        public E_QOS_PG_DEL_ERROR_WKLOADS_EXIST_EXCEPTION(string reason) : base(reason, _errno, _name) { } 
+        public E_QOS_PG_DEL_ERROR_WKLOADS_EXIST_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
     }
 } // Errdef

@@ -2,8 +2,8 @@ namespace ValriVik.Api.Cluster.Errdef {
     using ValriVik.Api;
 
     /// <summary>
-    /// The number in this attribute ties the class to failure code 9120. The private constant and
-    /// the base constructor argument below repeat the same number, so all three must change
+    /// The number in this attribute ties the class to failure code 9120. The private constant below,
+    /// which the constructors pass to the base, repeats the same number, so both must change
     /// together or the class will report a code that differs from the one it is registered under.
     /// </summary>
     [ErrnoException(9120)]
@@ -17,8 +17,7 @@ namespace ValriVik.Api.Cluster.Errdef {
  could not destroyed";
 
         /// <summary>
-        /// These constants are never passed to the base class; the constructors below repeat the
-        /// same literals. Keep the two in step by hand.
+        /// The constructors below pass these constants to the base class.
         /// </summary>
         private const int _errno = 9120;
         private const string _name = "EVDISK_ERROR_QTREE_CLEANUP_FAILED";
@@ -28,7 +27,7 @@ namespace ValriVik.Api.Cluster.Errdef {
         /// string. The code and the name are always fixed for this class.
         /// </summary>
         public EVDISK_ERROR_QTREE_CLEANUP_FAILED_EXCEPTION(string reason)
-                : base(reason, 9120, "EVDISK_ERROR_QTREE_CLEANUP_FAILED") {
+                : base(reason, _errno, _name) {
         }
 
         /// <summary>
@@ -36,7 +35,7 @@ namespace ValriVik.Api.Cluster.Errdef {
         /// runs. A null result throws a NullReferenceException instead of building this exception.
         /// </summary>
         public EVDISK_ERROR_QTREE_CLEANUP_FAILED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9120, "EVDISK_ERROR_QTREE_CLEANUP_FAILED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -54,7 +53,7 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_QTREE_PRESERVE_FAILED";
 
         public EVDISK_ERROR_QTREE_PRESERVE_FAILED_EXCEPTION(string reason)
-                : base(reason, 9118, "EVDISK_ERROR_QTREE_PRESERVE_FAILED") {
+                : base(reason, _errno, _name) {
         }
 
         /// <summary>
@@ -62,7 +61,7 @@ namespace ValriVik.Api.Cluster.Errdef {
         /// ignored, and the fixed code 9118 is always reported.
         /// </summary>
         public EVDISK_ERROR_QTREE_PRESERVE_FAILED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9118, "EVDISK_ERROR_QTREE_PRESERVE_FAILED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -84,11 +83,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_QTREE_RESTORE_FAILED";
 
         public EVDISK_ERROR_QTREE_RESTORE_FAILED_EXCEPTION(string reason)
-                : base(reason, 9119, "EVDISK_ERROR_QTREE_RESTORE_FAILED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_QTREE_RESTORE_FAILED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9119, "EVDISK_ERROR_QTREE_RESTORE_FAILED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -109,18 +108,18 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_RESIZE_FIXES_NOT_GEOM_ALIGNED";
 
         public EVDISK_ERROR_RESIZE_FIXES_NOT_GEOM_ALIGNED_EXCEPTION(string reason)
-                : base(reason, 9055, "EVDISK_ERROR_RESIZE_FIXES_NOT_GEOM_ALIGNED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_RESIZE_FIXES_NOT_GEOM_ALIGNED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9055, "EVDISK_ERROR_RESIZE_FIXES_NOT_GEOM_ALIGNED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
     /// <summary>
     /// The name is used exactly as the storage system spells it, both in the class name and in the
-    /// string passed to the base class. Changing the spelling in only one place would make the two
-    /// disagree.
+    /// _name string passed to the base class. Changing the spelling in only one place would make the
+    /// two disagree.
     /// </summary>
     [ErrnoException(9057)]
     public class EVDISK_ERROR_RESIZE_IMGAG_TYPE_LUN_FIXES_EXCEPTION: NaErrnoException {
@@ -130,11 +129,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_RESIZE_IMGAG_TYPE_LUN_FIXES";
 
         public EVDISK_ERROR_RESIZE_IMGAG_TYPE_LUN_FIXES_EXCEPTION(string reason)
-                : base(reason, 9057, "EVDISK_ERROR_RESIZE_IMGAG_TYPE_LUN_FIXES") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_RESIZE_IMGAG_TYPE_LUN_FIXES_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9057, "EVDISK_ERROR_RESIZE_IMGAG_TYPE_LUN_FIXES") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -151,11 +150,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_RESIZE_TOO_LARGE";
 
         public EVDISK_ERROR_RESIZE_TOO_LARGE_EXCEPTION(string reason)
-                : base(reason, 9035, "EVDISK_ERROR_RESIZE_TOO_LARGE") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_RESIZE_TOO_LARGE_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9035, "EVDISK_ERROR_RESIZE_TOO_LARGE") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -167,11 +166,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_RESIZE_VLD_TYPE_LUN_FIXES";
 
         public EVDISK_ERROR_RESIZE_VLD_TYPE_LUN_FIXES_EXCEPTION(string reason)
-                : base(reason, 9056, "EVDISK_ERROR_RESIZE_VLD_TYPE_LUN_FIXES") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_RESIZE_VLD_TYPE_LUN_FIXES_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9056, "EVDISK_ERROR_RESIZE_VLD_TYPE_LUN_FIXES") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -187,11 +186,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_RESTORE_INACCESSIBLE";
 
         public EVDISK_ERROR_RESTORE_INACCESSIBLE_EXCEPTION(string reason)
-                : base(reason, 9156, "EVDISK_ERROR_RESTORE_INACCESSIBLE") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_RESTORE_INACCESSIBLE_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9156, "EVDISK_ERROR_RESTORE_INACCESSIBLE") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -206,11 +205,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_RESTORE_WALKOVER_EACHOTHER";
 
         public EVDISK_ERROR_RESTORE_WALKOVER_EACHOTHER_EXCEPTION(string reason)
-                : base(reason, 9060, "EVDISK_ERROR_RESTORE_WALKOVER_EACHOTHER") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_RESTORE_WALKOVER_EACHOTHER_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9060, "EVDISK_ERROR_RESTORE_WALKOVER_EACHOTHER") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -226,11 +225,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SIZE_TOO_LARGE";
 
         public EVDISK_ERROR_SIZE_TOO_LARGE_EXCEPTION(string reason)
-                : base(reason, 9034, "EVDISK_ERROR_SIZE_TOO_LARGE") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SIZE_TOO_LARGE_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9034, "EVDISK_ERROR_SIZE_TOO_LARGE") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -242,11 +241,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SIZE_TOO_SMALL";
 
         public EVDISK_ERROR_SIZE_TOO_SMALL_EXCEPTION(string reason)
-                : base(reason, 9041, "EVDISK_ERROR_SIZE_TOO_SMALL") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SIZE_TOO_SMALL_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9041, "EVDISK_ERROR_SIZE_TOO_SMALL") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -262,11 +261,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SIZE_UNCHANGED";
 
         public EVDISK_ERROR_SIZE_UNCHANGED_EXCEPTION(string reason)
-                : base(reason, 9042, "EVDISK_ERROR_SIZE_UNCHANGED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SIZE_UNCHANGED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9042, "EVDISK_ERROR_SIZE_UNCHANGED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -278,11 +277,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SNAPSHOT_FILE_NOT_VDISK";
 
         public EVDISK_ERROR_SNAPSHOT_FILE_NOT_VDISK_EXCEPTION(string reason)
-                : base(reason, 9031, "EVDISK_ERROR_SNAPSHOT_FILE_NOT_VDISK") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SNAPSHOT_FILE_NOT_VDISK_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9031, "EVDISK_ERROR_SNAPSHOT_FILE_NOT_VDISK") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -294,11 +293,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SNAPVALIDATOR_ERROR";
 
         public EVDISK_ERROR_SNAPVALIDATOR_ERROR_EXCEPTION(string reason)
-                : base(reason, 9071, "EVDISK_ERROR_SNAPVALIDATOR_ERROR") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SNAPVALIDATOR_ERROR_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9071, "EVDISK_ERROR_SNAPVALIDATOR_ERROR") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -314,11 +313,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SOURCE_IS_VDISK";
 
         public EVDISK_ERROR_SOURCE_IS_VDISK_EXCEPTION(string reason)
-                : base(reason, 9019, "EVDISK_ERROR_SOURCE_IS_VDISK") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SOURCE_IS_VDISK_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9019, "EVDISK_ERROR_SOURCE_IS_VDISK") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -330,11 +329,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_SOURCE_IS_VMALIGNED";
 
         public EVDISK_ERROR_SOURCE_IS_VMALIGNED_EXCEPTION(string reason)
-                : base(reason, 9155, "EVDISK_ERROR_SOURCE_IS_VMALIGNED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_SOURCE_IS_VMALIGNED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9155, "EVDISK_ERROR_SOURCE_IS_VMALIGNED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -350,16 +349,16 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_THROTTLE_BEING_DELETED";
 
         public EVDISK_ERROR_THROTTLE_BEING_DELETED_EXCEPTION(string reason)
-                : base(reason, 9047, "EVDISK_ERROR_THROTTLE_BEING_DELETED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_THROTTLE_BEING_DELETED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9047, "EVDISK_ERROR_THROTTLE_BEING_DELETED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
     /// <summary>
-    /// The name is used as given; it must match the text in the base call below character for
+    /// The name is used as given; _name must match the storage system's text character for
     /// character.
     /// </summary>
     [ErrnoException(9046)]
@@ -370,11 +369,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_THROTTLE_TOO_MUHC";
 
         public EVDISK_ERROR_THROTTLE_TOO_MUHC_EXCEPTION(string reason)
-                : base(reason, 9046, "EVDISK_ERROR_THROTTLE_TOO_MUHC") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_THROTTLE_TOO_MUHC_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9046, "EVDISK_ERROR_THROTTLE_TOO_MUHC") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -390,11 +389,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_TOO_MANY_LUNS";
 
         public EVDISK_ERROR_TOO_MANY_LUNS_EXCEPTION(string reason)
-                : base(reason, 9158, "EVDISK_ERROR_TOO_MANY_LUNS") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_TOO_MANY_LUNS_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9158, "EVDISK_ERROR_TOO_MANY_LUNS") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -413,11 +412,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_UNSUPPORTED_INPUT";
 
         public EVDISK_ERROR_UNSUPPORTED_INPUT_EXCEPTION(string reason)
-                : base(reason, 9160, "EVDISK_ERROR_UNSUPPORTED_INPUT") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_UNSUPPORTED_INPUT_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9160, "EVDISK_ERROR_UNSUPPORTED_INPUT") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -433,11 +432,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_USER_ABORT_ACTION";
 
         public EVDISK_ERROR_USER_ABORT_ACTION_EXCEPTION(string reason)
-                : base(reason, 9037, "EVDISK_ERROR_USER_ABORT_ACTION") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_USER_ABORT_ACTION_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9037, "EVDISK_ERROR_USER_ABORT_ACTION") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -453,11 +452,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_USE_PARTNER_NOT_APPLICABLE";
 
         public EVDISK_ERROR_USE_PARTNER_NOT_APPLICABLE_EXCEPTION(string reason)
-                : base(reason, 9059, "EVDISK_ERROR_USE_PARTNER_NOT_APPLICABLE") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_USE_PARTNER_NOT_APPLICABLE_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9059, "EVDISK_ERROR_USE_PARTNER_NOT_APPLICABLE") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -473,11 +472,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VDISK_EXISTS";
 
         public EVDISK_ERROR_VDISK_EXISTS_EXCEPTION(string reason)
-                : base(reason, 9012, "EVDISK_ERROR_VDISK_EXISTS") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VDISK_EXISTS_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9012, "EVDISK_ERROR_VDISK_EXISTS") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -489,11 +488,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VDISK_EXPORTED";
 
         public EVDISK_ERROR_VDISK_EXPORTED_EXCEPTION(string reason)
-                : base(reason, 9013, "EVDISK_ERROR_VDISK_EXPORTED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VDISK_EXPORTED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9013, "EVDISK_ERROR_VDISK_EXPORTED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -509,11 +508,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VDISK_NOT_DISABLED";
 
         public EVDISK_ERROR_VDISK_NOT_DISABLED_EXCEPTION(string reason)
-                : base(reason, 9015, "EVDISK_ERROR_VDISK_NOT_DISABLED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VDISK_NOT_DISABLED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9015, "EVDISK_ERROR_VDISK_NOT_DISABLED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -529,11 +528,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VDISK_NOT_ENABLED";
 
         public EVDISK_ERROR_VDISK_NOT_ENABLED_EXCEPTION(string reason)
-                : base(reason, 9014, "EVDISK_ERROR_VDISK_NOT_ENABLED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VDISK_NOT_ENABLED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9014, "EVDISK_ERROR_VDISK_NOT_ENABLED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -545,11 +544,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VDISK_NOT_STOPPED";
 
         public EVDISK_ERROR_VDISK_NOT_STOPPED_EXCEPTION(string reason)
-                : base(reason, 9146, "EVDISK_ERROR_VDISK_NOT_STOPPED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VDISK_NOT_STOPPED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9146, "EVDISK_ERROR_VDISK_NOT_STOPPED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -566,11 +565,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VIRTUAL_LUN_MAPPING_CONFLICT";
 
         public EVDISK_ERROR_VIRTUAL_LUN_MAPPING_CONFLICT_EXCEPTION(string reason)
-                : base(reason, 9140, "EVDISK_ERROR_VIRTUAL_LUN_MAPPING_CONFLICT") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VIRTUAL_LUN_MAPPING_CONFLICT_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9140, "EVDISK_ERROR_VIRTUAL_LUN_MAPPING_CONFLICT") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -586,11 +585,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VOLUMES_ONLINING";
 
         public EVDISK_ERROR_VOLUMES_ONLINING_EXCEPTION(string reason)
-                : base(reason, 9134, "EVDISK_ERROR_VOLUMES_ONLINING") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VOLUMES_ONLINING_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9134, "EVDISK_ERROR_VOLUMES_ONLINING") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -606,11 +605,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VOLUME_NOT_SPACE_RESERVED";
 
         public EVDISK_ERROR_VOLUME_NOT_SPACE_RESERVED_EXCEPTION(string reason)
-                : base(reason, 9030, "EVDISK_ERROR_VOLUME_NOT_SPACE_RESERVED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VOLUME_NOT_SPACE_RESERVED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9030, "EVDISK_ERROR_VOLUME_NOT_SPACE_RESERVED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -622,11 +621,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VOLUME_SPARSE";
 
         public EVDISK_ERROR_VOLUME_SPARSE_EXCEPTION(string reason)
-                : base(reason, 9061, "EVDISK_ERROR_VOLUME_SPARSE") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VOLUME_SPARSE_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9061, "EVDISK_ERROR_VOLUME_SPARSE") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -638,11 +637,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VOLUME_TRANSITIONING";
 
         public EVDISK_ERROR_VOLUME_TRANSITIONING_EXCEPTION(string reason)
-                : base(reason, 9161, "EVDISK_ERROR_VOLUME_TRANSITIONING") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VOLUME_TRANSITIONING_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9161, "EVDISK_ERROR_VOLUME_TRANSITIONING") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -655,11 +654,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_VOLUME_UNPROCESSED";
 
         public EVDISK_ERROR_VOLUME_UNPROCESSED_EXCEPTION(string reason)
-                : base(reason, 9152, "EVDISK_ERROR_VOLUME_UNPROCESSED") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_VOLUME_UNPROCESSED_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9152, "EVDISK_ERROR_VOLUME_UNPROCESSED") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -675,11 +674,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_ALIASES_NOT_SET";
 
         public EVDISK_ERROR_WWPN_ALIASES_NOT_SET_EXCEPTION(string reason)
-                : base(reason, 9115, "EVDISK_ERROR_WWPN_ALIASES_NOT_SET") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_ALIASES_NOT_SET_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9115, "EVDISK_ERROR_WWPN_ALIASES_NOT_SET") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -695,11 +694,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_ALIASES_TOO_MANY";
 
         public EVDISK_ERROR_WWPN_ALIASES_TOO_MANY_EXCEPTION(string reason)
-                : base(reason, 9116, "EVDISK_ERROR_WWPN_ALIASES_TOO_MANY") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_ALIASES_TOO_MANY_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9116, "EVDISK_ERROR_WWPN_ALIASES_TOO_MANY") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -715,11 +714,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_ALIAS_ALREADY_SET";
 
         public EVDISK_ERROR_WWPN_ALIAS_ALREADY_SET_EXCEPTION(string reason)
-                : base(reason, 9133, "EVDISK_ERROR_WWPN_ALIAS_ALREADY_SET") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_ALIAS_ALREADY_SET_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9133, "EVDISK_ERROR_WWPN_ALIAS_ALREADY_SET") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -736,11 +735,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_ALIAS_INVALID";
 
         public EVDISK_ERROR_WWPN_ALIAS_INVALID_EXCEPTION(string reason)
-                : base(reason, 9117, "EVDISK_ERROR_WWPN_ALIAS_INVALID") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_ALIAS_INVALID_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9117, "EVDISK_ERROR_WWPN_ALIAS_INVALID") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -752,11 +751,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_ALIAS_NOT_FOUND";
 
         public EVDISK_ERROR_WWPN_ALIAS_NOT_FOUND_EXCEPTION(string reason)
-                : base(reason, 9114, "EVDISK_ERROR_WWPN_ALIAS_NOT_FOUND") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_ALIAS_NOT_FOUND_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9114, "EVDISK_ERROR_WWPN_ALIAS_NOT_FOUND") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -772,11 +771,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_ALIAS_REMOVE_INVALID_NUM_ARGS";
 
         public EVDISK_ERROR_WWPN_ALIAS_REMOVE_INVALID_NUM_ARGS_EXCEPTION(string reason)
-                : base(reason, 9131, "EVDISK_ERROR_WWPN_ALIAS_REMOVE_INVALID_NUM_ARGS") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_ALIAS_REMOVE_INVALID_NUM_ARGS_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9131, "EVDISK_ERROR_WWPN_ALIAS_REMOVE_INVALID_NUM_ARGS") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 
@@ -792,11 +791,11 @@ namespace ValriVik.Api.Cluster.Errdef {
         private const string _name = "EVDISK_ERROR_WWPN_NOT_FOUND";
 
         public EVDISK_ERROR_WWPN_NOT_FOUND_EXCEPTION(string reason)
-                : base(reason, 9130, "EVDISK_ERROR_WWPN_NOT_FOUND") {
+                : base(reason, _errno, _name) {
         }
 
         public EVDISK_ERROR_WWPN_NOT_FOUND_EXCEPTION(ApiResult result)
-                : base(result.FailureReason, 9130, "EVDISK_ERROR_WWPN_NOT_FOUND") {
+                : base(result.FailureReason, _errno, _name) {
         }
     }
 }

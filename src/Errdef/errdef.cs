@@ -13,8 +13,8 @@ namespace ValriVik.Api.Cluster.Errdef {
 		/// </summary>
 		public const string Description = "Volume not quiesced because it is in takeover state";
 		/// <summary>
-		/// The same number appears in the ErrnoException attribute above and in both base calls
-		/// below, so change all three together.
+		/// The same number appears in the ErrnoException attribute above, so change both together.
+		/// Both base calls below pass this constant.
 		/// </summary>
 		private const int _errno = 14464;
 		/// <summary>
@@ -27,13 +27,13 @@ namespace ValriVik.Api.Cluster.Errdef {
 		/// Builds the exception from a caller-supplied reason, tagging it with code 14464 and its
 		/// symbolic name.
 		/// </summary>
-		public EVOLUME_NOT_QUIESCED_GOING_HOME_EXCEPTION(string reason) : base(reason, 14464, "EVOLUME_NOT_QUIESCED_GOING_HOME") { }
+		public EVOLUME_NOT_QUIESCED_GOING_HOME_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
 		/// <summary>
 		/// Builds the exception from a failed ApiResult, taking FailureReason as the message. A
 		/// null result throws before the base constructor runs.
 		/// </summary>
-		public EVOLUME_NOT_QUIESCED_GOING_HOME_EXCEPTION(ApiResult result) : base(result.FailureReason, 14464, "EVOLUME_NOT_QUIESCED_GOING_HOME") { }
+		public EVOLUME_NOT_QUIESCED_GOING_HOME_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -49,12 +49,12 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14463;
 		private const string _name = "EVOLUME_NOT_QUIESCED_IRONING";
 
-		public EVOLUME_NOT_QUIESCED_IRONING_EXCEPTION(string reason) : base(reason, 14463, "EVOLUME_NOT_QUIESCED_IRONING") { }
+		public EVOLUME_NOT_QUIESCED_IRONING_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
 		/// <summary>
 		/// Same pattern as the string overload, except the reason is read from the result.
 		/// </summary>
-		public EVOLUME_NOT_QUIESCED_IRONING_EXCEPTION(ApiResult result) : base(result.FailureReason, 14463, "EVOLUME_NOT_QUIESCED_IRONING") { }
+		public EVOLUME_NOT_QUIESCED_IRONING_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -70,9 +70,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13172;
 		private const string _name = "EVOLUME_NOT_QUIESCED_MISSING_PARAMS";
 
-		public EVOLUME_NOT_QUIESCED_MISSING_PARAMS_EXCEPTION(string reason) : base(reason, 13172, "EVOLUME_NOT_QUIESCED_MISSING_PARAMS") { }
+		public EVOLUME_NOT_QUIESCED_MISSING_PARAMS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_MISSING_PARAMS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13172, "EVOLUME_NOT_QUIESCED_MISSING_PARAMS") { }
+		public EVOLUME_NOT_QUIESCED_MISSING_PARAMS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -88,9 +88,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 18199;
 		private const string _name = "EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP";
 
-		public EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP_EXCEPTION(string reason) : base(reason, 18199, "EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP") { }
+		public EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP_EXCEPTION(ApiResult result) : base(result.FailureReason, 18199, "EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP") { }
+		public EVOLUME_NOT_QUIESCED_MISSING_REF_SNAP_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -107,9 +107,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13173;
 		private const string _name = "EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS";
 
-		public EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS_EXCEPTION(string reason) : base(reason, 13173, "EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS") { }
+		public EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13173, "EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS") { }
+		public EVOLUME_NOT_QUIESCED_NOMORE_SNAPSHOTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -125,9 +125,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14466;
 		private const string _name = "EVOLUME_NOT_QUIESCED_NOT_DRAIN";
 
-		public EVOLUME_NOT_QUIESCED_NOT_DRAIN_EXCEPTION(string reason) : base(reason, 14466, "EVOLUME_NOT_QUIESCED_NOT_DRAIN") { }
+		public EVOLUME_NOT_QUIESCED_NOT_DRAIN_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_NOT_DRAIN_EXCEPTION(ApiResult result) : base(result.FailureReason, 14466, "EVOLUME_NOT_QUIESCED_NOT_DRAIN") { }
+		public EVOLUME_NOT_QUIESCED_NOT_DRAIN_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -139,9 +139,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14462;
 		private const string _name = "EVOLUME_NOT_QUIESCED_NOT_FLEX";
 
-		public EVOLUME_NOT_QUIESCED_NOT_FLEX_EXCEPTION(string reason) : base(reason, 14462, "EVOLUME_NOT_QUIESCED_NOT_FLEX") { }
+		public EVOLUME_NOT_QUIESCED_NOT_FLEX_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_NOT_FLEX_EXCEPTION(ApiResult result) : base(result.FailureReason, 14462, "EVOLUME_NOT_QUIESCED_NOT_FLEX") { }
+		public EVOLUME_NOT_QUIESCED_NOT_FLEX_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -153,9 +153,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14460;
 		private const string _name = "EVOLUME_NOT_QUIESCED_NOT_MOUNTED";
 
-		public EVOLUME_NOT_QUIESCED_NOT_MOUNTED_EXCEPTION(string reason) : base(reason, 14460, "EVOLUME_NOT_QUIESCED_NOT_MOUNTED") { }
+		public EVOLUME_NOT_QUIESCED_NOT_MOUNTED_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_NOT_MOUNTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 14460, "EVOLUME_NOT_QUIESCED_NOT_MOUNTED") { }
+		public EVOLUME_NOT_QUIESCED_NOT_MOUNTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -175,9 +175,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13178;
 		private const string _name = "EVOLUME_NOT_QUIESCED_PENDING_MSGS";
 
-		public EVOLUME_NOT_QUIESCED_PENDING_MSGS_EXCEPTION(string reason) : base(reason, 13178, "EVOLUME_NOT_QUIESCED_PENDING_MSGS") { }
+		public EVOLUME_NOT_QUIESCED_PENDING_MSGS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_PENDING_MSGS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13178, "EVOLUME_NOT_QUIESCED_PENDING_MSGS") { }
+		public EVOLUME_NOT_QUIESCED_PENDING_MSGS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -193,9 +193,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13187;
 		private const string _name = "EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS";
 
-		public EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS_EXCEPTION(string reason) : base(reason, 13187, "EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS") { }
+		public EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13187, "EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS") { }
+		public EVOLUME_NOT_QUIESCED_PENDING_SNAPSHOT_OPS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -212,9 +212,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13176;
 		private const string _name = "EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS";
 
-		public EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS_EXCEPTION(string reason) : base(reason, 13176, "EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS") { }
+		public EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13176, "EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS") { }
+		public EVOLUME_NOT_QUIESCED_PENDING_VOL_REFS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -229,9 +229,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14459;
 		private const string _name = "EVOLUME_NOT_QUIESCED_RELOCATING";
 
-		public EVOLUME_NOT_QUIESCED_RELOCATING_EXCEPTION(string reason) : base(reason, 14459, "EVOLUME_NOT_QUIESCED_RELOCATING") { }
+		public EVOLUME_NOT_QUIESCED_RELOCATING_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_RELOCATING_EXCEPTION(ApiResult result) : base(result.FailureReason, 14459, "EVOLUME_NOT_QUIESCED_RELOCATING") { }
+		public EVOLUME_NOT_QUIESCED_RELOCATING_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -247,9 +247,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14461;
 		private const string _name = "EVOLUME_NOT_QUIESCED_ROOT_VOLUME";
 
-		public EVOLUME_NOT_QUIESCED_ROOT_VOLUME_EXCEPTION(string reason) : base(reason, 14461, "EVOLUME_NOT_QUIESCED_ROOT_VOLUME") { }
+		public EVOLUME_NOT_QUIESCED_ROOT_VOLUME_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_ROOT_VOLUME_EXCEPTION(ApiResult result) : base(result.FailureReason, 14461, "EVOLUME_NOT_QUIESCED_ROOT_VOLUME") { }
+		public EVOLUME_NOT_QUIESCED_ROOT_VOLUME_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -268,9 +268,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14475;
 		private const string _name = "EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT";
 
-		public EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT_EXCEPTION(string reason) : base(reason, 14475, "EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT") { }
+		public EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 14475, "EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT") { }
+		public EVOLUME_NOT_QUIESCED_SAN_NOTIFICATION_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -283,9 +283,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13180;
 		private const string _name = "EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS";
 
-		public EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS_EXCEPTION(string reason) : base(reason, 13180, "EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS") { }
+		public EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13180, "EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS") { }
+		public EVOLUME_NOT_QUIESCED_SNAPSHOT_EXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -298,9 +298,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13174;
 		private const string _name = "EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY";
 
-		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY_EXCEPTION(string reason) : base(reason, 13174, "EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY") { }
+		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY_EXCEPTION(ApiResult result) : base(result.FailureReason, 13174, "EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY") { }
+		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_BUSY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -316,9 +316,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13183;
 		private const string _name = "EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT";
 
-		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT_EXCEPTION(string reason) : base(reason, 13183, "EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 13183, "EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_SNAP_CREATE_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -334,9 +334,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13181;
 		private const string _name = "EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT";
 
-		public EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT_EXCEPTION(string reason) : base(reason, 13181, "EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 13181, "EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_SNAP_SCHED_ABORT_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -353,9 +353,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13175;
 		private const string _name = "EVOLUME_NOT_QUIESCED_TIMEDOUT";
 
-		public EVOLUME_NOT_QUIESCED_TIMEDOUT_EXCEPTION(string reason) : base(reason, 13175, "EVOLUME_NOT_QUIESCED_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_TIMEDOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 13175, "EVOLUME_NOT_QUIESCED_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -371,9 +371,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13182;
 		private const string _name = "EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT";
 
-		public EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT_EXCEPTION(string reason) : base(reason, 13182, "EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 13182, "EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT") { }
+		public EVOLUME_NOT_QUIESCED_ZOMBIE_DRAIN_TIMEDOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -383,19 +383,19 @@ namespace ValriVik.Api.Cluster.Errdef {
 	[ErrnoException(13177)]
 	public class EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS_EXCEPTION : NaErrnoException {
 		/// <summary>
-		/// The class name, _name and base-call name all use the spelling QUIESECED. Renaming any of
-		/// them changes the public type or the reported name, so they must stay in step.
+		/// The class name and _name both use the spelling QUIESECED. Renaming either changes the
+		/// public type or the reported name, so they must stay in step.
 		/// </summary>
 		public const string Description = "Volume quiesce failed because there are outstanding snapshot references";
 		private const int _errno = 13177;
 		/// <summary>
-		/// This string must stay identical to the one passed in both base calls below.
+		/// Both base calls below pass this string.
 		/// </summary>
 		private const string _name = "EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS";
 
-		public EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS_EXCEPTION(string reason) : base(reason, 13177, "EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS") { }
+		public EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13177, "EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS") { }
+		public EVOLUME_NOT_QUIESECED_PENDING_SNAP_REFS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -411,9 +411,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15681;
 		private const string _name = "EVOLUME_OP_NOT_SUPPORTED_BY_OWNER";
 
-		public EVOLUME_OP_NOT_SUPPORTED_BY_OWNER_EXCEPTION(string reason) : base(reason, 15681, "EVOLUME_OP_NOT_SUPPORTED_BY_OWNER") { }
+		public EVOLUME_OP_NOT_SUPPORTED_BY_OWNER_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_OP_NOT_SUPPORTED_BY_OWNER_EXCEPTION(ApiResult result) : base(result.FailureReason, 15681, "EVOLUME_OP_NOT_SUPPORTED_BY_OWNER") { }
+		public EVOLUME_OP_NOT_SUPPORTED_BY_OWNER_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -429,9 +429,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14470;
 		private const string _name = "EVOLUME_QUIESCING";
 
-		public EVOLUME_QUIESCING_EXCEPTION(string reason) : base(reason, 14470, "EVOLUME_QUIESCING") { }
+		public EVOLUME_QUIESCING_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_QUIESCING_EXCEPTION(ApiResult result) : base(result.FailureReason, 14470, "EVOLUME_QUIESCING") { }
+		public EVOLUME_QUIESCING_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -446,9 +446,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 16601;
 		private const string _name = "EVOLUME_RELSTATUS_UNKNOWN";
 
-		public EVOLUME_RELSTATUS_UNKNOWN_EXCEPTION(string reason) : base(reason, 16601, "EVOLUME_RELSTATUS_UNKNOWN") { }
+		public EVOLUME_RELSTATUS_UNKNOWN_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_RELSTATUS_UNKNOWN_EXCEPTION(ApiResult result) : base(result.FailureReason, 16601, "EVOLUME_RELSTATUS_UNKNOWN") { }
+		public EVOLUME_RELSTATUS_UNKNOWN_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -464,9 +464,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14472;
 		private const string _name = "EVOLUME_TYPE_NOT_SUPPORTED";
 
-		public EVOLUME_TYPE_NOT_SUPPORTED_EXCEPTION(string reason) : base(reason, 14472, "EVOLUME_TYPE_NOT_SUPPORTED") { }
+		public EVOLUME_TYPE_NOT_SUPPORTED_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_TYPE_NOT_SUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 14472, "EVOLUME_TYPE_NOT_SUPPORTED") { }
+		public EVOLUME_TYPE_NOT_SUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -483,9 +483,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 18025;
 		private const string _name = "EVOLUME_UNSUPPORTED_OPTION_VMALIGN";
 
-		public EVOLUME_UNSUPPORTED_OPTION_VMALIGN_EXCEPTION(string reason) : base(reason, 18025, "EVOLUME_UNSUPPORTED_OPTION_VMALIGN") { }
+		public EVOLUME_UNSUPPORTED_OPTION_VMALIGN_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOLUME_UNSUPPORTED_OPTION_VMALIGN_EXCEPTION(ApiResult result) : base(result.FailureReason, 18025, "EVOLUME_UNSUPPORTED_OPTION_VMALIGN") { }
+		public EVOLUME_UNSUPPORTED_OPTION_VMALIGN_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -501,9 +501,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 14713;
 		private const string _name = "EVOL_ALREADY_MOUNTED";
 
-		public EVOL_ALREADY_MOUNTED_EXCEPTION(string reason) : base(reason, 14713, "EVOL_ALREADY_MOUNTED") { }
+		public EVOL_ALREADY_MOUNTED_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_ALREADY_MOUNTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 14713, "EVOL_ALREADY_MOUNTED") { }
+		public EVOL_ALREADY_MOUNTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -522,9 +522,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15607;
 		private const string _name = "EVOL_BAD_MODE_BITS";
 
-		public EVOL_BAD_MODE_BITS_EXCEPTION(string reason) : base(reason, 15607, "EVOL_BAD_MODE_BITS") { }
+		public EVOL_BAD_MODE_BITS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_BAD_MODE_BITS_EXCEPTION(ApiResult result) : base(result.FailureReason, 15607, "EVOL_BAD_MODE_BITS") { }
+		public EVOL_BAD_MODE_BITS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -540,9 +540,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15600;
 		private const string _name = "EVOL_BAD_VVLABEL_CKSUM";
 
-		public EVOL_BAD_VVLABEL_CKSUM_EXCEPTION(string reason) : base(reason, 15600, "EVOL_BAD_VVLABEL_CKSUM") { }
+		public EVOL_BAD_VVLABEL_CKSUM_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_BAD_VVLABEL_CKSUM_EXCEPTION(ApiResult result) : base(result.FailureReason, 15600, "EVOL_BAD_VVLABEL_CKSUM") { }
+		public EVOL_BAD_VVLABEL_CKSUM_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -554,9 +554,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15601;
 		private const string _name = "EVOL_BAD_VVLABEL_MAGIC";
 
-		public EVOL_BAD_VVLABEL_MAGIC_EXCEPTION(string reason) : base(reason, 15601, "EVOL_BAD_VVLABEL_MAGIC") { }
+		public EVOL_BAD_VVLABEL_MAGIC_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_BAD_VVLABEL_MAGIC_EXCEPTION(ApiResult result) : base(result.FailureReason, 15601, "EVOL_BAD_VVLABEL_MAGIC") { }
+		public EVOL_BAD_VVLABEL_MAGIC_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -568,9 +568,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15602;
 		private const string _name = "EVOL_BAD_VVLABEL_UUID";
 
-		public EVOL_BAD_VVLABEL_UUID_EXCEPTION(string reason) : base(reason, 15602, "EVOL_BAD_VVLABEL_UUID") { }
+		public EVOL_BAD_VVLABEL_UUID_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_BAD_VVLABEL_UUID_EXCEPTION(ApiResult result) : base(result.FailureReason, 15602, "EVOL_BAD_VVLABEL_UUID") { }
+		public EVOL_BAD_VVLABEL_UUID_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -582,9 +582,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15603;
 		private const string _name = "EVOL_BAD_VVLABEL_VERSION";
 
-		public EVOL_BAD_VVLABEL_VERSION_EXCEPTION(string reason) : base(reason, 15603, "EVOL_BAD_VVLABEL_VERSION") { }
+		public EVOL_BAD_VVLABEL_VERSION_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_BAD_VVLABEL_VERSION_EXCEPTION(ApiResult result) : base(result.FailureReason, 15603, "EVOL_BAD_VVLABEL_VERSION") { }
+		public EVOL_BAD_VVLABEL_VERSION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -600,9 +600,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13075;
 		private const string _name = "EVOL_CIFS_ENABLED";
 
-		public EVOL_CIFS_ENABLED_EXCEPTION(string reason) : base(reason, 13075, "EVOL_CIFS_ENABLED") { }
+		public EVOL_CIFS_ENABLED_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_CIFS_ENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, 13075, "EVOL_CIFS_ENABLED") { }
+		public EVOL_CIFS_ENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -614,9 +614,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 13068;
 		private const string _name = "EVOL_CIFS_OPENS";
 
-		public EVOL_CIFS_OPENS_EXCEPTION(string reason) : base(reason, 13068, "EVOL_CIFS_OPENS") { }
+		public EVOL_CIFS_OPENS_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_CIFS_OPENS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13068, "EVOL_CIFS_OPENS") { }
+		public EVOL_CIFS_OPENS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -631,9 +631,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 17151;
 		private const string _name = "EVOL_CLONE_BEING_SPLIT";
 
-		public EVOL_CLONE_BEING_SPLIT_EXCEPTION(string reason) : base(reason, 17151, "EVOL_CLONE_BEING_SPLIT") { }
+		public EVOL_CLONE_BEING_SPLIT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_CLONE_BEING_SPLIT_EXCEPTION(ApiResult result) : base(result.FailureReason, 17151, "EVOL_CLONE_BEING_SPLIT") { }
+		public EVOL_CLONE_BEING_SPLIT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -645,9 +645,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15604;
 		private const string _name = "EVOL_FAILED_TO_ONLINE";
 
-		public EVOL_FAILED_TO_ONLINE_EXCEPTION(string reason) : base(reason, 15604, "EVOL_FAILED_TO_ONLINE") { }
+		public EVOL_FAILED_TO_ONLINE_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_FAILED_TO_ONLINE_EXCEPTION(ApiResult result) : base(result.FailureReason, 15604, "EVOL_FAILED_TO_ONLINE") { }
+		public EVOL_FAILED_TO_ONLINE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -663,9 +663,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15911;
 		private const string _name = "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT";
 
-		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT_EXCEPTION(string reason) : base(reason, 15911, "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT") { }
+		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT_EXCEPTION(ApiResult result) : base(result.FailureReason, 15911, "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT") { }
+		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_IRON_ROOT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -677,9 +677,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15910;
 		private const string _name = "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT";
 
-		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT_EXCEPTION(string reason) : base(reason, 15910, "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT") { }
+		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT_EXCEPTION(ApiResult result) : base(result.FailureReason, 15910, "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT") { }
+		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_PENDING_ROOT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -691,9 +691,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15909;
 		private const string _name = "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT";
 
-		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT_EXCEPTION(string reason) : base(reason, 15909, "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT") { }
+		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT_EXCEPTION(ApiResult result) : base(result.FailureReason, 15909, "EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT") { }
+		public EVOL_FRACTIONAL_RESERVE_INVALID_FOR_ROOT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -708,9 +708,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15913;
 		private const string _name = "EVOL_HAS_DISABLED_SPACE_GUARANTEE";
 
-		public EVOL_HAS_DISABLED_SPACE_GUARANTEE_EXCEPTION(string reason) : base(reason, 15913, "EVOL_HAS_DISABLED_SPACE_GUARANTEE") { }
+		public EVOL_HAS_DISABLED_SPACE_GUARANTEE_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_HAS_DISABLED_SPACE_GUARANTEE_EXCEPTION(ApiResult result) : base(result.FailureReason, 15913, "EVOL_HAS_DISABLED_SPACE_GUARANTEE") { }
+		public EVOL_HAS_DISABLED_SPACE_GUARANTEE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 
 	///<summary>
@@ -726,9 +726,9 @@ namespace ValriVik.Api.Cluster.Errdef {
 		private const int _errno = 15852;
 		private const string _name = "EVOL_HAS_REPLICA";
 
-		public EVOL_HAS_REPLICA_EXCEPTION(string reason) : base(reason, 15852, "EVOL_HAS_REPLICA") { }
+		public EVOL_HAS_REPLICA_EXCEPTION(string reason) : base(reason, _errno, _name) { }
 
-		public EVOL_HAS_REPLICA_EXCEPTION(ApiResult result) : base(result.FailureReason, 15852, "EVOL_HAS_REPLICA") { }
+		public EVOL_HAS_REPLICA_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) { }
 	}
 }
 

@@ -3,9 +3,9 @@ namespace ValriVik.Api.Cluster.Errdef
     using System;
 
     /// <summary>
-    /// The code in this attribute must equal the code passed to the base constructor and the value
-    /// of _errno. All three are written out separately in each class, so changing one without the
-    /// others leaves the type tagged with one code while its instances carry another.
+    /// The code in this attribute must equal the value of _errno, which the constructors pass to
+    /// the base. Both are written out separately in each class, so changing one without the other
+    /// leaves the type tagged with one code while its instances carry another.
     /// </summary>
     [global::ValriVik.Api.ErrnoException(18205)]
     public class EAGGR_MIGRATE_OFFLINE_EXCEPTION : NaErrnoException
@@ -16,14 +16,13 @@ namespace ValriVik.Api.Cluster.Errdef
         /// </summary>
         public const string Description = "Aggregate is in offline state";
         /// <summary>
-        /// This is kept beside the attribute and the constructor arguments as the code for this
-        /// class, and it must match both. The constructors pass the literal rather than this
-        /// constant.
+        /// This is kept beside the attribute as the code for this class, and it must match it. The
+        /// constructors pass this constant to the base.
         /// </summary>
         const int _errno = 18205;
         /// <summary>
-        /// The symbolic name is the class name without the "_EXCEPTION" suffix. Keep it equal to
-        /// the string handed to the base constructor below.
+        /// The symbolic name is the class name without the "_EXCEPTION" suffix. The constructors
+        /// below hand it to the base.
         /// </summary>
         const string _name = "EAGGR_MIGRATE_OFFLINE";
 
@@ -31,12 +30,12 @@ namespace ValriVik.Api.Cluster.Errdef
         /// The failure text passes to the base unchanged. The code and name are fixed by the class,
         /// so the caller supplies only the reason.
         /// </summary>
-        public EAGGR_MIGRATE_OFFLINE_EXCEPTION(string reason) : base(reason, 18205, "EAGGR_MIGRATE_OFFLINE") {}
+        public EAGGR_MIGRATE_OFFLINE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
         /// <summary>
         /// result.FailureReason is read before the base constructor runs. A null result therefore
         /// throws NullReferenceException, and this exception is never built.
         /// </summary>
-        public EAGGR_MIGRATE_OFFLINE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18205, "EAGGR_MIGRATE_OFFLINE") {}
+        public EAGGR_MIGRATE_OFFLINE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -53,8 +52,8 @@ namespace ValriVik.Api.Cluster.Errdef
         /// <summary>
         /// The argument order is reason, then code, then name, as in every class in this file.
         /// </summary>
-        public EAGGR_MIGRATE_OFFLINE_FAILED_EXCEPTION(string reason) : base(reason, 15881, "EAGGR_MIGRATE_OFFLINE_FAILED") {}
-        public EAGGR_MIGRATE_OFFLINE_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 15881, "EAGGR_MIGRATE_OFFLINE_FAILED") {}
+        public EAGGR_MIGRATE_OFFLINE_FAILED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATE_OFFLINE_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -68,8 +67,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 16518;
         const string _name = "EAGGR_MIGRATE_ONLINE_FAILED";
 
-        public EAGGR_MIGRATE_ONLINE_FAILED_EXCEPTION(string reason) : base(reason, 16518, "EAGGR_MIGRATE_ONLINE_FAILED") {}
-        public EAGGR_MIGRATE_ONLINE_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 16518, "EAGGR_MIGRATE_ONLINE_FAILED") {}
+        public EAGGR_MIGRATE_ONLINE_FAILED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATE_ONLINE_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -83,13 +82,13 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 16517;
         const string _name = "EAGGR_MIGRATE_ONLINE_TIMEOUT";
 
-        public EAGGR_MIGRATE_ONLINE_TIMEOUT_EXCEPTION(string reason) : base(reason, 16517, "EAGGR_MIGRATE_ONLINE_TIMEOUT") {}
-        public EAGGR_MIGRATE_ONLINE_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 16517, "EAGGR_MIGRATE_ONLINE_TIMEOUT") {}
+        public EAGGR_MIGRATE_ONLINE_TIMEOUT_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATE_ONLINE_TIMEOUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
     /// The code, name and description are repeated by hand in each class. Copying this block for a
-    /// new code means changing all five places: the attribute, _errno, _name and both base calls.
+    /// new code means changing three places: the attribute, _errno and _name.
     /// </summary>
     [global::ValriVik.Api.ErrnoException(18201)]
     public class EAGGR_MIGRATE_PRECOMMIT_FAILED_EXCEPTION : NaErrnoException
@@ -98,8 +97,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18201;
         const string _name = "EAGGR_MIGRATE_PRECOMMIT_FAILED";
 
-        public EAGGR_MIGRATE_PRECOMMIT_FAILED_EXCEPTION(string reason) : base(reason, 18201, "EAGGR_MIGRATE_PRECOMMIT_FAILED") {}
-        public EAGGR_MIGRATE_PRECOMMIT_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18201, "EAGGR_MIGRATE_PRECOMMIT_FAILED") {}
+        public EAGGR_MIGRATE_PRECOMMIT_FAILED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATE_PRECOMMIT_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -113,8 +112,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18204;
         const string _name = "EAGGR_MIGRATE_RESTRICTED";
 
-        public EAGGR_MIGRATE_RESTRICTED_EXCEPTION(string reason) : base(reason, 18204, "EAGGR_MIGRATE_RESTRICTED") {}
-        public EAGGR_MIGRATE_RESTRICTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18204, "EAGGR_MIGRATE_RESTRICTED") {}
+        public EAGGR_MIGRATE_RESTRICTED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATE_RESTRICTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -128,8 +127,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15883;
         const string _name = "EAGGR_MIGRATE_VETO";
 
-        public EAGGR_MIGRATE_VETO_EXCEPTION(string reason) : base(reason, 15883, "EAGGR_MIGRATE_VETO") {}
-        public EAGGR_MIGRATE_VETO_EXCEPTION(ApiResult result) : base(result.FailureReason, 15883, "EAGGR_MIGRATE_VETO") {}
+        public EAGGR_MIGRATE_VETO_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATE_VETO_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(15882)]
@@ -139,8 +138,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15882;
         const string _name = "EAGGR_MIGRATING";
 
-        public EAGGR_MIGRATING_EXCEPTION(string reason) : base(reason, 15882, "EAGGR_MIGRATING") {}
-        public EAGGR_MIGRATING_EXCEPTION(ApiResult result) : base(result.FailureReason, 15882, "EAGGR_MIGRATING") {}
+        public EAGGR_MIGRATING_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_MIGRATING_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -153,8 +152,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18212;
         const string _name = "EAGGR_NOTHING_TO_RELOCATE";
 
-        public EAGGR_NOTHING_TO_RELOCATE_EXCEPTION(string reason) : base(reason, 18212, "EAGGR_NOTHING_TO_RELOCATE") {}
-        public EAGGR_NOTHING_TO_RELOCATE_EXCEPTION(ApiResult result) : base(result.FailureReason, 18212, "EAGGR_NOTHING_TO_RELOCATE") {}
+        public EAGGR_NOTHING_TO_RELOCATE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_NOTHING_TO_RELOCATE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(15720)]
@@ -164,8 +163,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15720;
         const string _name = "EAGGR_NOT_HYBRID";
 
-        public EAGGR_NOT_HYBRID_EXCEPTION(string reason) : base(reason, 15720, "EAGGR_NOT_HYBRID") {}
-        public EAGGR_NOT_HYBRID_EXCEPTION(ApiResult result) : base(result.FailureReason, 15720, "EAGGR_NOT_HYBRID") {}
+        public EAGGR_NOT_HYBRID_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_NOT_HYBRID_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(17153)]
@@ -175,8 +174,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 17153;
         const string _name = "EAGGR_READONLY";
 
-        public EAGGR_READONLY_EXCEPTION(string reason) : base(reason, 17153, "EAGGR_READONLY") {}
-        public EAGGR_READONLY_EXCEPTION(ApiResult result) : base(result.FailureReason, 17153, "EAGGR_READONLY") {}
+        public EAGGR_READONLY_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_READONLY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -190,8 +189,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15859;
         const string _name = "EAGGR_SIZE_LESS_THAN_16TB";
 
-        public EAGGR_SIZE_LESS_THAN_16TB_EXCEPTION(string reason) : base(reason, 15859, "EAGGR_SIZE_LESS_THAN_16TB") {}
-        public EAGGR_SIZE_LESS_THAN_16TB_EXCEPTION(ApiResult result) : base(result.FailureReason, 15859, "EAGGR_SIZE_LESS_THAN_16TB") {}
+        public EAGGR_SIZE_LESS_THAN_16TB_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_SIZE_LESS_THAN_16TB_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(15710)]
@@ -201,8 +200,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15710;
         const string _name = "EAGGR_SNAPSHOT_IN_PROGRESS";
 
-        public EAGGR_SNAPSHOT_IN_PROGRESS_EXCEPTION(string reason) : base(reason, 15710, "EAGGR_SNAPSHOT_IN_PROGRESS") {}
-        public EAGGR_SNAPSHOT_IN_PROGRESS_EXCEPTION(ApiResult result) : base(result.FailureReason, 15710, "EAGGR_SNAPSHOT_IN_PROGRESS") {}
+        public EAGGR_SNAPSHOT_IN_PROGRESS_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_SNAPSHOT_IN_PROGRESS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -216,8 +215,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15001;
         const string _name = "EAGGR_TOO_LARGE";
 
-        public EAGGR_TOO_LARGE_EXCEPTION(string reason) : base(reason, 15001, "EAGGR_TOO_LARGE") {}
-        public EAGGR_TOO_LARGE_EXCEPTION(ApiResult result) : base(result.FailureReason, 15001, "EAGGR_TOO_LARGE") {}
+        public EAGGR_TOO_LARGE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_TOO_LARGE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(18235)]
@@ -227,8 +226,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18235;
         const string _name = "EAGGR_TOO_LARGE_SYSTEM_LIMIT";
 
-        public EAGGR_TOO_LARGE_SYSTEM_LIMIT_EXCEPTION(string reason) : base(reason, 18235, "EAGGR_TOO_LARGE_SYSTEM_LIMIT") {}
-        public EAGGR_TOO_LARGE_SYSTEM_LIMIT_EXCEPTION(ApiResult result) : base(result.FailureReason, 18235, "EAGGR_TOO_LARGE_SYSTEM_LIMIT") {}
+        public EAGGR_TOO_LARGE_SYSTEM_LIMIT_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_TOO_LARGE_SYSTEM_LIMIT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(19066)]
@@ -245,8 +244,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 19066;
         const string _name = "EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION";
 
-        public EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION_EXCEPTION(string reason) : base(reason, 19066, "EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION") {}
-        public EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION_EXCEPTION(ApiResult result) : base(result.FailureReason, 19066, "EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION") {}
+        public EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_UNSUPPORTED_OPTION_CONTROLLER_REPLACEMENT_TRANSITION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -260,8 +259,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15857;
         const string _name = "EAGGR_WOULD_UPGRADE";
 
-        public EAGGR_WOULD_UPGRADE_EXCEPTION(string reason) : base(reason, 15857, "EAGGR_WOULD_UPGRADE") {}
-        public EAGGR_WOULD_UPGRADE_EXCEPTION(ApiResult result) : base(result.FailureReason, 15857, "EAGGR_WOULD_UPGRADE") {}
+        public EAGGR_WOULD_UPGRADE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAGGR_WOULD_UPGRADE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13013)]
@@ -271,8 +270,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13013;
         const string _name = "EALREADYSTARTED";
 
-        public EALREADYSTARTED_EXCEPTION(string reason) : base(reason, 13013, "EALREADYSTARTED") {}
-        public EALREADYSTARTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 13013, "EALREADYSTARTED") {}
+        public EALREADYSTARTED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EALREADYSTARTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13029)]
@@ -282,8 +281,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13029;
         const string _name = "EAMBIGUOUS_DSID";
 
-        public EAMBIGUOUS_DSID_EXCEPTION(string reason) : base(reason, 13029, "EAMBIGUOUS_DSID") {}
-        public EAMBIGUOUS_DSID_EXCEPTION(ApiResult result) : base(result.FailureReason, 13029, "EAMBIGUOUS_DSID") {}
+        public EAMBIGUOUS_DSID_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAMBIGUOUS_DSID_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(17131)]
@@ -293,8 +292,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 17131;
         const string _name = "EANOTHER_OP_ACTIVE";
 
-        public EANOTHER_OP_ACTIVE_EXCEPTION(string reason) : base(reason, 17131, "EANOTHER_OP_ACTIVE") {}
-        public EANOTHER_OP_ACTIVE_EXCEPTION(ApiResult result) : base(result.FailureReason, 17131, "EANOTHER_OP_ACTIVE") {}
+        public EANOTHER_OP_ACTIVE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EANOTHER_OP_ACTIVE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -309,8 +308,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13002;
         const string _name = "EAPIAUTHENTICATION";
 
-        public EAPIAUTHENTICATION_EXCEPTION(string reason) : base(reason, 13002, "EAPIAUTHENTICATION") {}
-        public EAPIAUTHENTICATION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13002, "EAPIAUTHENTICATION") {}
+        public EAPIAUTHENTICATION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIAUTHENTICATION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -328,8 +327,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13001;
         const string _name = "EAPIERROR";
 
-        public EAPIERROR_EXCEPTION(string reason) : base(reason, 13001, "EAPIERROR") {}
-        public EAPIERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, 13001, "EAPIERROR") {}
+        public EAPIERROR_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIERROR_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -343,8 +342,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13004;
         const string _name = "EAPIEXCEPTION";
 
-        public EAPIEXCEPTION_EXCEPTION(string reason) : base(reason, 13004, "EAPIEXCEPTION") {}
-        public EAPIEXCEPTION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13004, "EAPIEXCEPTION") {}
+        public EAPIEXCEPTION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIEXCEPTION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -357,8 +356,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13009;
         const string _name = "EAPIINDEXTOOLARGE";
 
-        public EAPIINDEXTOOLARGE_EXCEPTION(string reason) : base(reason, 13009, "EAPIINDEXTOOLARGE") {}
-        public EAPIINDEXTOOLARGE_EXCEPTION(ApiResult result) : base(result.FailureReason, 13009, "EAPIINDEXTOOLARGE") {}
+        public EAPIINDEXTOOLARGE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIINDEXTOOLARGE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13008)]
@@ -368,8 +367,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13008;
         const string _name = "EAPILICENSE";
 
-        public EAPILICENSE_EXCEPTION(string reason) : base(reason, 13008, "EAPILICENSE") {}
-        public EAPILICENSE_EXCEPTION(ApiResult result) : base(result.FailureReason, 13008, "EAPILICENSE") {}
+        public EAPILICENSE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPILICENSE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13006)]
@@ -379,8 +378,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13006;
         const string _name = "EAPIMISSINGARGUMENT";
 
-        public EAPIMISSINGARGUMENT_EXCEPTION(string reason) : base(reason, 13006, "EAPIMISSINGARGUMENT") {}
-        public EAPIMISSINGARGUMENT_EXCEPTION(ApiResult result) : base(result.FailureReason, 13006, "EAPIMISSINGARGUMENT") {}
+        public EAPIMISSINGARGUMENT_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIMISSINGARGUMENT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -394,8 +393,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 14513;
         const string _name = "EAPIMISSINGOUTPUT";
 
-        public EAPIMISSINGOUTPUT_EXCEPTION(string reason) : base(reason, 14513, "EAPIMISSINGOUTPUT") {}
-        public EAPIMISSINGOUTPUT_EXCEPTION(ApiResult result) : base(result.FailureReason, 14513, "EAPIMISSINGOUTPUT") {}
+        public EAPIMISSINGOUTPUT_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIMISSINGOUTPUT_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13005)]
@@ -405,8 +404,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13005;
         const string _name = "EAPINOTFOUND";
 
-        public EAPINOTFOUND_EXCEPTION(string reason) : base(reason, 13005, "EAPINOTFOUND") {}
-        public EAPINOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 13005, "EAPINOTFOUND") {}
+        public EAPINOTFOUND_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPINOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13007)]
@@ -416,8 +415,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13007;
         const string _name = "EAPINOTIMPLEMENTED";
 
-        public EAPINOTIMPLEMENTED_EXCEPTION(string reason) : base(reason, 13007, "EAPINOTIMPLEMENTED") {}
-        public EAPINOTIMPLEMENTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 13007, "EAPINOTIMPLEMENTED") {}
+        public EAPINOTIMPLEMENTED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPINOTIMPLEMENTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13003)]
@@ -427,8 +426,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13003;
         const string _name = "EAPIPRIVILEGE";
 
-        public EAPIPRIVILEGE_EXCEPTION(string reason) : base(reason, 13003, "EAPIPRIVILEGE") {}
-        public EAPIPRIVILEGE_EXCEPTION(ApiResult result) : base(result.FailureReason, 13003, "EAPIPRIVILEGE") {}
+        public EAPIPRIVILEGE_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIPRIVILEGE_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -441,8 +440,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13019;
         const string _name = "EAPITOOMANYENTRIES";
 
-        public EAPITOOMANYENTRIES_EXCEPTION(string reason) : base(reason, 13019, "EAPITOOMANYENTRIES") {}
-        public EAPITOOMANYENTRIES_EXCEPTION(ApiResult result) : base(result.FailureReason, 13019, "EAPITOOMANYENTRIES") {}
+        public EAPITOOMANYENTRIES_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPITOOMANYENTRIES_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -457,8 +456,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13011;
         const string _name = "EAPITRANSMISSION";
 
-        public EAPITRANSMISSION_EXCEPTION(string reason) : base(reason, 13011, "EAPITRANSMISSION") {}
-        public EAPITRANSMISSION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13011, "EAPITRANSMISSION") {}
+        public EAPITRANSMISSION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPITRANSMISSION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13010)]
@@ -468,8 +467,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13010;
         const string _name = "EAPIUNSUPPORTEDVERSION";
 
-        public EAPIUNSUPPORTEDVERSION_EXCEPTION(string reason) : base(reason, 13010, "EAPIUNSUPPORTEDVERSION") {}
-        public EAPIUNSUPPORTEDVERSION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13010, "EAPIUNSUPPORTEDVERSION") {}
+        public EAPIUNSUPPORTEDVERSION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPIUNSUPPORTEDVERSION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -483,8 +482,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13055;
         const string _name = "EAPI_CONNECTION";
 
-        public EAPI_CONNECTION_EXCEPTION(string reason) : base(reason, 13055, "EAPI_CONNECTION") {}
-        public EAPI_CONNECTION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13055, "EAPI_CONNECTION") {}
+        public EAPI_CONNECTION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPI_CONNECTION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -497,8 +496,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13056;
         const string _name = "EAPI_CONNECTION_DROPPED";
 
-        public EAPI_CONNECTION_DROPPED_EXCEPTION(string reason) : base(reason, 13056, "EAPI_CONNECTION_DROPPED") {}
-        public EAPI_CONNECTION_DROPPED_EXCEPTION(ApiResult result) : base(result.FailureReason, 13056, "EAPI_CONNECTION_DROPPED") {}
+        public EAPI_CONNECTION_DROPPED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPI_CONNECTION_DROPPED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -512,8 +511,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13057;
         const string _name = "EAPI_RECEPTION";
 
-        public EAPI_RECEPTION_EXCEPTION(string reason) : base(reason, 13057, "EAPI_RECEPTION") {}
-        public EAPI_RECEPTION_EXCEPTION(ApiResult result) : base(result.FailureReason, 13057, "EAPI_RECEPTION") {}
+        public EAPI_RECEPTION_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPI_RECEPTION_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(16043)]
@@ -523,8 +522,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 16043;
         const string _name = "EAPPLICATIONNOTFOUND";
 
-        public EAPPLICATIONNOTFOUND_EXCEPTION(string reason) : base(reason, 16043, "EAPPLICATIONNOTFOUND") {}
-        public EAPPLICATIONNOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 16043, "EAPPLICATIONNOTFOUND") {}
+        public EAPPLICATIONNOTFOUND_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPPLICATIONNOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -538,8 +537,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13198;
         const string _name = "EAPPRECENTRYEXISTS";
 
-        public EAPPRECENTRYEXISTS_EXCEPTION(string reason) : base(reason, 13198, "EAPPRECENTRYEXISTS") {}
-        public EAPPRECENTRYEXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13198, "EAPPRECENTRYEXISTS") {}
+        public EAPPRECENTRYEXISTS_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPPRECENTRYEXISTS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(13199)]
@@ -549,8 +548,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13199;
         const string _name = "EAPPRECFULL";
 
-        public EAPPRECFULL_EXCEPTION(string reason) : base(reason, 13199, "EAPPRECFULL") {}
-        public EAPPRECFULL_EXCEPTION(ApiResult result) : base(result.FailureReason, 13199, "EAPPRECFULL") {}
+        public EAPPRECFULL_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAPPRECFULL_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -564,8 +563,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18216;
         const string _name = "EARL_ABORT_FAILED";
 
-        public EARL_ABORT_FAILED_EXCEPTION(string reason) : base(reason, 18216, "EARL_ABORT_FAILED") {}
-        public EARL_ABORT_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18216, "EARL_ABORT_FAILED") {}
+        public EARL_ABORT_FAILED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EARL_ABORT_FAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(14720)]
@@ -575,8 +574,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 14720;
         const string _name = "EARRAYLUNUNSUPPORTED";
 
-        public EARRAYLUNUNSUPPORTED_EXCEPTION(string reason) : base(reason, 14720, "EARRAYLUNUNSUPPORTED") {}
-        public EARRAYLUNUNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, 14720, "EARRAYLUNUNSUPPORTED") {}
+        public EARRAYLUNUNSUPPORTED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EARRAYLUNUNSUPPORTED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(15694)]
@@ -586,8 +585,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 15694;
         const string _name = "EARRAYNOTFOUND";
 
-        public EARRAYNOTFOUND_EXCEPTION(string reason) : base(reason, 15694, "EARRAYNOTFOUND") {}
-        public EARRAYNOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 15694, "EARRAYNOTFOUND") {}
+        public EARRAYNOTFOUND_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EARRAYNOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -604,8 +603,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 16046;
         const string _name = "EASUPROLENEWUSERCREATEFAIL";
 
-        public EASUPROLENEWUSERCREATEFAIL_EXCEPTION(string reason) : base(reason, 16046, "EASUPROLENEWUSERCREATEFAIL") {}
-        public EASUPROLENEWUSERCREATEFAIL_EXCEPTION(ApiResult result) : base(result.FailureReason, 16046, "EASUPROLENEWUSERCREATEFAIL") {}
+        public EASUPROLENEWUSERCREATEFAIL_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EASUPROLENEWUSERCREATEFAIL_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(16045)]
@@ -615,8 +614,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 16045;
         const string _name = "EASUPUSEROPERATIONFAILED";
 
-        public EASUPUSEROPERATIONFAILED_EXCEPTION(string reason) : base(reason, 16045, "EASUPUSEROPERATIONFAILED") {}
-        public EASUPUSEROPERATIONFAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, 16045, "EASUPUSEROPERATIONFAILED") {}
+        public EASUPUSEROPERATIONFAILED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EASUPUSEROPERATIONFAILED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(18172)]
@@ -626,8 +625,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18172;
         const string _name = "EAUDITNOTENABLED";
 
-        public EAUDITNOTENABLED_EXCEPTION(string reason) : base(reason, 18172, "EAUDITNOTENABLED") {}
-        public EAUDITNOTENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, 18172, "EAUDITNOTENABLED") {}
+        public EAUDITNOTENABLED_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAUDITNOTENABLED_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(16044)]
@@ -637,8 +636,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 16044;
         const string _name = "EAUTHENTICATIONMETHODNOTFOUND";
 
-        public EAUTHENTICATIONMETHODNOTFOUND_EXCEPTION(string reason) : base(reason, 16044, "EAUTHENTICATIONMETHODNOTFOUND") {}
-        public EAUTHENTICATIONMETHODNOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, 16044, "EAUTHENTICATIONMETHODNOTFOUND") {}
+        public EAUTHENTICATIONMETHODNOTFOUND_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAUTHENTICATIONMETHODNOTFOUND_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -652,8 +651,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 18500;
         const string _name = "EAUTHENTICATION_REQUIRED_BY_POLICY";
 
-        public EAUTHENTICATION_REQUIRED_BY_POLICY_EXCEPTION(string reason) : base(reason, 18500, "EAUTHENTICATION_REQUIRED_BY_POLICY") {}
-        public EAUTHENTICATION_REQUIRED_BY_POLICY_EXCEPTION(ApiResult result) : base(result.FailureReason, 18500, "EAUTHENTICATION_REQUIRED_BY_POLICY") {}
+        public EAUTHENTICATION_REQUIRED_BY_POLICY_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAUTHENTICATION_REQUIRED_BY_POLICY_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(19013)]
@@ -663,8 +662,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 19013;
         const string _name = "EAUTO_BALANCE_VOLUME_RUNNING";
 
-        public EAUTO_BALANCE_VOLUME_RUNNING_EXCEPTION(string reason) : base(reason, 19013, "EAUTO_BALANCE_VOLUME_RUNNING") {}
-        public EAUTO_BALANCE_VOLUME_RUNNING_EXCEPTION(ApiResult result) : base(result.FailureReason, 19013, "EAUTO_BALANCE_VOLUME_RUNNING") {}
+        public EAUTO_BALANCE_VOLUME_RUNNING_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EAUTO_BALANCE_VOLUME_RUNNING_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -677,8 +676,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 14100;
         const string _name = "EBADCOREID";
 
-        public EBADCOREID_EXCEPTION(string reason) : base(reason, 14100, "EBADCOREID") {}
-        public EBADCOREID_EXCEPTION(ApiResult result) : base(result.FailureReason, 14100, "EBADCOREID") {}
+        public EBADCOREID_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EBADCOREID_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     [global::ValriVik.Api.ErrnoException(14006)]
@@ -688,8 +687,8 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 14006;
         const string _name = "EBADFILELENGTH";
 
-        public EBADFILELENGTH_EXCEPTION(string reason) : base(reason, 14006, "EBADFILELENGTH") {}
-        public EBADFILELENGTH_EXCEPTION(ApiResult result) : base(result.FailureReason, 14006, "EBADFILELENGTH") {}
+        public EBADFILELENGTH_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EBADFILELENGTH_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 
     /// <summary>
@@ -702,7 +701,7 @@ namespace ValriVik.Api.Cluster.Errdef
         const int _errno = 13949;
         const string _name = "EBADOPTIONS";
 
-        public EBADOPTIONS_EXCEPTION(string reason) : base(reason, 13949, "EBADOPTIONS") {}
-        public EBADOPTIONS_EXCEPTION(ApiResult result) : base(result.FailureReason, 13949, "EBADOPTIONS") {}
+        public EBADOPTIONS_EXCEPTION(string reason) : base(reason, _errno, _name) {}
+        public EBADOPTIONS_EXCEPTION(ApiResult result) : base(result.FailureReason, _errno, _name) {}
     }
 }
