@@ -104,7 +104,7 @@ namespace ValriVik.Api.Cluster.Nfs {
             // It is parsed again on every read. Each access costs a parse, and nothing is cached
             // that could go stale.
             get {
-                return ((bool?)(Optional<bool>.FromString(this.AuthSysExtendedGroupsAsString)));
+                return Optional<bool>.FromString(this.AuthSysExtendedGroupsAsString);
             }
             set {
                 // Setting it rewrites the text field. Setting null is the way to drop this setting
@@ -124,7 +124,7 @@ namespace ValriVik.Api.Cluster.Nfs {
             get {
                 // This is computed from the parsed typed value rather than from the string being
                 // non-null. Text that does not parse to a bool therefore counts as unspecified.
-                return ((bool)(this.AuthSysExtendedGroups.HasValue));
+                return this.AuthSysExtendedGroups.HasValue;
             }
         }
         
@@ -193,7 +193,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the NFS server will send EJUKEBOX error on server delays.")]
         public bool? EnableEjukebox {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.EnableEjukeboxAsString)));
+                return Optional<bool>.FromString(this.EnableEjukeboxAsString);
             }
             set {
                 this.EnableEjukeboxAsString = Optional<bool>.ToString(value);
@@ -204,7 +204,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool EnableEjukeboxSpecified {
             get {
-                return ((bool)(this.EnableEjukebox.HasValue));
+                return this.EnableEjukebox.HasValue;
             }
         }
         
@@ -227,7 +227,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Maximum auxillary groups supported over AUTH_SYS and RPCSEC_GSS. This value\r\n                     always applies for RPCSEC_GSS and applies to AUTH_SYS only when\r\n                     'auth-sys-extended-groups' is set to 'enabled'. Range is 32 to 1024. Default\r\n                     value is 32.")]
         public int? ExtendedGroupsLimit {
             get {
-                return ((int?)(Optional<int>.FromString(this.ExtendedGroupsLimitAsString)));
+                return Optional<int>.FromString(this.ExtendedGroupsLimitAsString);
             }
             set {
                 // The int becomes text through Optional<int>.ToString, so the wire form is
@@ -240,7 +240,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool ExtendedGroupsLimitSpecified {
             get {
-                return ((bool)(this.ExtendedGroupsLimit.HasValue));
+                return this.ExtendedGroupsLimit.HasValue;
             }
         }
         
@@ -259,7 +259,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the Vserver allows the 'root' user to ignore the NT ACLs Check.\r\n                     Default value is 'false'.")]
         public bool? IgnoreNtAclForRoot {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IgnoreNtAclForRootAsString)));
+                return Optional<bool>.FromString(this.IgnoreNtAclForRootAsString);
             }
             set {
                 this.IgnoreNtAclForRootAsString = Optional<bool>.ToString(value);
@@ -270,7 +270,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IgnoreNtAclForRootSpecified {
             get {
-                return ((bool)(this.IgnoreNtAclForRoot.HasValue));
+                return this.IgnoreNtAclForRoot.HasValue;
             }
         }
         
@@ -289,7 +289,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the vserver allows MOUNT protocol calls only from privileged\r\n                     ports (port numbers less than 1024). Default value is 'true'.")]
         public bool? IsMountRootonlyEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsMountRootonlyEnabledAsString)));
+                return Optional<bool>.FromString(this.IsMountRootonlyEnabledAsString);
             }
             set {
                 this.IsMountRootonlyEnabledAsString = Optional<bool>.ToString(value);
@@ -300,7 +300,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsMountRootonlyEnabledSpecified {
             get {
-                return ((bool)(this.IsMountRootonlyEnabled.HasValue));
+                return this.IsMountRootonlyEnabled.HasValue;
             }
         }
         
@@ -319,7 +319,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true',then NFS server access is enabled. Default value is 'true'.")]
         public bool? IsNfsAccessEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsAccessEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsAccessEnabledAsString);
             }
             set {
                 this.IsNfsAccessEnabledAsString = Optional<bool>.ToString(value);
@@ -330,7 +330,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsAccessEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsAccessEnabled.HasValue));
+                return this.IsNfsAccessEnabled.HasValue;
             }
         }
         
@@ -349,7 +349,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the vserver allows NFS protocol calls only from privileged ports\r\n                     (port numbers less than 1024). Default value is 'false'.")]
         public bool? IsNfsRootonlyEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsRootonlyEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsRootonlyEnabledAsString);
             }
             set {
                 this.IsNfsRootonlyEnabledAsString = Optional<bool>.ToString(value);
@@ -360,7 +360,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsRootonlyEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsRootonlyEnabled.HasValue));
+                return this.IsNfsRootonlyEnabled.HasValue;
             }
         }
         
@@ -379,7 +379,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Starting ValriVik 8.2, NFS v2 is no longer supported. Default value is\r\n                     'false'.")]
         public bool? IsNfsv2Enabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv2EnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv2EnabledAsString);
             }
             set {
                 this.IsNfsv2EnabledAsString = Optional<bool>.ToString(value);
@@ -390,7 +390,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv2EnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv2Enabled.HasValue));
+                return this.IsNfsv2Enabled.HasValue;
             }
         }
         
@@ -409,7 +409,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then connection is dropped when an NFSv3 request is dropped. Default\r\n                     value is 'true'.")]
         public bool? IsNfsv3ConnectionDropEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv3ConnectionDropEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv3ConnectionDropEnabledAsString);
             }
             set {
                 this.IsNfsv3ConnectionDropEnabledAsString = Optional<bool>.ToString(value);
@@ -420,7 +420,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv3ConnectionDropEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv3ConnectionDropEnabled.HasValue));
+                return this.IsNfsv3ConnectionDropEnabled.HasValue;
             }
         }
         
@@ -439,7 +439,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFS version 3 is enabled. Default value is 'true'.")]
         public bool? IsNfsv3Enabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv3EnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv3EnabledAsString);
             }
             set {
                 this.IsNfsv3EnabledAsString = Optional<bool>.ToString(value);
@@ -450,7 +450,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv3EnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv3Enabled.HasValue));
+                return this.IsNfsv3Enabled.HasValue;
             }
         }
         
@@ -469,7 +469,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv3 clients see change in FSID as they traverse filesystems.\r\n                     Default value is 'true'.")]
         public bool? IsNfsv3FsidChangeEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv3FsidChangeEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv3FsidChangeEnabledAsString);
             }
             set {
                 this.IsNfsv3FsidChangeEnabledAsString = Optional<bool>.ToString(value);
@@ -480,7 +480,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv3FsidChangeEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv3FsidChangeEnabled.HasValue));
+                return this.IsNfsv3FsidChangeEnabled.HasValue;
             }
         }
         
@@ -499,7 +499,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then clients see change in FSID as NFSv4 clients traverse\r\n                     filesystems. Default value is 'true'.")]
         public bool? IsNfsv4FsidChangeEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv4FsidChangeEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv4FsidChangeEnabledAsString);
             }
             set {
                 this.IsNfsv4FsidChangeEnabledAsString = Optional<bool>.ToString(value);
@@ -510,7 +510,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv4FsidChangeEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv4FsidChangeEnabled.HasValue));
+                return this.IsNfsv4FsidChangeEnabled.HasValue;
             }
         }
         
@@ -529,7 +529,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4 support for Numeric Owner IDs is enabled. Default value is\r\n                     'true'.")]
         public bool? IsNfsv4NumericIdsEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv4NumericIdsEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv4NumericIdsEnabledAsString);
             }
             set {
                 this.IsNfsv4NumericIdsEnabledAsString = Optional<bool>.ToString(value);
@@ -540,7 +540,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv4NumericIdsEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv4NumericIdsEnabled.HasValue));
+                return this.IsNfsv4NumericIdsEnabled.HasValue;
             }
         }
         
@@ -559,7 +559,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.0 ACL feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv40AclEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40AclEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40AclEnabledAsString);
             }
             set {
                 this.IsNfsv40AclEnabledAsString = Optional<bool>.ToString(value);
@@ -570,7 +570,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40AclEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40AclEnabled.HasValue));
+                return this.IsNfsv40AclEnabled.HasValue;
             }
         }
         
@@ -589,7 +589,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFS version 4.0 is enabled. Default value is 'false'.")]
         public bool? IsNfsv40Enabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40EnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40EnabledAsString);
             }
             set {
                 this.IsNfsv40EnabledAsString = Optional<bool>.ToString(value);
@@ -600,7 +600,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40EnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40Enabled.HasValue));
+                return this.IsNfsv40Enabled.HasValue;
             }
         }
         
@@ -619,7 +619,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.0 Migration feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv40MigrationEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40MigrationEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40MigrationEnabledAsString);
             }
             set {
                 this.IsNfsv40MigrationEnabledAsString = Optional<bool>.ToString(value);
@@ -630,7 +630,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40MigrationEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40MigrationEnabled.HasValue));
+                return this.IsNfsv40MigrationEnabled.HasValue;
             }
         }
         
@@ -649,7 +649,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', NFSv4.0 read delegation feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv40ReadDelegationEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40ReadDelegationEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40ReadDelegationEnabledAsString);
             }
             set {
                 this.IsNfsv40ReadDelegationEnabledAsString = Optional<bool>.ToString(value);
@@ -660,7 +660,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40ReadDelegationEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40ReadDelegationEnabled.HasValue));
+                return this.IsNfsv40ReadDelegationEnabled.HasValue;
             }
         }
         
@@ -679,7 +679,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.0 Referrals feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv40ReferralsEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40ReferralsEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40ReferralsEnabledAsString);
             }
             set {
                 this.IsNfsv40ReferralsEnabledAsString = Optional<bool>.ToString(value);
@@ -690,7 +690,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40ReferralsEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40ReferralsEnabled.HasValue));
+                return this.IsNfsv40ReferralsEnabled.HasValue;
             }
         }
         
@@ -709,7 +709,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the server will require an OPEN_CONFIRM operation for all\r\n                     NFSv4.0 clients. Default value is 'false'.")]
         public bool? IsNfsv40ReqOpenConfirmEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40ReqOpenConfirmEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40ReqOpenConfirmEnabledAsString);
             }
             set {
                 this.IsNfsv40ReqOpenConfirmEnabledAsString = Optional<bool>.ToString(value);
@@ -720,7 +720,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40ReqOpenConfirmEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40ReqOpenConfirmEnabled.HasValue));
+                return this.IsNfsv40ReqOpenConfirmEnabled.HasValue;
             }
         }
         
@@ -739,7 +739,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', NFSv4.0 write delegation feature is enabled. Default value is\r\n                     'false'.")]
         public bool? IsNfsv40WriteDelegationEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv40WriteDelegationEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv40WriteDelegationEnabledAsString);
             }
             set {
                 this.IsNfsv40WriteDelegationEnabledAsString = Optional<bool>.ToString(value);
@@ -750,7 +750,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv40WriteDelegationEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv40WriteDelegationEnabled.HasValue));
+                return this.IsNfsv40WriteDelegationEnabled.HasValue;
             }
         }
         
@@ -769,7 +769,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.1 ACL feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv41AclEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41AclEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41AclEnabledAsString);
             }
             set {
                 this.IsNfsv41AclEnabledAsString = Optional<bool>.ToString(value);
@@ -780,7 +780,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41AclEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41AclEnabled.HasValue));
+                return this.IsNfsv41AclEnabled.HasValue;
             }
         }
         
@@ -799,7 +799,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', the NFSv4 server will preserve and modify ACL when chmod <mode> is\r\n                     done. Default value is 'true'.")]
         public bool? IsNfsv41AclPreserveEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41AclPreserveEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41AclPreserveEnabledAsString);
             }
             set {
                 this.IsNfsv41AclPreserveEnabledAsString = Optional<bool>.ToString(value);
@@ -810,7 +810,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41AclPreserveEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41AclPreserveEnabled.HasValue));
+                return this.IsNfsv41AclPreserveEnabled.HasValue;
             }
         }
         
@@ -829,7 +829,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFS version 4.1 is enabled. Default value is 'false'.")]
         public bool? IsNfsv41Enabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41EnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41EnabledAsString);
             }
             set {
                 this.IsNfsv41EnabledAsString = Optional<bool>.ToString(value);
@@ -840,7 +840,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41EnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41Enabled.HasValue));
+                return this.IsNfsv41Enabled.HasValue;
             }
         }
         
@@ -859,7 +859,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.1 Migration feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv41MigrationEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41MigrationEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41MigrationEnabledAsString);
             }
             set {
                 this.IsNfsv41MigrationEnabledAsString = Optional<bool>.ToString(value);
@@ -870,7 +870,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41MigrationEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41MigrationEnabled.HasValue));
+                return this.IsNfsv41MigrationEnabled.HasValue;
             }
         }
         
@@ -889,7 +889,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then Parallel NFS support for NFS version 4.1 is enabled. Default\r\n                     value is 'true'.")]
         public bool? IsNfsv41PnfsEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41PnfsEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41PnfsEnabledAsString);
             }
             set {
                 this.IsNfsv41PnfsEnabledAsString = Optional<bool>.ToString(value);
@@ -900,7 +900,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41PnfsEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41PnfsEnabled.HasValue));
+                return this.IsNfsv41PnfsEnabled.HasValue;
             }
         }
         
@@ -919,7 +919,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', NFSv4.1 read delegation feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv41ReadDelegationEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41ReadDelegationEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41ReadDelegationEnabledAsString);
             }
             set {
                 this.IsNfsv41ReadDelegationEnabledAsString = Optional<bool>.ToString(value);
@@ -930,7 +930,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41ReadDelegationEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41ReadDelegationEnabled.HasValue));
+                return this.IsNfsv41ReadDelegationEnabled.HasValue;
             }
         }
         
@@ -949,7 +949,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.1 Referrals feature is enabled. Default value is 'false'.")]
         public bool? IsNfsv41ReferralsEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41ReferralsEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41ReferralsEnabledAsString);
             }
             set {
                 this.IsNfsv41ReferralsEnabledAsString = Optional<bool>.ToString(value);
@@ -960,7 +960,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41ReferralsEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41ReferralsEnabled.HasValue));
+                return this.IsNfsv41ReferralsEnabled.HasValue;
             }
         }
         
@@ -979,7 +979,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then NFSv4.1 State Protection is enabled. Default value is 'true'.")]
         public bool? IsNfsv41StateProtectionEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41StateProtectionEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41StateProtectionEnabledAsString);
             }
             set {
                 this.IsNfsv41StateProtectionEnabledAsString = Optional<bool>.ToString(value);
@@ -990,7 +990,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41StateProtectionEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41StateProtectionEnabled.HasValue));
+                return this.IsNfsv41StateProtectionEnabled.HasValue;
             }
         }
         
@@ -1009,7 +1009,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', NFSv4.1 write delegation feature is enabled. Default value is\r\n                     'false'.")]
         public bool? IsNfsv41WriteDelegationEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsNfsv41WriteDelegationEnabledAsString)));
+                return Optional<bool>.FromString(this.IsNfsv41WriteDelegationEnabledAsString);
             }
             set {
                 this.IsNfsv41WriteDelegationEnabledAsString = Optional<bool>.ToString(value);
@@ -1020,7 +1020,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsNfsv41WriteDelegationEnabledSpecified {
             get {
-                return ((bool)(this.IsNfsv41WriteDelegationEnabled.HasValue));
+                return this.IsNfsv41WriteDelegationEnabled.HasValue;
             }
         }
         
@@ -1039,7 +1039,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the Vserver performs additional validation for qtree. Default\r\n                     value is 'true'.")]
         public bool? IsValidateQtreeExportEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsValidateQtreeExportEnabledAsString)));
+                return Optional<bool>.FromString(this.IsValidateQtreeExportEnabledAsString);
             }
             set {
                 this.IsValidateQtreeExportEnabledAsString = Optional<bool>.ToString(value);
@@ -1050,7 +1050,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsValidateQtreeExportEnabledSpecified {
             get {
-                return ((bool)(this.IsValidateQtreeExportEnabled.HasValue));
+                return this.IsValidateQtreeExportEnabled.HasValue;
             }
         }
         
@@ -1069,7 +1069,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then enables the usage of vStorage protocol for server side copies,\r\n                     which is mostly used in hypervisors. Default value is 'false'.")]
         public bool? IsVstorageEnabled {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.IsVstorageEnabledAsString)));
+                return Optional<bool>.FromString(this.IsVstorageEnabledAsString);
             }
             set {
                 this.IsVstorageEnabledAsString = Optional<bool>.ToString(value);
@@ -1080,7 +1080,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool IsVstorageEnabledSpecified {
             get {
-                return ((bool)(this.IsVstorageEnabled.HasValue));
+                return this.IsVstorageEnabled.HasValue;
             }
         }
         
@@ -1099,7 +1099,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Map Unknown UID to Default Windows User")]
         public bool? MapUnknownUidToDefaultWindowsUser {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.MapUnknownUidToDefaultWindowsUserAsString)));
+                return Optional<bool>.FromString(this.MapUnknownUidToDefaultWindowsUserAsString);
             }
             set {
                 this.MapUnknownUidToDefaultWindowsUserAsString = Optional<bool>.ToString(value);
@@ -1110,7 +1110,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool MapUnknownUidToDefaultWindowsUserSpecified {
             get {
-                return ((bool)(this.MapUnknownUidToDefaultWindowsUser.HasValue));
+                return this.MapUnknownUidToDefaultWindowsUser.HasValue;
             }
         }
         
@@ -1129,7 +1129,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Port that NFS mount daemon is listening to. Default value is 635.")]
         public int? MountdPort {
             get {
-                return ((int?)(Optional<int>.FromString(this.MountdPortAsString)));
+                return Optional<int>.FromString(this.MountdPortAsString);
             }
             set {
                 this.MountdPortAsString = Optional<int>.ToString(value);
@@ -1140,7 +1140,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool MountdPortSpecified {
             get {
-                return ((bool)(this.MountdPort.HasValue));
+                return this.MountdPort.HasValue;
             }
         }
         
@@ -1174,7 +1174,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Maximum Number of ACEs allowed in an ACL. Range is 192 to 1024. Default value is\r\n                     400.")]
         public int? Nfsv4AclMaxAces {
             get {
-                return ((int?)(Optional<int>.FromString(this.Nfsv4AclMaxAcesAsString)));
+                return Optional<int>.FromString(this.Nfsv4AclMaxAcesAsString);
             }
             set {
                 this.Nfsv4AclMaxAcesAsString = Optional<int>.ToString(value);
@@ -1185,7 +1185,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool Nfsv4AclMaxAcesSpecified {
             get {
-                return ((bool)(this.Nfsv4AclMaxAces.HasValue));
+                return this.Nfsv4AclMaxAces.HasValue;
             }
         }
         
@@ -1204,7 +1204,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("NFSv4 Grace timeout value in seconds. Default value is 45 seconds.")]
         public long? Nfsv4GraceSeconds {
             get {
-                return ((long?)(Optional<long>.FromString(this.Nfsv4GraceSecondsAsString)));
+                return Optional<long>.FromString(this.Nfsv4GraceSecondsAsString);
             }
             set {
                 this.Nfsv4GraceSecondsAsString = Optional<long>.ToString(value);
@@ -1215,7 +1215,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool Nfsv4GraceSecondsSpecified {
             get {
-                return ((bool)(this.Nfsv4GraceSeconds.HasValue));
+                return this.Nfsv4GraceSeconds.HasValue;
             }
         }
         
@@ -1249,7 +1249,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("NFSv4 Lease timeout value in seconds. Default value is 30 seconds.")]
         public long? Nfsv4LeaseSeconds {
             get {
-                return ((long?)(Optional<long>.FromString(this.Nfsv4LeaseSecondsAsString)));
+                return Optional<long>.FromString(this.Nfsv4LeaseSecondsAsString);
             }
             set {
                 this.Nfsv4LeaseSecondsAsString = Optional<long>.ToString(value);
@@ -1260,7 +1260,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool Nfsv4LeaseSecondsSpecified {
             get {
-                return ((bool)(this.Nfsv4LeaseSeconds.HasValue));
+                return this.Nfsv4LeaseSeconds.HasValue;
             }
         }
         
@@ -1322,7 +1322,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Number of Slots in the NFSv4.x Session Slot Tables. Default value is 180.")]
         public int? Nfsv4xSessionNumSlots {
             get {
-                return ((int?)(Optional<int>.FromString(this.Nfsv4xSessionNumSlotsAsString)));
+                return Optional<int>.FromString(this.Nfsv4xSessionNumSlotsAsString);
             }
             set {
                 this.Nfsv4xSessionNumSlotsAsString = Optional<int>.ToString(value);
@@ -1333,7 +1333,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool Nfsv4xSessionNumSlotsSpecified {
             get {
-                return ((bool)(this.Nfsv4xSessionNumSlots.HasValue));
+                return this.Nfsv4xSessionNumSlots.HasValue;
             }
         }
         
@@ -1352,7 +1352,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Size of the Reply that will be Cached in Each NFSv4.x Session Slot (in bytes).\r\n                     Default value is 640.")]
         public int? Nfsv4xSessionSlotReplyCacheSize {
             get {
-                return ((int?)(Optional<int>.FromString(this.Nfsv4xSessionSlotReplyCacheSizeAsString)));
+                return Optional<int>.FromString(this.Nfsv4xSessionSlotReplyCacheSizeAsString);
             }
             set {
                 this.Nfsv4xSessionSlotReplyCacheSizeAsString = Optional<int>.ToString(value);
@@ -1363,7 +1363,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool Nfsv4xSessionSlotReplyCacheSizeSpecified {
             get {
-                return ((bool)(this.Nfsv4xSessionSlotReplyCacheSize.HasValue));
+                return this.Nfsv4xSessionSlotReplyCacheSize.HasValue;
             }
         }
         
@@ -1382,7 +1382,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Port that network lock manager is listening to. Default value is 4045.")]
         public int? NlmPort {
             get {
-                return ((int?)(Optional<int>.FromString(this.NlmPortAsString)));
+                return Optional<int>.FromString(this.NlmPortAsString);
             }
             set {
                 this.NlmPortAsString = Optional<int>.ToString(value);
@@ -1393,7 +1393,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool NlmPortSpecified {
             get {
-                return ((bool)(this.NlmPort.HasValue));
+                return this.NlmPort.HasValue;
             }
         }
         
@@ -1412,7 +1412,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Port that network status monitor is listening to. Default value is 4046.")]
         public int? NsmPort {
             get {
-                return ((int?)(Optional<int>.FromString(this.NsmPortAsString)));
+                return Optional<int>.FromString(this.NsmPortAsString);
             }
             set {
                 this.NsmPortAsString = Optional<int>.ToString(value);
@@ -1423,7 +1423,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool NsmPortSpecified {
             get {
-                return ((bool)(this.NsmPort.HasValue));
+                return this.NsmPort.HasValue;
             }
         }
         
@@ -1442,7 +1442,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("This optional parameter controls the permissions that are displayed to NFS\r\n                     clients on a file or directory that has an NT ACL set. If 'true', the displayed\r\n                     permissions are based on the maximum access granted by the NT ACL to any user.\r\n                     When false, the displayed permissions are based on the minimum access granted by\r\n                     the NT ACL to any user. Default value is 'false'.")]
         public bool? NtaclDisplayPermissivePerms {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.NtaclDisplayPermissivePermsAsString)));
+                return Optional<bool>.FromString(this.NtaclDisplayPermissivePermsAsString);
             }
             set {
                 this.NtaclDisplayPermissivePermsAsString = Optional<bool>.ToString(value);
@@ -1453,7 +1453,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool NtaclDisplayPermissivePermsSpecified {
             get {
-                return ((bool)(this.NtaclDisplayPermissivePerms.HasValue));
+                return this.NtaclDisplayPermissivePerms.HasValue;
             }
         }
         
@@ -1503,7 +1503,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("High water mark for the RPCSEC_GSS Context Cache. Default value is 0.")]
         public long? RpcsecCtxHigh {
             get {
-                return ((long?)(Optional<long>.FromString(this.RpcsecCtxHighAsString)));
+                return Optional<long>.FromString(this.RpcsecCtxHighAsString);
             }
             set {
                 this.RpcsecCtxHighAsString = Optional<long>.ToString(value);
@@ -1514,7 +1514,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool RpcsecCtxHighSpecified {
             get {
-                return ((bool)(this.RpcsecCtxHigh.HasValue));
+                return this.RpcsecCtxHigh.HasValue;
             }
         }
         
@@ -1533,7 +1533,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Time in seconds before an idle entry in RPCSEC_GSS context cache is deleted.\r\n                     Default value is 0.")]
         public long? RpcsecCtxIdle {
             get {
-                return ((long?)(Optional<long>.FromString(this.RpcsecCtxIdleAsString)));
+                return Optional<long>.FromString(this.RpcsecCtxIdleAsString);
             }
             set {
                 this.RpcsecCtxIdleAsString = Optional<long>.ToString(value);
@@ -1544,7 +1544,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool RpcsecCtxIdleSpecified {
             get {
-                return ((bool)(this.RpcsecCtxIdle.HasValue));
+                return this.RpcsecCtxIdle.HasValue;
             }
         }
         
@@ -1563,7 +1563,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("Port that NFS quota daemon is listening to. Default value is 4049.")]
         public int? RquotadPort {
             get {
-                return ((int?)(Optional<int>.FromString(this.RquotadPortAsString)));
+                return Optional<int>.FromString(this.RquotadPortAsString);
             }
             set {
                 this.RquotadPortAsString = Optional<int>.ToString(value);
@@ -1574,7 +1574,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool RquotadPortSpecified {
             get {
-                return ((bool)(this.RquotadPort.HasValue));
+                return this.RquotadPort.HasValue;
             }
         }
         
@@ -1593,7 +1593,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.Description("If 'true', then the Vserver allows showmount. Default value is 'disabled'.")]
         public bool? Showmount {
             get {
-                return ((bool?)(Optional<bool>.FromString(this.ShowmountAsString)));
+                return Optional<bool>.FromString(this.ShowmountAsString);
             }
             set {
                 this.ShowmountAsString = Optional<bool>.ToString(value);
@@ -1604,7 +1604,7 @@ namespace ValriVik.Api.Cluster.Nfs {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public bool ShowmountSpecified {
             get {
-                return ((bool)(this.Showmount.HasValue));
+                return this.Showmount.HasValue;
             }
         }
     }
