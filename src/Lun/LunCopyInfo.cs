@@ -350,11 +350,11 @@ namespace ValriVik.Api.Cluster.Lun
         {
             get
             {
-                return this._size;
+                return this._maxThroughput;
             }
             set
             {
-                this._size = value;
+                this._maxThroughput = value;
             }
         }
 
@@ -514,7 +514,7 @@ namespace ValriVik.Api.Cluster.Lun
 
         private string _lunIndex;
 
-        private Size _size;
+        private Size _maxThroughput;
 
         private string _progressPercent;
 

@@ -94,11 +94,11 @@ namespace ValriVik.Api.Cluster.Lun
             {
                 // Zero means no throttling, and a nonzero value is rounded up to a whole megabyte
                 // by the system. Changing it only takes effect while data is still being copied.
-                return this._size;
+                return this._maxThroughput;
             }
             set
             {
-                this._size = value;
+                this._maxThroughput = value;
             }
         }
 
@@ -106,6 +106,6 @@ namespace ValriVik.Api.Cluster.Lun
 
         private string _lunIndex;
 
-        private Size _size;
+        private Size _maxThroughput;
     }
 }
