@@ -81,8 +81,7 @@ namespace ValriVik.Api
         {
             // The exception factory is a shared singleton, so every result type maps errno values
             // through the same table.
-            NaExceptionService s = NaExceptionService.Instance;
-            return s.CreateException(result.FailureReason, result.Errno);
+            return NaExceptionService.Instance.CreateException(result.FailureReason, result.Errno);
         }
 
     }
