@@ -27,9 +27,7 @@ namespace ValriVik.Api {
                                        .OfType<ErrnoExceptionAttribute>()
                              select new { Attribute = ea, ExceptionType = t };
 
-            var registered = exceptions.Where(ex => ex.Attribute != null).ToList();
-
-            foreach (var ex in registered) {
+            foreach (var ex in exceptions) {
                 this.Register(ex.Attribute.Errno, ex.ExceptionType);
             }
         }
