@@ -13,10 +13,9 @@ namespace ValriVik.Api.Cluster.Fcp
 		#region Attributes
 		string adapter;
 		/// <summary>
-		/// This holds one member object, so XmlSerializer reads and writes one
-		/// "fcp-adapter-zone-members" element through it.
+		/// The "fcp-adapter-zone-members" list, one entry per "fcp-adapter-zone-member-info" element.
 		/// </summary>
-		FcpAdapterZoneMemberInfo fcpAdapterZoneMembers;
+		FcpAdapterZoneMemberInfo[] fcpAdapterZoneMembers;
 		string zoneName;
 		string zoneSetName;
 		#endregion
@@ -37,9 +36,10 @@ namespace ValriVik.Api.Cluster.Fcp
         /// <summary>
         /// List of zone members.
         /// </summary>
-		[XmlElement("fcp-adapter-zone-members")]
+		[XmlArray("fcp-adapter-zone-members")]
+		[XmlArrayItem("fcp-adapter-zone-member-info")]
         [System.ComponentModel.Description("List of zone members.")]
-        public FcpAdapterZoneMemberInfo FcpAdapterZoneMembers
+        public FcpAdapterZoneMemberInfo[] FcpAdapterZoneMembers
 		{
             get { return fcpAdapterZoneMembers; }
             set { fcpAdapterZoneMembers = value; }
