@@ -7,17 +7,17 @@ using System.ComponentModel;
 namespace ValriVik.Api.Cluster.StorageArray
 {
     /// <summary>
-    /// Stats-side view of an array. Several fields here use other types or element names than in
-    /// StorageArrayProfile: "id" instead of "array-id", "upgrade-pending-status" instead of
-    /// "is-upgrade-pending", and long instead of string for affinity and optimization policy.
+    /// Stats-side view of an array. Several fields here use other element names than in
+    /// StorageArrayProfile: "id" instead of "array-id" and "upgrade-pending-status" instead of
+    /// "is-upgrade-pending".
     /// </summary>
     [XmlRootAttribute("storage-array-stats-info")]
     public class StorageArrayStatsInfo
     {
         /// <summary>
-        /// Typed as long, so the XML text must be an integer. The description lists string values.
+        /// One of the names the description lists, kept as the XML text.
         /// </summary>
-        private long _affinity;
+        private string _affinity;
         
         private string _arrayName;
         
@@ -33,10 +33,9 @@ namespace ValriVik.Api.Cluster.StorageArray
         private decimal _id;
         
         /// <summary>
-        /// Typed as long like Affinity, so the XML text must be an integer rather than one of the
-        /// listed names.
+        /// Kept as text like Affinity, one of the listed names.
         /// </summary>
-        private long _optimizationPolicy;
+        private string _optimizationPolicy;
         
         private bool _upgradePendingStatus;
         
@@ -45,7 +44,7 @@ namespace ValriVik.Api.Cluster.StorageArray
                      Active/Passive <li>""mixed"" - This array is presenting different affinity
                      models to different controllers within the cluster. </ul>")]
         [XmlElement("affinity")]
-        public long Affinity
+        public string Affinity
         {
             get
             {
@@ -108,7 +107,7 @@ namespace ValriVik.Api.Cluster.StorageArray
                      one per node. <li>""unknown"" - No known optimization method is supported for
                      this array (will be treated as if Symmetric) </ul>")]
         [XmlElement("optimization-policy")]
-        public long OptimizationPolicy
+        public string OptimizationPolicy
         {
             get
             {
