@@ -2973,17 +2973,16 @@ namespace ValriVik.Api.Cluster.Lun
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("The type of SCSI2 reservation set. Attributes: non-creatable, non-modifiable")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        public global::System.Nullable<global::System.Int64> ResvType
+        public global::System.String ResvType
         {
             get
             {
-                // The stored text is parsed through Optional<long>. Each read parses it again from
-                // ResvTypeAsString.
-                return Optional<long>.FromString(this.ResvTypeAsString);
+                // The reservation type is one of the listed names, so the text is given as it is.
+                return this.ResvTypeAsString;
             }
             set
             {
-                this.ResvTypeAsString = Optional<long>.ToString(value);
+                this.ResvTypeAsString = value;
             }
         }
 
@@ -2999,7 +2998,7 @@ namespace ValriVik.Api.Cluster.Lun
         {
             get
             {
-                return this.ResvType.HasValue;
+                return this.ResvType != null;
             }
         }
         
