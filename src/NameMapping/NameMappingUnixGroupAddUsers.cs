@@ -32,15 +32,16 @@ namespace ValriVik.Api.Cluster.NameMapping
 		[Description("Specifies UNIX group name.")]
 		public string GroupName { get => _groupName; set => _groupName = value; }
 		/// <summary>
-		/// Goes out as a single user-list element. Any splitting into separate names is left to the
-		/// string's own content. Null omits the element, so no users are named.
+		/// Goes out as a user-list element holding one unix-user-name entry per user. Null omits
+		/// the element, so no users are named.
 		/// </summary>
-		private string _userList;
+		private UnixUserName[] _userList;
 		/// <summary>
 		/// <para>optional - Specifies a list of users.</para>
 		/// </summary>
-		[XmlElement("user-list")]
+		[XmlArray("user-list")]
+		[XmlArrayItem("unix-user-name")]
 		[Description("Specifies a list of users.")]
-		public string UserList { get => _userList; set => _userList = value; }
+		public UnixUserName[] UserList { get => _userList; set => _userList = value; }
 	}
 }
