@@ -1,7 +1,12 @@
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using ValriVik.Api.Cluster;
+using ValriVik.Api.Cluster.Fcp;
 using ValriVik.Api.Cluster.FileDirectorySecurity;
+using ValriVik.Api.Cluster.Lun;
 using ValriVik.Api.Cluster.Snapdiff;
+using ValriVik.Api.Cluster.StorageArray;
 using ValriVik.Api.Cluster.SystemApi;
 using Xunit;
 
@@ -53,6 +58,23 @@ namespace ValriVik.Api.Tests
             Assert.Null(security.UnixGroupId);
             Assert.True(security.SecurityStyle == SecurityStyleEnum.ntfs);
             Assert.True(security.EffectiveStyle == SecurityStyleEnum.mixed);
+        }
+
+        [Fact]
+        public void RecordsReadTheNamedValuesAndListsTheirDescriptionsGive()
+        {
+            TargetInfo target = Assert.Single(Read(new LunDebugGet { Serial = "s1" },
+                "<results status=\"passed\"><attributes><target-info><resv-type>host-reserved</resv-type></target-info></attributes></results>").Attributes);
+            Assert.Equal("host-reserved", target.ResvType);
+
+            var stats = (StorageArrayStatsInfo)new XmlSerializer(typeof(StorageArrayStatsInfo)).Deserialize(new StringReader(
+                "<storage-array-stats-info><affinity>aaa</affinity><optimization-policy>ialua</optimization-policy></storage-array-stats-info>"));
+            Assert.Equal(("aaa", "ialua"), (stats.Affinity, stats.OptimizationPolicy));
+
+            var zone = (FcpAdapterZoneInfo)new XmlSerializer(typeof(FcpAdapterZoneInfo)).Deserialize(new StringReader(
+                "<fcp-adapter-zone-info><fcp-adapter-zone-members><fcp-adapter-zone-member-info><port-name>p1</port-name></fcp-adapter-zone-member-info>" +
+                "<fcp-adapter-zone-member-info><port-name>p2</port-name></fcp-adapter-zone-member-info></fcp-adapter-zone-members></fcp-adapter-zone-info>"));
+            Assert.Equal(new[] { "p1", "p2" }, zone.FcpAdapterZoneMembers.Select(m => m.PortName));
         }
 
         [Fact]

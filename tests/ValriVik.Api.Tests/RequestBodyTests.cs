@@ -2,6 +2,7 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
 using ValriVik.Api.Cluster.Igroup;
+using ValriVik.Api.Cluster.NameMapping;
 using ValriVik.Api.Cluster.Volume;
 using Xunit;
 
@@ -46,6 +47,16 @@ namespace ValriVik.Api.Tests
             Assert.Equal(
                 new[] { "initiator-group-name=ig1", "initiator-group-vsa-enabled=false" },
                 template.Elements().Select(e => e.Name + "=" + e.Value));
+        }
+
+        [Fact]
+        public void UserListCarriesOneEntryPerUser()
+        {
+            var add = new NameMappingUnixGroupAddUsers { GroupName = "g1", UserList = new[] { new UnixUserName { UserName = "u1" }, new UnixUserName { UserName = "u2" } } };
+
+            XElement list = Body(add, "vs1").Root.Element("name-mapping-unix-group-add-users").Element("user-list");
+
+            Assert.Equal(new[] { "u1", "u2" }, list.Elements("unix-user-name").Select(u => (string)u.Element("user-name")));
         }
 
         [Fact]
